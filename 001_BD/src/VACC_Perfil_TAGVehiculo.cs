@@ -1,0 +1,102 @@
+namespace BD
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Linq.Expressions;
+	using System;
+
+	/// <summary>
+	/// Same columns as VACC_Perfil_TAGLocalizacion, minus the resource type. No primary key is
+	/// mapped, so the rows are read-only through LINQ to SQL.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.VACC_Perfil_TAGVehiculo")]
+	public class VACC_Perfil_TAGVehiculo
+	{
+		
+		/// <summary>
+		/// IDPerfil is nullable while IDPersona and IDRecurso are not, so a person and resource
+		/// pair can exist with no profile.
+		/// </summary>
+		private System.Nullable<int> _IDPerfil;
+		
+		private int _IDPersona;
+		
+		private string _Codigo;
+		
+		private int _IDRecurso;
+		
+		public VACC_Perfil_TAGVehiculo()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDPerfil", DbType="Int")]
+		public System.Nullable<int> IDPerfil
+		{
+			get
+			{
+				return this._IDPerfil;
+			}
+			set
+			{
+				if ((this._IDPerfil != value))
+				{
+					this._IDPerfil = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDPersona", DbType="Int NOT NULL")]
+		public int IDPersona
+		{
+			get
+			{
+				return this._IDPersona;
+			}
+			set
+			{
+				if ((this._IDPersona != value))
+				{
+					this._IDPersona = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Non-Unicode MAX column, kept out of concurrency checks by UpdateCheck.Never.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Codigo", DbType="VarChar(MAX)", UpdateCheck=UpdateCheck.Never)]
+		public string Codigo
+		{
+			get
+			{
+				return this._Codigo;
+			}
+			set
+			{
+				if ((this._Codigo != value))
+				{
+					this._Codigo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDRecurso", DbType="Int NOT NULL")]
+		public int IDRecurso
+		{
+			get
+			{
+				return this._IDRecurso;
+			}
+			set
+			{
+				if ((this._IDRecurso != value))
+				{
+					this._IDRecurso = value;
+				}
+			}
+		}
+	}
+
+}
+#pragma warning restore 1591

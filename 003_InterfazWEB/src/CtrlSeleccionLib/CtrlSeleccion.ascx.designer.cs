@@ -1,0 +1,9 @@
+namespace InterfazWEB.CtrlSeleccionLib
+{
+    public partial class CtrlSeleccion
+    {
+        protected global::System.Web.UI.WebControls.TextBox Identificador;
+        protected global::System.Web.UI.WebControls.TextBox Descripcion;
+        protected global::System.Web.UI.WebControls.LinkButton Buscar;
+    }
+}

@@ -1,0 +1,7 @@
+namespace InterfazWEB.Forms
+{
+    public partial class FormSinLicencia
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}

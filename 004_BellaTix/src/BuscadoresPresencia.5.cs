@@ -1,0 +1,55 @@
+using System;
+using BD;
+using BD.DataModels.ModPrincipal;
+using BD.Helpers;
+using InterfazBD.Helpers;
+using BellaTix.Clases.Clases;
+using BellaTix.Clases.ProcesamientoFichajes;
+using PelveBex.Clases.Areas.PGBuscador;
+using PelveBex.Clases.Areas.PGMensajes;
+using PelveBex.Clases.Areas.PGSesion;
+using ProcesadorFichajesLib;
+using ProcesadorFichajesLib.Helpers;
+using BellaTix.Clases;
+using ProcesadorFichajesLib.Modelos.FichajeProcesado;
+using ProcesadorFichajesLib.Comandos.Consultas;
+using System.Data.SqlClient;
+using ProcesadorFichajesLib.Modelos.HorasIgnoradas;
+using BellaTix.Clases.Helpers;
+using static BellaTix.Clases.ClasesBusqueda.HorarioLaboral;
+using BD.Peticiones;
+
+
+
+namespace BellaTix
+{
+    public static partial class Buscadores
+    {
+        public partial class BuscadoresPresencia
+        {
+            /// <summary>
+            /// Selects the span a presence report covers, from a single day up to a free date
+            /// range.
+            /// </summary>
+            public enum TipoInforme { Diario, Semanal, Mensual, Anual, Periodo}
+        }
+
+        /// <summary>
+        /// One visitor or contractor record with its card, host and entry time. FechaSalida stays
+        /// null while the person has not yet left the site.
+        /// </summary>
+        public class VisitasContratasDentro
+        {
+            public int ID { get; set; }
+            public string Tipo { get; set; }
+            public string Nombre { get; set; }
+            public string Documento { get; set; }
+            public string Empresa { get; set; }
+            public string VisitaA { get; set; }
+            public string Tarjeta { get; set; }
+            public DateTime Fecha { get; set; }
+            public DateTime? FechaSalida { get; set; }
+        }
+    }
+
+}

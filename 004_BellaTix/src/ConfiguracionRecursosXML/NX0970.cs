@@ -1,0 +1,13 @@
+using BD;
+using PelveBex.GestorClase;
+
+namespace BellaTix.ConfiguracionRecursosXML
+{
+    /// <summary>
+    /// Resident tag with no settings beyond TagRoamAlertResidentes.
+    /// </summary>
+    public class NX0970 : TagRoamAlertResidentes
+    {
+
+    }
+}

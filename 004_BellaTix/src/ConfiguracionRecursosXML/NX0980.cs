@@ -1,0 +1,13 @@
+using BD;
+using PelveBex.GestorClase;
+
+namespace BellaTix.ConfiguracionRecursosXML
+{
+    /// <summary>
+    /// Staff tag with no settings beyond TagRoamAlertPersonal.
+    /// </summary>
+    public class NX0980 : TagRoamAlertPersonal
+    {
+
+    }
+}

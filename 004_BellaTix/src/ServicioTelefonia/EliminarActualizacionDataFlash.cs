@@ -1,0 +1,12 @@
+using PelveBex;
+
+namespace BellaTix.ServicioTelefonia
+{
+    /// <summary>
+    /// Cancels a pending data flash update for one terminal.
+    /// </summary>
+    public class EliminarActualizacionDataFlash : PGEvento
+    {
+        public int IDTerminal { get; set; }
+    }
+}

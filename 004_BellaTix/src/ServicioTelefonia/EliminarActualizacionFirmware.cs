@@ -1,0 +1,12 @@
+using PelveBex;
+
+namespace BellaTix.ServicioTelefonia
+{
+    /// <summary>
+    /// Cancels a pending firmware update for one terminal.
+    /// </summary>
+    public class EliminarActualizacionFirmware : PGEvento
+    {
+        public int IDTerminal { get; set; }
+    }
+}
