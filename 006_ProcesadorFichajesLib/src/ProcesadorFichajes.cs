@@ -706,7 +706,7 @@ namespace ProcesadorFichajesLib
                                 // and 15 accepts real punches from 8:50 to 9:15.
                                 foreach (FichajeReal real in copiaReales.Where(x => x.Fecha >= fichajeTeorico.Fecha.AddMinutes(-fichajeTeorico.MinutosAsignacionIzda) && x.Fecha <= fichajeTeorico.Fecha.AddMinutes(fichajeTeorico.MinutosAsignacionDcha)).OrderBy(x => x.Fecha).ToList())
                                 {
-                                    switch (fichajeTeorico.EsAsignable(real))
+                                    switch ((AsignacionFichajeResultado)fichajeTeorico.EsAsignable(real))
                                     {
                                         case AsignacionFichajeResultado.Correcto:
                                             realSeleccionado = real;
