@@ -2,7 +2,7 @@ namespace BellaTix
 {
     namespace ConfiguracionRecursosXML
     {
-        public partial class NX0015 : BellaTix.Dispositivo_IP
+        public partial class NX0015 : Dispositivo_IP
         {
             private static string _ConfiguracionEnums = @"<?xml version=""1.0"" encoding=""utf-16""?>
 <ArrayOfParamEnum>

@@ -2,7 +2,7 @@ using Lector_RFID_NX0125;
 using BD;
 using BellaTix.Properties;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

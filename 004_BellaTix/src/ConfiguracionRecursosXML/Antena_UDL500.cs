@@ -4,7 +4,7 @@ using System.Linq;
 using PelveBex;
 using BD;
 using System.ComponentModel;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.Xml.Serialization;
 using System.Resources;
 

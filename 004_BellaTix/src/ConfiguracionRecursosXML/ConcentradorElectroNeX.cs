@@ -1,5 +1,5 @@
 using BD;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.ComponentModel;
 
 namespace BellaTix.ConfiguracionRecursosXML

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.Xml.Serialization;
 using Protocolo.Configuracion;
 using BD;

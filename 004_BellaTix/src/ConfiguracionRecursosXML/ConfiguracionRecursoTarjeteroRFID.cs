@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.Xml.Serialization;
 using Protocolo.Configuracion;
 using BD;

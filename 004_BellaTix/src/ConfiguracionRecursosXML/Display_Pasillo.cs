@@ -1,6 +1,6 @@
 using BellaTix.ConfiguracionRecursosXML;
 using BD;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using PelveBex.Controles;
 using PelveBex;
 using System;

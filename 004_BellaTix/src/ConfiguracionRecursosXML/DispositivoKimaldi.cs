@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.Net;
 using PelveBex;
 using BD;
@@ -224,7 +224,7 @@ namespace BellaTix.ConfiguracionRecursosXML
             return true;
         }
 
-        public override void EsCompatibleConRecurso(BD.REC_Recurso recurso_actual, BD.REC_Recurso recursoAValidar, BellaTix.ConfiguracionRecursoXML configAValidar, BD.PLA_Zona zona_actual, BD.REC_Recurso recursoPadre_Actual)
+        public override void EsCompatibleConRecurso(BD.REC_Recurso recurso_actual, BD.REC_Recurso recursoAValidar, BellaTix.ConfiguracionRecursosXML.ConfiguracionRecursoXML configAValidar, BD.PLA_Zona zona_actual, BD.REC_Recurso recursoPadre_Actual)
         {
             
             // Another device with the same IP or MAC is reported by name; either clash on its own

@@ -39,15 +39,15 @@ namespace BellaTix.ConfiguracionRecursosXML
 			// The empty check comes first, so the length and hex checks never see null.
 			if (String.IsNullOrEmpty(_CodigoRFID))
 			{
-				throw new BellaTix.Excepcion_Propiedad("CodigoRFID", RecursosGestorClase.Error_CodigoRFIDVacio);
+				throw new Excepcion_Propiedad("CodigoRFID", RecursosGestorClase.Error_CodigoRFIDVacio);
 			}
 			else if (_CodigoRFID.Length != 8 && _CodigoRFID.Length != 14 && _CodigoRFID.Length != 20)
 			{
-				throw new BellaTix.Excepcion_Propiedad("CodigoRFID", Resources.ConfiguracionRecursoXML_LaLongitudDelCodigoRFIDDebeSerDe81420);
+				throw new Excepcion_Propiedad("CodigoRFID", Resources.ConfiguracionRecursoXML_LaLongitudDelCodigoRFIDDebeSerDe81420);
 			}
 			if (!CadenaHexValida(_CodigoRFID))
 			{
-				throw new BellaTix.Excepcion_Propiedad("CodigoRFID", Resources.ConfiguracionRecursoXML_CodigoNoHexadecimal);
+				throw new Excepcion_Propiedad("CodigoRFID", Resources.ConfiguracionRecursoXML_CodigoNoHexadecimal);
 			}
 		}
 

@@ -1,7 +1,7 @@
 using BD;
 using Newtonsoft.Json;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {

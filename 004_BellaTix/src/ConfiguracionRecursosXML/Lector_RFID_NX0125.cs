@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using PelveBex;
 using BellaTix.ConfiguracionRecursosXML;
 using BD;

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using BellaTix;
 using Newtonsoft.Json.Linq;
 using ProcesadorFichajesLib;

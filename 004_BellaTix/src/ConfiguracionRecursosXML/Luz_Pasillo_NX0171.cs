@@ -1,5 +1,5 @@
 using PelveBex.Controles;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.ComponentModel;
 namespace BellaTix.ConfiguracionRecursosXML
 {
@@ -183,7 +183,7 @@ namespace BellaTix.ConfiguracionRecursosXML
         /// Clashes are checked only on bus position: another device on the same bus and module is
         /// reported by the shared base check, using the module number as an int.
         /// </summary>
-        public override void EsCompatibleConRecurso(BD.REC_Recurso recurso_actual, BD.REC_Recurso recursoAValidar, BellaTix.ConfiguracionRecursoXML configAValidar, BD.PLA_Zona zona_actual, BD.REC_Recurso recursoPadre_Actual)
+        public override void EsCompatibleConRecurso(BD.REC_Recurso recurso_actual, BD.REC_Recurso recursoAValidar, BellaTix.ConfiguracionRecursosXML.ConfiguracionRecursoXML configAValidar, BD.PLA_Zona zona_actual, BD.REC_Recurso recursoPadre_Actual)
         {
             // The enum value is the wire position itself, e.g. MODULO_3 is passed as 3.
             ValidarPosiciónBus((int)_Modulo, recursoAValidar, configAValidar, zona_actual, recursoPadre_Actual);

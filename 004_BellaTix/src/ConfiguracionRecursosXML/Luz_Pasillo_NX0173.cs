@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using BellaTix.Properties;
 namespace BellaTix.ConfiguracionRecursosXML
 {
@@ -215,7 +215,7 @@ namespace BellaTix.ConfiguracionRecursosXML
         /// Only bus position can clash with other devices; the alarm options are per device and
         /// never compared.
         /// </summary>
-        public override void EsCompatibleConRecurso(BD.REC_Recurso recurso_actual, BD.REC_Recurso recursoAValidar, BellaTix.ConfiguracionRecursoXML configAValidar, BD.PLA_Zona zona_actual, BD.REC_Recurso recursoPadre_Actual)
+        public override void EsCompatibleConRecurso(BD.REC_Recurso recurso_actual, BD.REC_Recurso recursoAValidar, BellaTix.ConfiguracionRecursosXML.ConfiguracionRecursoXML configAValidar, BD.PLA_Zona zona_actual, BD.REC_Recurso recursoPadre_Actual)
         {
             ValidarPosiciónBus((int)_Modulo, recursoAValidar, configAValidar, zona_actual, recursoPadre_Actual);
         }

@@ -10,7 +10,7 @@ namespace BellaTix.ConfiguracionRecursosXML
     using Protocolo.Configuracion;
     using BD;
     using Protocolo;
-    using PelveBex.GestorClase;
+    using static PelveBex.GestorClase;
     
     using Protocolo.NX_CCrono;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using PelveBex;
 using BD;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.Xml.Serialization;
 
 namespace BellaTix.ConfiguracionRecursosXML

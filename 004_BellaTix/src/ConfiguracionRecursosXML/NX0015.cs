@@ -33,14 +33,12 @@ namespace BellaTix.ConfiguracionRecursosXML
         [XmlIgnore]
         [Browsable(false)]
         PelveBex.GestorClase gcConfigTerminal;
-        bool _LeerConfiguracionDeTerminal;
         public bool LeerConfiguracionDeTerminal
         {
             get { return _LeerConfiguracionDeTerminal; }
             set { _LeerConfiguracionDeTerminal = value; }
         }
 
-        string _Configuracion;
         [Browsable(false)]
         [ReadOnly(true)]
         public string Configuracion
@@ -49,10 +47,9 @@ namespace BellaTix.ConfiguracionRecursosXML
             set { _Configuracion = value; }
         }
 
-        List<ParConfig> _Params;
         /// <summary>
         /// Hidden from the property grid, but still written to and read from the XML because the
-        /// property is public. Null until assigned.
+        /// property is public.
         /// </summary>
         [Browsable(false)]
         [ReadOnly(true)]

@@ -2,7 +2,7 @@ using BD;
 using InterfazBD;
 using BellaTix.Extensions;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using ProcesadorFichajesLib;
 using System.ComponentModel;
 using System.Drawing.Design;

@@ -1,5 +1,5 @@
 using BD;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {

@@ -1,5 +1,5 @@
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml.Serialization;

@@ -5,7 +5,7 @@ using PelveBex;
 using System.ComponentModel;
 using Protocolo.Configuracion;
 using BD;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using PelveBex.ConexionesARemotos;
 using System.Xml.Serialization;
 using SCS;

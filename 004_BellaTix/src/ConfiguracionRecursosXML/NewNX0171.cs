@@ -1,6 +1,6 @@
 using BD;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using Protocolo.Configuracion;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -5,7 +5,7 @@ using BD;
 using Protocolo.Configuracion;
 using PelveBex;
 using System.Xml.Serialization;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {

@@ -1,4 +1,4 @@
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using PelveBex.Programacion;
 using Protocolo.Configuracion;
 using Protocolo.Firmware;

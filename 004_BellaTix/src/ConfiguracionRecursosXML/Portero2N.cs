@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms.Design;
 using System.Xml.Serialization;
 using BD;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 namespace BellaTix.ConfiguracionRecursosXML
 {
     /// <summary>

@@ -3,7 +3,7 @@ using Hikvision;
 using Lector_RFID_NX0125;
 using PelveBex;
 using PelveBex.EntradaSalida;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using PelveBex.ProcesadorCSharp;
 using System;
 using System.Collections.Generic;

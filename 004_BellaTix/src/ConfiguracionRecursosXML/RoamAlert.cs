@@ -9,7 +9,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.Xml.Serialization;
 using BellaTix.Properties;
 using System.Globalization;
@@ -92,7 +92,7 @@ namespace BellaTix.ConfiguracionRecursosXML
             }
         }
 
-        public override void EsCompatibleConRecurso(BD.REC_Recurso recurso_actual, BD.REC_Recurso recursoAValidar, BellaTix.ConfiguracionRecursoXML configAValidar, BD.PLA_Zona zona_actual, BD.REC_Recurso recursoPadre_Actual)
+        public override void EsCompatibleConRecurso(BD.REC_Recurso recurso_actual, BD.REC_Recurso recursoAValidar, BellaTix.ConfiguracionRecursosXML.ConfiguracionRecursoXML configAValidar, BD.PLA_Zona zona_actual, BD.REC_Recurso recursoPadre_Actual)
         {
             if (configAValidar == null)
                 return;

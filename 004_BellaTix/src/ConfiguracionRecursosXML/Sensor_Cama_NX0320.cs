@@ -1,5 +1,5 @@
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using BellaTix.Properties;
 using System.ComponentModel;
 namespace BellaTix.ConfiguracionRecursosXML

@@ -1,6 +1,6 @@
 using PelveBex;
 using BD;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.Resources;
 
 namespace BellaTix.ConfiguracionRecursosXML

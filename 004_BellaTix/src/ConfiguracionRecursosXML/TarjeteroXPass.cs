@@ -1,6 +1,6 @@
 using BellaTix.ConfiguracionRecursosXML;
 using BD;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System;
 using System.Net;
 using System.Xml.Serialization;

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using BD;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.Xml.Serialization;
 
 namespace BellaTix.ConfiguracionRecursosXML

@@ -1,6 +1,6 @@
 using BD;
 using Newtonsoft.Json;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System;
 
 namespace BellaTix.ConfiguracionRecursosXML
