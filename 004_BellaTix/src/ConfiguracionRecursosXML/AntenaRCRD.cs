@@ -1,4 +1,4 @@
-using Lector_RFID_NX0125;
+using static BellaTix.ConfiguracionRecursosXML.Lector_RFID_NX0125;
 using BD;
 using BellaTix.Properties;
 using PelveBex;

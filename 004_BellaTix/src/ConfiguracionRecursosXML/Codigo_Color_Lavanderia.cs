@@ -53,7 +53,7 @@ namespace BellaTix.ConfiguracionRecursosXML
         {
             // 0 is the default and means no colour was chosen.
             if (Color == 0)
-                throw new PelveBex.GestorClase.Excepcion_PropiedadVacia("Color");
+                throw new Excepcion_PropiedadVacia("Color");
         }
         #endregion
     }

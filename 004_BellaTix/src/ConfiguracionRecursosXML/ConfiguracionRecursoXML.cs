@@ -226,6 +226,17 @@ namespace BellaTix.ConfiguracionRecursosXML
     }
 
     /// <summary>
+    /// Error de validación: una propiedad obligatoria está vacía.
+    /// </summary>
+    public class Excepcion_PropiedadVacia : Excepcion_Propiedad
+    {
+        public Excepcion_PropiedadVacia(string propiedad)
+            : base(propiedad, Resources.NombreCampoObligatorio + ": " + propiedad)
+        {
+        }
+    }
+
+    /// <summary>
     /// Agrupa varios errores de validación en una excepción.
     /// </summary>
     public class Excepcion_ListaErrores : Exception

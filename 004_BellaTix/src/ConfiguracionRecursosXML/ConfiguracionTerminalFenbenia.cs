@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using PelveBex;
 using BellaTix.Properties;
 using Protocolo.Especiales;
-using Protocolo.ConfiguracionPortero;
+using static Protocolo.ConfiguracionPortero;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {

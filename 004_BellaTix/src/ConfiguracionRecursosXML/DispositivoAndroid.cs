@@ -35,7 +35,7 @@ namespace BellaTix.ConfiguracionRecursosXML
         }
         public override void EsCompatibleConRecurso(REC_Recurso recurso_actual, REC_Recurso recursoAValidar, ConfiguracionRecursoXML configAValidar, PLA_Zona zona_actual, REC_Recurso recursoPadre_Actual)
         {
-            if (recursoAValidar.IDTipoRecurso == Recurso.TipoRecurso.DispositivoAndroid)
+            if (recursoAValidar.IDTipoRecurso == Recurso.TipoRecurso.DispositivoAndroid.ComoInt())
             {
                 // Only records of the same device type are compared; the cast relies on that type
                 // check. Matching identifiers reject the new record, and two null identifiers also

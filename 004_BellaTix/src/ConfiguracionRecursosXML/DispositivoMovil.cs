@@ -26,7 +26,7 @@ namespace BellaTix.ConfiguracionRecursosXML
         }
         public override void EsCompatibleConRecurso(REC_Recurso recurso_actual, REC_Recurso recursoAValidar, ConfiguracionRecursoXML configAValidar, PLA_Zona zona_actual, REC_Recurso recursoPadre_Actual)
         {
-            if (recursoAValidar.IDTipoRecurso == Recurso.TipoRecurso.DispositivoMovil)
+            if (recursoAValidar.IDTipoRecurso == Recurso.TipoRecurso.DispositivoMovil.ComoInt())
             {
                 // Only other mobile devices are compared; equal identifiers, including two nulls,
                 // reject the record.

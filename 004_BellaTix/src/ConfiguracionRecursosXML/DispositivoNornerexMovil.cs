@@ -48,7 +48,7 @@ namespace BellaTix.ConfiguracionRecursosXML
         {
             //Aqui hacemos todos los chequeos de compatibilidad con recursos que tengan la misma MAC (hacer los que sean necesarios en función del dispositivo)
 
-            if (recursoAValidar.IDTipoRecurso == Recurso.TipoRecurso.DispositivoAndroid)
+            if (recursoAValidar.IDTipoRecurso == Recurso.TipoRecurso.DispositivoAndroid.ComoInt())
             {
                 // The type check is on DispositivoAndroid while the cast is to
                 // DispositivoNornerexMovil, so only records of that type reach the MAC comparison.

@@ -29,7 +29,7 @@ namespace BellaTix.ConfiguracionRecursosXML
         {
             //Aqui hacemos todos los chequeos de compatibilidad con recursos que tengan el mismo código de etiqueta (hacer los que sean necesarios en función del dispositivo)
 
-            if (recursoAValidar.IDTipoRecurso == Recurso.TipoRecurso.Etiquetas_ControlRondaNFC)
+            if (recursoAValidar.IDTipoRecurso == Recurso.TipoRecurso.Etiquetas_ControlRondaNFC.ComoInt())
             {
                 // Only other NFC patrol tags are compared; a repeated code rejects the record.
                 if (((Etiqueta_ControlRondasNFC)configAValidar).CodigoNFC == CodigoNFC)

@@ -5,7 +5,7 @@ using BellaTix.Properties;
 using System.ComponentModel;
 using PelveBex;
 using BD;
-using Lector_RFID_NX0125;
+using static BellaTix.ConfiguracionRecursosXML.Lector_RFID_NX0125;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {

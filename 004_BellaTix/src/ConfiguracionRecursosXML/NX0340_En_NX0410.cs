@@ -5,7 +5,7 @@ using System.Data.Linq;
 using System.Linq;
 using System.Xml.Serialization;
 using BD;
-using Lector_RFID_NX0125;
+using static BellaTix.ConfiguracionRecursosXML.Lector_RFID_NX0125;
 using License_NX0180;
 using BellaTix.GestorTarjetas;
 using PelveBex;

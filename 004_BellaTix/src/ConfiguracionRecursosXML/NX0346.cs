@@ -8,7 +8,7 @@ using BellaTix.ConfiguracionRecursosXML.TiposPropiedad;
 using System.Xml.Serialization;
 using BellaTix.Properties;
 using System.Net;
-using Lector_RFID_NX0125;
+using static BellaTix.ConfiguracionRecursosXML.Lector_RFID_NX0125;
 
 
 namespace BellaTix.ConfiguracionRecursosXML

@@ -9,7 +9,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime;
 using System.Xml.Serialization;
-using Lector_RFID_NX0125;
+using static BellaTix.ConfiguracionRecursosXML.Lector_RFID_NX0125;
 namespace BellaTix.ConfiguracionRecursosXML
 {
     /// <summary>

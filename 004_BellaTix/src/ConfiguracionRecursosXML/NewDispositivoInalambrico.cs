@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using BD;
 using PelveBex;
-using PelveBex.PGFContenedorCliente;
+using static PelveBex.PGFContenedorCliente;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {

@@ -10,7 +10,7 @@ using PelveBex.ConexionesARemotos;
 using System.Xml.Serialization;
 using SCS;
 using System.Windows.Forms;
-using PelveBex.PGFContenedorCliente;
+using static PelveBex.PGFContenedorCliente;
 using PGProcesadorFichajes.EntidadesDesfasadas;
 using PA.Dependencias;
 using ProcesadorFichajesLib;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Xml.Serialization;
 using PelveBex;
 using System.Windows.Forms;
-using PelveBex.PGFContenedorCliente;
+using static PelveBex.PGFContenedorCliente;
 using BD;
 
 namespace BellaTix.ConfiguracionRecursosXML

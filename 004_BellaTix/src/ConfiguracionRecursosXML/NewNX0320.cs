@@ -1,7 +1,7 @@
 using BD;
 using PelveBex;
 using static PelveBex.GestorClase;
-using PelveBex.PGFContenedorCliente;
+using static PelveBex.PGFContenedorCliente;
 using Protocolo.Configuracion;
 using System;
 using System.Collections.Generic;

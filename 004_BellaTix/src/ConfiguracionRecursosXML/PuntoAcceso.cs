@@ -1,6 +1,6 @@
 using BD;
 using Hikvision;
-using Lector_RFID_NX0125;
+using static BellaTix.ConfiguracionRecursosXML.Lector_RFID_NX0125;
 using PelveBex;
 using PelveBex.EntradaSalida;
 using static PelveBex.GestorClase;

@@ -30,7 +30,7 @@ namespace BellaTix.ConfiguracionRecursosXML
         {
             // Both null and "" are rejected.
             if (string.IsNullOrEmpty(Texto))
-                throw new PelveBex.GestorClase.Excepcion_PropiedadVacia("Texto");
+                throw new Excepcion_PropiedadVacia("Texto");
         }
         #endregion
     }
