@@ -45,6 +45,6 @@ namespace BellaTix
             }
         }
 
-        private string _TituloPersonalizado = BellaTix.Properties.Resources.Program_PlataformaAsistencialQualeTo;
+        private string _TituloPersonalizado = BellaTix.Properties.Resources.Program_PlataformaAsistencialHelpNex;
     }
 }
