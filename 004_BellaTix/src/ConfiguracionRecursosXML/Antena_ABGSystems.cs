@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using BellaTix.ConfiguracionRecursosXML.ItemsClasificacionEstados;
 using BellaTix.Properties;
 using System.Xml.Serialization;
 

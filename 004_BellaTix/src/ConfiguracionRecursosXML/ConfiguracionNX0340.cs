@@ -3,7 +3,6 @@ namespace BellaTix.ConfiguracionRecursosXML
     using BD;
     using PelveBex;
     using Protocolo;
-    using ProtocoloTerminal;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Xml.Serialization;

@@ -6,8 +6,6 @@ using BellaTix;
 using Newtonsoft.Json.Linq;
 using ProcesadorFichajesLib;
 using Newtonsoft.Json;
-using ComponentFactory.Krypton.Toolkit;
-using ComponentFactory.Krypton.Navigator;
 using BD;
 using System.Security.Cryptography;
 

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Protocolo.Configuracion;
-using DispositivoIP.Terminal;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {

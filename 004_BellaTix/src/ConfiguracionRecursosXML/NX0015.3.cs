@@ -12,7 +12,6 @@ namespace BellaTix.ConfiguracionRecursosXML
     using Protocolo;
     using static PelveBex.GestorClase;
     
-    using Protocolo.NX_CCrono;
 
     public partial class NX0015 : Dispositivo_IP
     {

@@ -2,7 +2,6 @@ using BD;
 using Protocolo;
 using PelveBex;
 using static PelveBex.GestorClase;
-using ProtocoloTerminal;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;

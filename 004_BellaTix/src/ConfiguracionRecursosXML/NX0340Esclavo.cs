@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ProtocoloTerminal;
 using BD;
 using static PelveBex.GestorClase;
 

@@ -6,10 +6,7 @@ using System.Linq;
 using System.Xml.Serialization;
 using BD;
 using static BellaTix.ConfiguracionRecursosXML.Lector_RFID_NX0125;
-using License_NX0180;
-using BellaTix.GestorTarjetas;
 using PelveBex;
-using Utilidades;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {

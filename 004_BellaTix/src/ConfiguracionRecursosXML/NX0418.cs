@@ -1,6 +1,5 @@
 using BD;
 using InterfazBD;
-using BellaTix.Extensions;
 using PelveBex;
 using static PelveBex.GestorClase;
 using ProcesadorFichajesLib;

@@ -1,7 +1,6 @@
 namespace BellaTix.ConfiguracionRecursosXML {
 	using BD;
 	using ProcesadorFichajesLib;
-	using ProcesadorFichajesLib.AccesoDatos.EF;
 	using Protocolo.Configuracion;
 	using System;
 	using System.Collections.Generic;

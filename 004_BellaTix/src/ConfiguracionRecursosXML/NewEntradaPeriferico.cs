@@ -8,11 +8,8 @@ using BD;
 using static PelveBex.GestorClase;
 using PelveBex.ConexionesARemotos;
 using System.Xml.Serialization;
-using SCS;
 using System.Windows.Forms;
 using static PelveBex.PGFContenedorCliente;
-using PGProcesadorFichajes.EntidadesDesfasadas;
-using PA.Dependencias;
 using ProcesadorFichajesLib;
 namespace BellaTix.ConfiguracionRecursosXML
 {

@@ -1,7 +1,6 @@
 using static PelveBex.GestorClase;
 using PelveBex.Programacion;
 using Protocolo.Configuracion;
-using Protocolo.Firmware;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {

@@ -1,5 +1,4 @@
 using BD;
-using Hikvision;
 using static BellaTix.ConfiguracionRecursosXML.Lector_RFID_NX0125;
 using PelveBex;
 using PelveBex.EntradaSalida;
@@ -10,8 +9,6 @@ using System.Collections.Generic;
 using System.Linq;
 using BellaTix.Properties;
 using System.Windows.Forms;
-using PAC30000;
-using BellaTix.Herramientas;
 using BellaTix;
 
 namespace BellaTix.ConfiguracionRecursosXML

@@ -4,7 +4,6 @@ using PelveBex.Controles.UserControls;
 using PelveBex.Controles.EstructurasDatos;
 using PelveBex.Controles.Formularios;
 using PelveBex.GestionVersion;
-using ProtocoloTerminal;
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;

@@ -8,7 +8,6 @@ using System.Xml;
 using System.Drawing.Design;
 using PelveBex.Editores;
 using System.ComponentModel;
-using ProtocoloTerminal.protocolos;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {

@@ -1,5 +1,4 @@
 using System;
-using ProtocoloTerminal.protocolos;
 using BD;
 using PelveBex;
 using System.ComponentModel;

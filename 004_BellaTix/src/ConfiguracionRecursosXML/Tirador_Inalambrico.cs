@@ -1,4 +1,3 @@
-using BellaTix.ConfiguracionRecursosXML.ItemsClasificacionEstados;
 using BellaTix.Properties;
 using PelveBex;
 using static PelveBex.GestorClase;

@@ -1,5 +1,4 @@
 using Protocolo.Configuracion;
-using Protocolo.Firmware;
 using System;
 
 

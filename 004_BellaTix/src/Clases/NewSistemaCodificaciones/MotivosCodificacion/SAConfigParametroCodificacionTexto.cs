@@ -1,4 +1,3 @@
-using BellaTix.Clases.Areas.ComboGestorClases;
 using BellaTix.Clases.Areas.NewSistemaCodificaciones.Enum;
 using PelveBex;
 using System;

@@ -1,5 +1,4 @@
 using BD;
-using BellaTix.Clases.Areas.ComboGestorClases;
 using BellaTix.Clases.Areas.NewSistemaCodificaciones.MotivosCodificacion;
 using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;

@@ -2,7 +2,6 @@ using System;
 using BD;
 using System.Data.SqlClient;
 using PelveBex;
-using BellaTix.Clases.Areas.NewSistemaCodificaciones.IntercambioInformacion.RazonesPQ;
 using BellaTix.SistemaAvisos;
 using System.Xml.Serialization;
 using BellaTix.Clases.NewSistemaCodificaciones.MotivosCodificacion;

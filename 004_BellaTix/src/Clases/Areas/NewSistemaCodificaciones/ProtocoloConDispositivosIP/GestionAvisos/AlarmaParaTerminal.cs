@@ -1,4 +1,3 @@
-using BellaTix.NuevaVersion.GestorInformacion;
 using BellaTix.SistemaAvisos;
 using System;
 using System.Linq;

@@ -2,7 +2,6 @@ using BellaTix.Clases.NewSistemaCodificaciones.Presencia;
 using BellaTix.SistemaAvisos;
 using BellaTix.ServicioAlarmas;
 using PelveBex.Extensiones.String;
-using BellaTix.BD;
 
 using PelveBex.PGExcepciones;
 using PelveBex.Extensiones.Date;

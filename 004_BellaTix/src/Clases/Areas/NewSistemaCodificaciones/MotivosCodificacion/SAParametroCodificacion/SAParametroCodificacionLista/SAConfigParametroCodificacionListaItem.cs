@@ -1,4 +1,3 @@
-using BellaTix.Clases.Areas.NewSistemaCodificaciones.IntercambioInformacion.RazonesPQ;
 using System.ComponentModel;
 
 namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.MotivosCodificacion.SAParametroCodificacion.SAParametroCodificacionLista
