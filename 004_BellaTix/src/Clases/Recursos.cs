@@ -5,7 +5,6 @@ using BD;
 using BellaTix.ConfiguracionRecursosXML;
 using System.Data;
 using PelveBex;
-using BellaTix.Capacitaciones;
 using BellaTix.Properties;
 using BellaTix.ServicioTelefonia;
 
