@@ -64,7 +64,7 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
         /// The buffer is copied with ToArray, so later changes to this object's image do not reach
         /// the exported record.
         /// </summary>
-        public BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivosIP.MotivosCodificacion.ConfiguracionMotivos.MotivoAccion GetMotivoCodificacion()
+        public MotivoAccion GetMotivoCodificacion()
         {
             MotivoAccion m = new MotivoAccion();
             m.Identificador = identificador;

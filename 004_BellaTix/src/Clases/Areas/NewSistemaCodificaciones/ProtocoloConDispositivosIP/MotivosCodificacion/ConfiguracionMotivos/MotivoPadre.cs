@@ -206,7 +206,7 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
         /// A top-level reason exports its origin mask as IdTipo and its staff mask separately; it
         /// has no IdPadre or Parametros.
         /// </summary>
-        private BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivosIP.MotivosCodificacion.ConfiguracionMotivos.MotivoAccion GetMotivoCodificacion()
+        private MotivoAccion GetMotivoCodificacion()
         {
             MotivoAccion m = new MotivoAccion();
             m.Identificador = this.Identificador;
