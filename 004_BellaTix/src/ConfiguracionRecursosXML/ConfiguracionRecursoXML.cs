@@ -218,10 +218,10 @@ namespace BellaTix.ConfiguracionRecursosXML
         /// </summary>
         public string Propiedad { get; private set; }
 
-        public Excepcion_Propiedad(string propiedad, string mensaje)
+        public Excepcion_Propiedad(string nombrePropiedad, string mensaje)
             : base(mensaje)
         {
-            Propiedad = propiedad;
+            Propiedad = nombrePropiedad;
         }
     }
 
