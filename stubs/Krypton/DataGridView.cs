@@ -1,0 +1,40 @@
+// Stand-in for ComponentFactory.Krypton.Toolkit (not served by any registry): the Krypton grid
+// and its columns, the Windows Forms DataGridView plus the style settings the project makes.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ComponentFactory.Krypton.Toolkit
+{
+    public class DataGridViewStyles
+    {
+        public DataGridViewStyle Style { get; set; }
+        public PaletteBackStyle StyleBackground { get; set; }
+        public GridStyle StyleColumn { get; set; }
+        public GridStyle StyleRow { get; set; }
+        public GridStyle StyleDataCells { get; set; }
+    }
+
+    public class KryptonDataGridView : DataGridView
+    {
+        PaletteState _StateCommon;
+        public KryptonDataGridView()
+        {
+            BackgroundColor = SystemColors.Window;
+            BorderStyle = BorderStyle.None;
+        }
+        public DataGridViewStyles GridStyles { get; } = new DataGridViewStyles();
+        public bool HideOuterBorders { get; set; }
+        public PaletteState StateCommon
+        {
+            get
+            {
+                if (_StateCommon == null)
+                    _StateCommon = new PaletteState { Cambiado = () => { if (!_StateCommon.Background.Color1.IsEmpty) BackgroundColor = _StateCommon.Background.Color1; } };
+                return _StateCommon;
+            }
+        }
+    }
+
+    public class KryptonDataGridViewTextBoxColumn : DataGridViewTextBoxColumn { }
+    public class KryptonDataGridViewCheckBoxColumn : DataGridViewCheckBoxColumn { }
+}
