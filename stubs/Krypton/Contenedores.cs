@@ -187,6 +187,7 @@ namespace ComponentFactory.Krypton.Toolkit
         public KryptonPanel Panel2 { get; }
         public int SplitterDistance { get => _Split.SplitterDistance; set => _Split.SplitterDistance = value; }
         public Orientation Orientation { get => _Split.Orientation; set => _Split.Orientation = value; }
+        public bool Panel1Collapsed { get => _Split.Panel1Collapsed; set => _Split.Panel1Collapsed = value; }
         public void BeginInit() { }
         public void EndInit() { }
     }
