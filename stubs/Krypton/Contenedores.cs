@@ -28,9 +28,7 @@ namespace ComponentFactory.Krypton.Toolkit
     public class ButtonSpec : Component
     {
         public string Text { get; set; }
-        public string ExtraText { get; set; }
         public Image Image { get; set; }
-        public string ToolTipTitle { get; set; }
         public string UniqueName { get; set; }
         public PaletteButtonSpecStyle Type { get; set; }
         public PaletteRelativeEdgeAlign Edge { get; set; } = PaletteRelativeEdgeAlign.Far;
@@ -81,14 +79,14 @@ namespace ComponentFactory.Krypton.Toolkit
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public ContentValues Values { get; }
         public ButtonSpecCollection<ButtonSpecAny> ButtonSpecs { get; }
-        public PaletteState StateCommon { get; } = new PaletteState();
+        public PaletteState StateCommon => _StateCommon ?? (_StateCommon = new PaletteState { Cambiado = () => { if (!_StateCommon.ColorFondo.IsEmpty) BackColor = _StateCommon.ColorFondo; } });
+        PaletteState _StateCommon;
         public bool AllowButtonSpecToolTips { get; set; }
         public HeaderStyle HeaderStyle
         {
             get => _HeaderStyle;
             set { _HeaderStyle = value; if (value == HeaderStyle.Calendar) _Titulo.TextAlign = ContentAlignment.MiddleCenter; }
         }
-        public override string Text { get => Values.Heading; set => Values.Heading = value; }
 
         void MostrarValores()
         {
@@ -122,19 +120,14 @@ namespace ComponentFactory.Krypton.Toolkit
             Controls.Add(Panel);
             Controls.Add(_Cabecera);
             ValuesPrimary = new ContentValues { Cambiado = MostrarValores };
-            ValuesSecondary = new ContentValues();
             ButtonSpecs = new ButtonSpecCollection<ButtonSpecHeaderGroup>(CrearBotones);
         }
         public KryptonPanel Panel { get; }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public ContentValues ValuesPrimary { get; }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public ContentValues ValuesSecondary { get; }
         public ButtonSpecCollection<ButtonSpecHeaderGroup> ButtonSpecs { get; }
-        public PaletteState StateCommon { get; } = new PaletteState();
         public PaletteBorderStyle GroupBorderStyle { get; set; }
         public HeaderStyle HeaderStylePrimary { get; set; }
-        public bool HeaderVisiblePrimary { get => _Cabecera.Visible; set => _Cabecera.Visible = value; }
         public bool HeaderVisibleSecondary { get; set; }
 
         void MostrarValores()
@@ -185,8 +178,6 @@ namespace ComponentFactory.Krypton.Toolkit
         }
         public KryptonPanel Panel1 { get; }
         public KryptonPanel Panel2 { get; }
-        public int SplitterDistance { get => _Split.SplitterDistance; set => _Split.SplitterDistance = value; }
-        public Orientation Orientation { get => _Split.Orientation; set => _Split.Orientation = value; }
         public bool Panel1Collapsed { get => _Split.Panel1Collapsed; set => _Split.Panel1Collapsed = value; }
         public void BeginInit() { }
         public void EndInit() { }

@@ -8,10 +8,7 @@ using System.Windows.Forms;
 
 namespace ComponentFactory.Krypton.Toolkit
 {
-    public class KryptonForm : Form
-    {
-        public bool AllowButtonSpecToolTips { get; set; }
-    }
+    public class KryptonForm : Form { }
 
     public class KryptonLabel : Label
     {
@@ -23,7 +20,6 @@ namespace ComponentFactory.Krypton.Toolkit
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public ContentValues Values { get; }
-        public LabelStyle LabelStyle { get; set; }
         public PaletteState StateCommon
         {
             get
@@ -97,23 +93,15 @@ namespace ComponentFactory.Krypton.Toolkit
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public ContentValues Values { get; }
-        public PaletteState StateCommon { get; } = new PaletteState();
     }
 
-    public class KryptonTextBox : TextBox
-    {
-        public PaletteState StateCommon { get; } = new PaletteState();
-    }
+    public class KryptonTextBox : TextBox { }
 
-    public class KryptonComboBox : ComboBox
-    {
-        public PaletteState StateCommon { get; } = new PaletteState();
-    }
+    public class KryptonComboBox : ComboBox { }
 
     public class KryptonDateTimePicker : DateTimePicker
     {
         public bool CalendarShowToday { get; set; } = true;
-        public PaletteState StateCommon { get; } = new PaletteState();
     }
 
     public class KryptonListBox : ListBox

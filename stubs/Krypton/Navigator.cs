@@ -24,10 +24,6 @@ namespace ComponentFactory.Krypton.Navigator
         public int Flags { get; set; }
         public bool LastVisibleSet { get; set; }
         public string UniqueName { get; set; }
-        public string TextTitle { get; set; }
-        public string TextDescription { get; set; }
-        public Image ImageSmall { get; set; }
-        public string ToolTipTitle { get; set; }
         public string ToolTipBody { get => ToolTipText; set => ToolTipText = value; }
         public LabelStyle ToolTipStyle { get; set; }
         public void BeginInit() { }

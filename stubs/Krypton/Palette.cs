@@ -62,9 +62,8 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class PaletteContent : PaletteBase
     {
-        PaletteText _ShortText, _LongText;
+        PaletteText _ShortText;
         public PaletteText ShortText => Hijo(ref _ShortText);
-        public PaletteText LongText => Hijo(ref _LongText);
         public Padding Padding { get; set; } = new Padding(-1);
     }
 
@@ -110,7 +109,6 @@ namespace ComponentFactory.Krypton.Toolkit
             get => _Control != null ? _Control.Text : _Heading;
             set { if (_Control != null) _Control.Text = value; else Heading = value; }
         }
-        public string ExtraText { get; set; }
         public string Heading { get => _Heading; set { _Heading = value; Cambiado?.Invoke(); } }
         public string Description { get => _Description; set { _Description = value; Cambiado?.Invoke(); } }
         public Image Image

@@ -12,7 +12,7 @@ using ComponentFactory.Krypton.Toolkit;
 
 namespace ComponentFactory.Krypton.Ribbon
 {
-    public enum GroupButtonType { Push, Check, DropDown }
+    public enum GroupButtonType { Push, DropDown }
 
     public abstract class KryptonRibbonGroupItem : Component
     {
@@ -25,7 +25,7 @@ namespace ComponentFactory.Krypton.Ribbon
         Button _Boton;
         string _TextLine1, _TextLine2;
         Image _ImageLarge, _ImageSmall;
-        bool _Enabled = true, _Visible = true, _Checked;
+        bool _Enabled = true, _Visible = true;
 
         public string TextLine1 { get => _TextLine1; set { _TextLine1 = value; Actualizar(); } }
         public string TextLine2 { get => _TextLine2; set { _TextLine2 = value; Actualizar(); } }
@@ -33,11 +33,8 @@ namespace ComponentFactory.Krypton.Ribbon
         public Image ImageSmall { get => _ImageSmall; set { _ImageSmall = value; Actualizar(); } }
         public bool Enabled { get => _Enabled; set { _Enabled = value; Actualizar(); } }
         public bool Visible { get => _Visible; set { _Visible = value; Actualizar(); } }
-        public bool Checked { get => _Checked; set { _Checked = value; Actualizar(); } }
         public GroupButtonType ButtonType { get; set; }
         public KryptonContextMenu KryptonContextMenu { get; set; }
-        public string ToolTipTitle { get; set; }
-        public string ToolTipBody { get; set; }
         public event EventHandler Click;
 
         internal override Control Crear()
@@ -48,7 +45,6 @@ namespace ComponentFactory.Krypton.Ribbon
             _Boton.FlatAppearance.BorderSize = 0;
             _Boton.Click += (s, e) =>
             {
-                if (ButtonType == GroupButtonType.Check) Checked = !Checked;
                 Click?.Invoke(this, e);
                 if (ButtonType == GroupButtonType.DropDown) KryptonContextMenu?.Show(_Boton, KryptonContextMenuPositionH.Left, KryptonContextMenuPositionV.Below);
             };
@@ -63,7 +59,6 @@ namespace ComponentFactory.Krypton.Ribbon
             _Boton.Image = Pequeño ? _ImageSmall ?? _ImageLarge : _ImageLarge ?? _ImageSmall;
             _Boton.Enabled = _Enabled;
             _Boton.Visible = _Visible;
-            _Boton.BackColor = _Checked ? SystemColors.ControlDark : Color.Transparent;
         }
     }
 
@@ -83,20 +78,12 @@ namespace ComponentFactory.Krypton.Ribbon
         }
     }
 
-    public class KryptonRibbonGroupLines : KryptonRibbonGroupTriple { }
-
-    public class KryptonRibbonGroupSeparator : KryptonRibbonGroupItem
-    {
-        internal override Control Crear() { return new Label { Width = 2, Height = 60, BorderStyle = BorderStyle.Fixed3D }; }
-    }
-
     public class KryptonRibbonGroup : Component
     {
         public string TextLine1 { get; set; }
         public string TextLine2 { get; set; }
         public Image Image { get; set; }
         public bool DialogBoxLauncher { get; set; } = true;
-        public bool Visible { get; set; } = true;
         public List<KryptonRibbonGroupItem> Items { get; } = new List<KryptonRibbonGroupItem>();
         public event EventHandler DialogBoxLauncherClick;
 
@@ -109,7 +96,7 @@ namespace ComponentFactory.Krypton.Ribbon
             var titulo = new Label { Text = string.IsNullOrEmpty(TextLine2) ? TextLine1 : TextLine1 + " " + TextLine2, AutoSize = true };
             int ancho = Math.Max(tam.Width, titulo.PreferredWidth + 20) + 2;
             fila.Size = new Size(ancho, alto - 18);
-            var g = new Panel { Size = new Size(ancho, alto), BorderStyle = BorderStyle.FixedSingle, Margin = new Padding(2, 0, 2, 0), Visible = Visible };
+            var g = new Panel { Size = new Size(ancho, alto), BorderStyle = BorderStyle.FixedSingle, Margin = new Padding(2, 0, 2, 0) };
             titulo.AutoSize = false;
             titulo.SetBounds(0, alto - 18, ancho - 18, 16);
             titulo.TextAlign = ContentAlignment.MiddleCenter;
@@ -129,7 +116,6 @@ namespace ComponentFactory.Krypton.Ribbon
     public class KryptonRibbonTab : Component
     {
         public string Text { get; set; }
-        public bool Visible { get; set; } = true;
         public List<KryptonRibbonGroup> Groups { get; } = new List<KryptonRibbonGroup>();
     }
 
@@ -137,7 +123,6 @@ namespace ComponentFactory.Krypton.Ribbon
     {
         readonly TabControl _Pestañas = new TabControl { Dock = DockStyle.Fill };
         readonly Panel _MiniBotones = new Panel { Dock = DockStyle.Right, Width = 0 };
-        readonly Dictionary<KryptonRibbonTab, TabPage> _Paginas = new Dictionary<KryptonRibbonTab, TabPage>();
         bool _MinimizedMode, _Creado;
         const int AltoCompleto = 130, AltoMinimo = 24;
 
@@ -151,12 +136,6 @@ namespace ComponentFactory.Krypton.Ribbon
 
         public List<KryptonRibbonTab> RibbonTabs { get; } = new List<KryptonRibbonTab>();
         public List<ButtonSpecAny> ButtonSpecs { get; } = new List<ButtonSpecAny>();
-
-        public KryptonRibbonTab SelectedTab
-        {
-            get { foreach (var p in _Paginas) if (p.Value == _Pestañas.SelectedTab) return p.Key; return null; }
-            set { TabPage p; if (value != null && _Paginas.TryGetValue(value, out p)) _Pestañas.SelectedTab = p; }
-        }
 
         /// <summary>Only the tab headers are shown while minimized.</summary>
         public bool MinimizedMode
@@ -172,13 +151,11 @@ namespace ComponentFactory.Krypton.Ribbon
             _Creado = true;
             foreach (var tab in RibbonTabs)
             {
-                if (!tab.Visible) continue;
                 var pagina = new TabPage(tab.Text);
                 var grupos = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
                 foreach (var g in tab.Groups) grupos.Controls.Add(g.Crear());
                 pagina.Controls.Add(grupos);
                 _Pestañas.TabPages.Add(pagina);
-                _Paginas[tab] = pagina;
             }
             foreach (var spec in ButtonSpecs)
             {

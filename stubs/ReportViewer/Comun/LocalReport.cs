@@ -44,17 +44,13 @@ namespace Microsoft.Reporting.WinForms
 
     public class ReportDataSourceCollection : Collection<ReportDataSource> { }
 
-    public class Warning
-    {
-        public string Message { get; internal set; }
-    }
+    public class Warning { }
 
     public class LocalReport
     {
         XmlDocument _Definicion;
         readonly Dictionary<string, string> _Parametros = new Dictionary<string, string>();
 
-        public string ReportPath { get; set; }
         public string ReportEmbeddedResource { get; set; }
         public bool EnableExternalImages { get; set; }
         public ReportDataSourceCollection DataSources { get; } = new ReportDataSourceCollection();

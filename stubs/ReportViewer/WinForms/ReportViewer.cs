@@ -37,7 +37,6 @@ namespace Microsoft.Reporting.WinForms
     {
         internal RenderingCompleteEventArgs(Exception e) { Exception = e; }
         public Exception Exception { get; }
-        public Warning[] Warnings { get; } = new Warning[0];
     }
 
     public delegate void ExportEventHandler(object sender, ReportExportEventArgs e);
