@@ -114,7 +114,13 @@ namespace ComponentFactory.Krypton.Toolkit
         public Image Image
         {
             get => _Image;
-            set { _Image = value; if (_Control is ButtonBase b) b.Image = value; else if (_Control is Label l) l.Image = value; Cambiado?.Invoke(); }
+            set
+            {
+                _Image = value;
+                if (_Control is ButtonBase b) { b.Image = value; b.TextImageRelation = TextImageRelation.ImageBeforeText; }
+                else if (_Control is Label l) { l.Image = value; l.ImageAlign = ContentAlignment.MiddleLeft; }
+                Cambiado?.Invoke();
+            }
         }
     }
 }
