@@ -24,26 +24,41 @@ namespace ComponentFactory.Krypton.Toolkit
         public void EndInit() { }
     }
 
-    /// <summary>A button shown in a header (previous/next arrows or a plain text/image button).</summary>
+    /// <summary>A button shown in a header (previous/next arrows or a plain text/image button).
+    /// Values set after the header built its button are passed on to it.</summary>
     public class ButtonSpec : Component
     {
-        public string Text { get; set; }
-        public Image Image { get; set; }
+        Button _Boton;
+        string _Text;
+        Image _Image;
+        PaletteButtonSpecStyle _Type;
+        bool _Visible = true;
+
+        public string Text { get => _Text; set { _Text = value; Actualizar(); } }
+        public Image Image { get => _Image; set { _Image = value; Actualizar(); } }
+        public PaletteButtonSpecStyle Type { get => _Type; set { _Type = value; Actualizar(); } }
+        public bool Visible { get => _Visible; set { _Visible = value; Actualizar(); } }
         public string UniqueName { get; set; }
-        public PaletteButtonSpecStyle Type { get; set; }
         public PaletteRelativeEdgeAlign Edge { get; set; } = PaletteRelativeEdgeAlign.Far;
-        public bool Visible { get; set; } = true;
         public event EventHandler Click;
 
         internal Button CrearBoton()
         {
-            var b = new Button { Width = 24, Dock = Edge == PaletteRelativeEdgeAlign.Near ? DockStyle.Left : DockStyle.Right, FlatStyle = FlatStyle.Flat, Visible = Visible };
-            b.FlatAppearance.BorderSize = 0;
-            if (Type == PaletteButtonSpecStyle.Previous) b.Text = "<";
-            else if (Type == PaletteButtonSpecStyle.Next) b.Text = ">";
-            else { b.Text = Text; b.Image = Image; if (Image != null) b.Width = Image.Width + 8; }
-            b.Click += (s, e) => Click?.Invoke(this, e);
-            return b;
+            _Boton = new Button { Width = 24, Dock = Edge == PaletteRelativeEdgeAlign.Near ? DockStyle.Left : DockStyle.Right, FlatStyle = FlatStyle.Flat };
+            _Boton.Click += (s, e) => Click?.Invoke(this, e);
+            Actualizar();
+            return _Boton;
+        }
+
+        void Actualizar()
+        {
+            if (_Boton == null) return;
+            _Boton.Text = _Type == PaletteButtonSpecStyle.Previous ? "<" : _Type == PaletteButtonSpecStyle.Next ? ">" : _Text;
+            _Boton.Image = _Image;
+            _Boton.Width = Math.Max(24, (_Image != null ? _Image.Width + 8 : 0) + (string.IsNullOrEmpty(_Boton.Text) ? 0 : TextRenderer.MeasureText(_Boton.Text, _Boton.Font).Width + 12));
+            // a button with neither text nor image keeps a border so that it can be seen
+            _Boton.FlatAppearance.BorderSize = string.IsNullOrEmpty(_Boton.Text) && _Image == null ? 1 : 0;
+            _Boton.Visible = _Visible;
         }
     }
 
