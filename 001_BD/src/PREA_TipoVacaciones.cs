@@ -6,7 +6,7 @@ namespace BD
     /// <summary>
     /// System vacation counting types: working days or calendar days.
     /// </summary>
-    public class PREA_TipoVacaciones
+    public partial class PREA_TipoVacaciones
     {
 	    public enum EnumTipoSistema
         {

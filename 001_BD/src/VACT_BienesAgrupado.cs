@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace BD
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.VACT_BienesAgrupados")]
+	public partial class VACT_BienesAgrupado
+	{
+		
+		public VACT_BienesAgrupado()
+		{
+		}
+	}
+}

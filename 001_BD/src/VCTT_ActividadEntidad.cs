@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace BD
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.VCTT_ActividadEntidad")]
+	public partial class VCTT_ActividadEntidad
+	{
+		
+		public VCTT_ActividadEntidad()
+		{
+		}
+	}
+}

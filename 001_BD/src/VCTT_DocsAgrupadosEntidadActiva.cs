@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace BD
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.VCTT_DocsAgrupadosEntidadActiva")]
+	public partial class VCTT_DocsAgrupadosEntidadActiva
+	{
+		
+		public VCTT_DocsAgrupadosEntidadActiva()
+		{
+		}
+	}
+}
