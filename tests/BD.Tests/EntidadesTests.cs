@@ -1,0 +1,66 @@
+using System.Linq;
+using BD;
+using Xunit;
+
+namespace BD.Tests
+{
+    public class EntidadesTests
+    {
+        // Setting one side of an association fills the other, in memory, as the generated
+        // setters and attach/detach do.
+        [Fact]
+        public void AsignarZonaYPadreMantieneAmbosLados()
+        {
+            var planta = new PLA_Zona { ID = 1 };
+            var habitacion = new PLA_Zona { ID = 2 };
+            var recurso = new REC_Recurso { ID = 10 };
+
+            habitacion.IDPadrePLA_Zona = planta;
+            habitacion.REC_Recursos.Add(recurso);
+
+            Assert.Contains(habitacion, planta.PLA_Zona_PLA_Zonas);
+            Assert.Equal(1, habitacion.IDPadre);
+            Assert.Same(habitacion, recurso.PLA_Zona);
+            Assert.Equal(2, recurso.IDZona);
+
+            recurso.PLA_Zona = planta;
+            Assert.Empty(habitacion.REC_Recursos);
+            Assert.Contains(recurso, planta.REC_Recursos);
+        }
+
+        // PAC_Persona.EliminarDeBD loops until LiberarRecurso has taken every resource out of
+        // the person's REC_Recursos.
+        [Fact]
+        public void LiberarRecursoLoSacaDeLaPersonaYAnotaElHistorico()
+        {
+            var persona = new PAC_Persona { ID = 5 };
+            var recurso = new REC_Recurso { ID = 10 };
+            recurso.PAC_Persona = persona;
+            Assert.Contains(recurso, persona.REC_Recursos);
+
+            recurso.LiberarRecurso();
+
+            Assert.Empty(persona.REC_Recursos);
+            Assert.Null(recurso.IDPersona);
+            var historico = recurso.REC_HistoricoAsignacionRecursos.Single();
+            Assert.Null(historico.IDPersona);
+            Assert.Equal(10, historico.IDRecurso);
+        }
+
+        // An action type with pending actions is refused before anything is queued; the message
+        // comes from BD's embedded resources.
+        [Fact]
+        public void TipoAccionEnUsoNoSeElimina()
+        {
+            var tipo = new SBA_TipoAccion { ID = 5 };
+            tipo.SBA_AccionPendientes.Add(new SBA_AccionPendiente());
+
+            using (var dc = new BDDataContext("Data Source=127.0.0.1,1"))
+            {
+                var e = Assert.Throws<System.Exception>(() => tipo.EliminarDeBD(dc));
+                Assert.Equal("BD_ElTipoDeAccionNoSePuedeEliminarPorqueEstaSiendoUtilizado", e.Message);
+                Assert.Empty(dc.GetChangeSet().Deletes);
+            }
+        }
+    }
+}
