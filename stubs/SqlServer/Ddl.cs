@@ -1,0 +1,224 @@
+// Stand-in for SQL Server: the DDL (CREATE/ALTER/DROP) sent to it, made into SQLite's. The
+// declared T-SQL type of each column is kept as SQLite's declared type (NVARCHAR_50,
+// DECIMAL_18_2 ...), so results carry the column types that the LINQ to SQL mapping expects.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Microsoft.Data.Sqlite;
+
+namespace SqlServerStandIn
+{
+    public static class Ddl
+    {
+        public static void Ejecutar(List<Token> s, SqliteConnection con, Motor motor, Sesion sesion)
+        {
+            s = Traductor.QuitarEsquema(s);
+            var sqls = new List<string>();
+            string k = s[0].Texto.ToUpperInvariant(), objeto = s.Count > 1 ? s[1].Texto.ToUpperInvariant() : "";
+            if (k == "CREATE" && (objeto == "UNIQUE" || objeto == "CLUSTERED" || objeto == "NONCLUSTERED" || objeto == "INDEX"))
+                sqls.Add(Indice(s));
+            else if (k == "CREATE" && objeto == "TABLE") sqls.AddRange(Tabla(s));
+            else if ((k == "CREATE" || k == "ALTER") && objeto == "VIEW")
+            {
+                int a = s.FindIndex(t => t.Es("AS"));
+                if (k == "ALTER") sqls.Add("DROP VIEW IF EXISTS [" + s[2].Texto + "]");
+                sqls.Add("CREATE VIEW [" + s[2].Texto + "] AS " + Traductor.Texto(Traductor.Traducir(s.Skip(a + 1).ToList(), t => false)));
+            }
+            else if ((k == "CREATE" || k == "ALTER") && (objeto == "PROCEDURE" || objeto == "PROC" || objeto == "FUNCTION"))
+            {
+                string tipo = objeto == "FUNCTION" ? "FUNCTION" : "PROCEDURE";
+                using (var cmd = new SqliteCommand("INSERT OR REPLACE INTO __tsql_objeto (nombre, tipo, definicion) VALUES (@n, @t, @d)", con))
+                {
+                    cmd.Parameters.AddWithValue("@n", s[2].Texto);
+                    cmd.Parameters.AddWithValue("@t", tipo);
+                    cmd.Parameters.AddWithValue("@d", Traductor.Texto(s.Skip(3)));
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            else if (k == "CREATE" && (objeto == "DATABASE" || objeto == "SCHEMA" || objeto == "LOGIN" || objeto == "USER" || objeto == "TRIGGER" || objeto == "STATISTICS")) { }
+            else if (k == "ALTER" && objeto == "TABLE") sqls.AddRange(Alterar(s));
+            else if (k == "ALTER") { }
+            else if (k == "DROP" && (objeto == "TABLE" || objeto == "VIEW" || objeto == "INDEX"))
+            {
+                bool siExiste = s.Count > 3 && s[2].Es("IF");
+                var nombre = s[siExiste ? 4 : 2];
+                if (objeto == "INDEX" && s.Any(t => t.Es("ON"))) nombre = s[s.FindIndex(t => t.Es("ON")) - 1];
+                sqls.Add("DROP " + objeto + " IF EXISTS [" + nombre.Texto.Split('.').Last() + "]");
+            }
+            else if (k == "DROP" && (objeto == "PROCEDURE" || objeto == "PROC" || objeto == "FUNCTION"))
+            {
+                using (var cmd = new SqliteCommand("DELETE FROM __tsql_objeto WHERE nombre = @n", con))
+                {
+                    cmd.Parameters.AddWithValue("@n", s[s.Count - 1].Texto);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            else if (k == "TRUNCATE") sqls.Add("DELETE FROM [" + s[s.Count - 1].Texto + "]");
+            foreach (string sql in sqls)
+                using (var cmd = new SqliteCommand(sql, con)) cmd.ExecuteNonQuery();
+            motor.Invalidar();
+        }
+
+        private static string Indice(List<Token> s)
+        {
+            int i = s.FindIndex(t => t.Es("INDEX"));
+            bool unico = s.Take(i).Any(t => t.Es("UNIQUE"));
+            int on = s.FindIndex(t => t.Es("ON"));
+            int abre = s.FindIndex(on, t => t.EsSim("("));
+            int cierra = Traductor.Cierre(s, abre);
+            var cols = s.Skip(abre + 1).Take(cierra - abre - 1).Where(t => !t.Es("ASC") && !t.Es("DESC"));
+            return "CREATE " + (unico ? "UNIQUE " : "") + "INDEX IF NOT EXISTS [" + s[i + 1].Texto + "] ON [" + s[on + 1].Texto + "] (" + Traductor.Texto(cols) + ")";
+        }
+
+        private static List<List<Token>> Partes(List<Token> s, int abre)
+        {
+            int cierra = Traductor.Cierre(s, abre);
+            var r = new List<List<Token>>();
+            var act = new List<Token>();
+            int p = 0;
+            for (int i = abre + 1; i < cierra; i++)
+            {
+                if (s[i].EsSim("(")) p++;
+                if (s[i].EsSim(")")) p--;
+                if (p == 0 && s[i].EsSim(",")) { r.Add(act); act = new List<Token>(); continue; }
+                act.Add(s[i]);
+            }
+            if (act.Count > 0) r.Add(act);
+            return r;
+        }
+
+        private static List<string> Tabla(List<Token> s)
+        {
+            string tabla = s[2].Texto;
+            var partes = Partes(s, 3);
+            var pk = new List<string>();
+            var unicos = new List<string>();
+            var columnas = new List<Columna>();
+            foreach (var p in partes)
+            {
+                int i = 0;
+                if (p[0].Es("CONSTRAINT")) i = 2;
+                if (p[i].Es("PRIMARY") || p[i].Es("UNIQUE"))
+                {
+                    int a = p.FindIndex(i, t => t.EsSim("("));
+                    var cols = p.Skip(a + 1).Take(Traductor.Cierre(p, a) - a - 1).Where(t => t.Tipo == TipoToken.Id || t.Tipo == TipoToken.Palabra && !t.Es("ASC") && !t.Es("DESC")).Select(t => t.Texto).ToList();
+                    if (p[i].Es("PRIMARY")) pk = cols; else unicos.Add("UNIQUE (" + string.Join(", ", cols.Select(c => "[" + c + "]")) + ")");
+                    continue;
+                }
+                if (p[i].Es("FOREIGN") || p[i].Es("CHECK") || p[i].Es("INDEX") || p[i].Es("PERIOD")) continue;
+                var col = LeerColumna(p);
+                if (col.EsPk) pk = new List<string> { col.Nombre };
+                columnas.Add(col);
+            }
+            var sb = new StringBuilder("CREATE TABLE [" + tabla + "] (");
+            bool pkRowid = pk.Count == 1 && columnas.Any(c => c.Nombre.Equals(pk[0], StringComparison.OrdinalIgnoreCase) && c.Identidad);
+            var sqls = new List<string>();
+            for (int i = 0; i < columnas.Count; i++)
+            {
+                var c = columnas[i];
+                if (i > 0) sb.Append(", ");
+                sb.Append(c.Sql(pkRowid && c.Nombre.Equals(pk[0], StringComparison.OrdinalIgnoreCase)));
+                if (c.Tipo.StartsWith("rowversion") || c.Tipo.StartsWith("timestamp"))
+                    sqls.Add("CREATE TRIGGER [__tsql_rv_" + tabla + "_" + c.Nombre + "] AFTER UPDATE ON [" + tabla + "] BEGIN UPDATE [" + tabla + "] SET [" + c.Nombre + "] = randomblob(8) WHERE rowid = NEW.rowid; END");
+            }
+            if (pk.Count > 0 && !pkRowid) sb.Append(", PRIMARY KEY (" + string.Join(", ", pk.Select(c => "[" + c + "]")) + ")");
+            foreach (var u in unicos) sb.Append(", " + u);
+            sb.Append(")");
+            sqls.Insert(0, sb.ToString());
+            return sqls;
+        }
+
+        class Columna
+        {
+            public string Nombre, Tipo, Defecto;
+            public bool NoNulo, Identidad, EsPk, Calculada;
+            public List<Token> Expresion;
+
+            public string Sql(bool rowid)
+            {
+                if (rowid) return "[" + Nombre + "] INTEGER PRIMARY KEY AUTOINCREMENT";
+                string tipoSqlite = Motor.TipoSqlite(Tipo);
+                var sb = new StringBuilder("[" + Nombre + "] " + tipoSqlite);
+                if (Calculada) { sb.Append(" AS (" + Traductor.Texto(Traductor.Traducir(Expresion, t => false)) + ")"); return sb.ToString(); }
+                if (NoNulo) sb.Append(" NOT NULL");
+                var t = TipoSql.Leer(Tipo);
+                if (t != null && t.EsTexto) sb.Append(" COLLATE NOCASE");
+                if (Defecto != null) sb.Append(" DEFAULT (" + Defecto + ")");
+                else if (t != null && t.Nombre == "rowversion") sb.Append(" DEFAULT (randomblob(8))");
+                return sb.ToString();
+            }
+        }
+
+        private static Columna LeerColumna(List<Token> p)
+        {
+            var c = new Columna { Nombre = p[0].Texto };
+            int i = 1;
+            if (i < p.Count && p[i].Es("AS"))
+            {
+                c.Calculada = true; c.Tipo = "sql_variant"; c.Expresion = p.Skip(2).TakeWhile(t => !t.Es("PERSISTED")).ToList();
+                return c;
+            }
+            var tipo = new StringBuilder(p[i].Texto); i++;
+            if (i < p.Count && p[i].EsSim("(")) { int ci = Traductor.Cierre(p, i); tipo.Append(Traductor.Texto(p.Skip(i).Take(ci - i + 1)).Replace(" ", "")); i = ci + 1; }
+            c.Tipo = tipo.ToString();
+            for (; i < p.Count; i++)
+            {
+                var t = p[i];
+                if (t.Es("IDENTITY")) { c.Identidad = true; if (i + 1 < p.Count && p[i + 1].EsSim("(")) i = Traductor.Cierre(p, i + 1); }
+                else if (t.Es("NOT") && i + 1 < p.Count && p[i + 1].Es("NULL")) { c.NoNulo = true; i++; }
+                else if (t.Es("PRIMARY")) { c.EsPk = true; c.NoNulo = true; }
+                else if (t.Es("COLLATE")) i++;
+                else if (t.Es("CONSTRAINT")) i++;
+                else if (t.Es("DEFAULT"))
+                {
+                    var d = new List<Token>();
+                    i++;
+                    if (p[i].EsSim("(")) { int ci = Traductor.Cierre(p, i); d = p.Skip(i).Take(ci - i + 1).ToList(); i = ci; }
+                    else { d.Add(p[i]); if (i + 2 < p.Count && p[i + 1].EsSim("(")) { int ci = Traductor.Cierre(p, i + 1); d = p.Skip(i).Take(ci - i + 1).ToList(); i = ci; } }
+                    c.Defecto = Traductor.Texto(Traductor.Traducir(d, x => false));
+                    // a constant default keeps its declared type's form (1 for bit, dates as text)
+                    var tipoCol = TipoSql.Leer(c.Tipo);
+                    if (tipoCol != null && tipoCol.EsFecha && d.Any(x => x.Tipo == TipoToken.Cadena))
+                    {
+                        var cad = d.First(x => x.Tipo == TipoToken.Cadena);
+                        c.Defecto = "'" + TipoSql.AFecha(cad.Texto).ToString(TipoSql.FormatoFecha, TipoSql.Inv) + "'";
+                    }
+                }
+                else if (t.Es("REFERENCES")) { i++; if (i + 1 < p.Count && p[i + 1].EsSim("(")) i = Traductor.Cierre(p, i + 1); }
+            }
+            return c;
+        }
+
+        private static List<string> Alterar(List<Token> s)
+        {
+            // ALTER TABLE t ADD col type ..., col2 type ...  |  ADD CONSTRAINT ... | DROP COLUMN c | ALTER COLUMN ...
+            string tabla = s[2].Texto;
+            var r = new List<string>();
+            if (s.Count < 4) return r;
+            if (s[3].Es("ADD"))
+            {
+                if (s.Count > 4 && (s[4].Es("CONSTRAINT") || s[4].Es("PRIMARY") || s[4].Es("FOREIGN") || s[4].Es("UNIQUE") || s[4].Es("CHECK") || s[4].Es("DEFAULT"))) return r;
+                var cols = new List<List<Token>>();
+                var act = new List<Token>(); int p = 0;
+                for (int i = 4; i < s.Count; i++)
+                {
+                    if (s[i].EsSim("(")) p++;
+                    if (s[i].EsSim(")")) p--;
+                    if (p == 0 && s[i].EsSim(",")) { cols.Add(act); act = new List<Token>(); continue; }
+                    act.Add(s[i]);
+                }
+                if (act.Count > 0) cols.Add(act);
+                foreach (var c in cols)
+                {
+                    var col = LeerColumna(c);
+                    if (col.NoNulo && col.Defecto == null) col.NoNulo = false;
+                    r.Add("ALTER TABLE [" + tabla + "] ADD COLUMN " + col.Sql(false));
+                }
+            }
+            else if (s[3].Es("DROP") && s.Count > 5 && s[4].Es("COLUMN"))
+                r.Add("ALTER TABLE [" + tabla + "] DROP COLUMN [" + s[5].Texto + "]");
+            return r;
+        }
+    }
+}

@@ -1,0 +1,470 @@
+// Stand-in for SQL Server: one client session. Runs the statements of a batch or an RPC call on
+// its SQLite connection and writes the results as TDS tokens.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using Microsoft.Data.Sqlite;
+
+namespace SqlServerStandIn
+{
+    public class Sesion : IDisposable
+    {
+        private readonly Motor _motor;
+        private readonly SqliteConnection _con;
+        private long _transaccion;
+        private static long _siguienteTransaccion = 1;
+        private bool _fmtOnly;
+        public int DateFirst = 7;
+        private Dictionary<string, KeyValuePair<object, string>> _parametros = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, KeyValuePair<object, string>> _variables = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
+
+        public Sesion(Motor motor)
+        {
+            _motor = motor;
+            _con = motor.Abrir(this);
+        }
+
+        public void Dispose()
+        {
+            try { if (_transaccion != 0) Sql("ROLLBACK"); } catch { }
+            _con.Dispose();
+        }
+
+        public void Reiniciar()
+        {
+            if (_transaccion != 0) { try { Sql("ROLLBACK"); } catch { } _transaccion = 0; }
+            DateFirst = 7; _fmtOnly = false; _variables.Clear();
+        }
+
+        private void Sql(string sql) { using (var c = new SqliteCommand(sql, _con)) c.ExecuteNonQuery(); }
+
+        public void Comenzar(Respuesta r)
+        {
+            if (_transaccion == 0)
+            {
+                Sql("BEGIN IMMEDIATE");
+                _transaccion = System.Threading.Interlocked.Increment(ref _siguienteTransaccion);
+                r?.EnvChangeTransaccion(8, _transaccion);
+            }
+        }
+
+        public void Confirmar(Respuesta r)
+        {
+            if (_transaccion == 0) throw new ErrorSql(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+            Sql("COMMIT");
+            r?.EnvChangeTransaccion(9, _transaccion);
+            _transaccion = 0;
+        }
+
+        public void Deshacer(Respuesta r)
+        {
+            if (_transaccion == 0) throw new ErrorSql(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+            Sql("ROLLBACK");
+            r?.EnvChangeTransaccion(10, _transaccion);
+            _transaccion = 0;
+        }
+
+        /// <summary>Splits a script into batches on its GO lines.</summary>
+        public static IEnumerable<string> PartirLotes(string script)
+        {
+            return Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase).Where(l => l.Trim().Length > 0);
+        }
+
+        public void EjecutarRpc(string proc, List<KeyValuePair<string, object>> parametros, List<string> tipos, Respuesta r)
+        {
+            string nombre = proc.Replace("[", "").Replace("]", "");
+            if (nombre.StartsWith("dbo.", StringComparison.OrdinalIgnoreCase)) nombre = nombre.Substring(4);
+            if (nombre.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
+            {
+                var ps = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
+                for (int i = 2; i < parametros.Count; i++) ps[parametros[i].Key] = new KeyValuePair<object, string>(parametros[i].Value, tipos[i]);
+                Ejecutar((string)parametros[0].Value, ps, r, true);
+            }
+            else if (nombre.Equals("sp_reset_connection", StringComparison.OrdinalIgnoreCase))
+            {
+                Reiniciar();
+                r.EstadoRetorno(0); r.Done(0, 0, 0, 0xFE);
+            }
+            else
+            {
+                // a stored procedure: EXEC name @a = @a, ... with the given parameters
+                var ps = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
+                var sb = new StringBuilder("EXEC [" + nombre + "]");
+                for (int i = 0; i < parametros.Count; i++)
+                {
+                    string n = string.IsNullOrEmpty(parametros[i].Key) ? "@__p" + i : parametros[i].Key;
+                    ps[n] = new KeyValuePair<object, string>(parametros[i].Value, tipos[i]);
+                    sb.Append(i == 0 ? " " : ", ").Append(n).Append(" = ").Append(n);
+                }
+                Ejecutar(sb.ToString(), ps, r, true);
+            }
+        }
+
+        public void EjecutarLote(string sql, Dictionary<string, KeyValuePair<object, string>> parametros, Respuesta r)
+        {
+            Ejecutar(sql, parametros, r, false);
+        }
+
+        private void Ejecutar(string sql, Dictionary<string, KeyValuePair<object, string>> parametros, Respuesta r, bool enProc)
+        {
+            _parametros = parametros ?? new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
+            byte done = enProc ? (byte)0xFF : (byte)0xFD;
+            try
+            {
+                var sentencias = Traductor.Sentencias(Traductor.Tokens(sql));
+                for (int i = 0; i < sentencias.Count; i++)
+                {
+                    var s = sentencias[i];
+                    if (s[0].Es("IF"))
+                    {
+                        // IF cond <statement or BEGIN ... END> [ELSE ...]
+                        bool cumple = Condicion(s.Skip(1).ToList());
+                        int fin = FinBloque(sentencias, i + 1);
+                        if (!cumple) { i = fin; continue; }
+                        continue;
+                    }
+                    if (s[0].Es("BEGIN") && s.Count == 1 || s[0].Es("END") && s.Count == 1) continue;
+                    if (s[0].Es("BEGIN") && !(s.Count > 1 && (s[1].Es("TRAN") || s[1].Es("TRANSACTION")))) s = s.Skip(1).ToList();
+                    if (s.Count > 0 && s[s.Count - 1].Es("END") && !s[0].Es("CREATE")) s = s.Take(s.Count - 1).ToList();
+                    if (s.Count == 0) continue;
+                    Sentencia(s, r, done);
+                }
+            }
+            catch (Exception e)
+            {
+                var err = Traducir(e);
+                Console.Error.WriteLine("error " + err.Numero + ": " + err.Message + "\n  in: " + sql);
+                r.Error(err.Numero, err.Message, 16);
+                if (enProc) { r.EstadoRetorno(0); r.Done(0x02, 0, 0, 0xFE); }
+                else r.Done(0x02, 0, 0, 0xFD);
+                return;
+            }
+            if (enProc) { r.EstadoRetorno(0); r.Done(0, 0, 0, 0xFE); }
+            else r.Done(0, 0, 0, 0xFD);
+        }
+
+        private static int FinBloque(List<List<Token>> ss, int i)
+        {
+            if (i >= ss.Count) return i;
+            if (!(ss[i][0].Es("BEGIN") && !(ss[i].Count > 1 && (ss[i][1].Es("TRAN") || ss[i][1].Es("TRANSACTION"))))) return i;
+            int p = 0;
+            for (int j = i; j < ss.Count; j++)
+            {
+                foreach (var t in ss[j]) { if (t.Es("BEGIN")) p++; if (t.Es("END")) p--; if (t.Es("CASE")) p++; }
+                if (p <= 0) return j;
+            }
+            return ss.Count - 1;
+        }
+
+        private static ErrorSql Traducir(Exception e)
+        {
+            if (e is ErrorSql es) return es;
+            if (e.InnerException is ErrorSql ei) return ei;
+            string m = e.Message;
+            Match x;
+            if ((x = Regex.Match(m, @"no such table: (?:main\.)?(\S+?)'?\.?$")).Success) return new ErrorSql(208, "Invalid object name '" + x.Groups[1].Value.TrimEnd('\'') + "'.");
+            if ((x = Regex.Match(m, @"no such column: (\S+?)'?\.?$")).Success) return new ErrorSql(207, "Invalid column name '" + x.Groups[1].Value.TrimEnd('\'').Split('.').Last() + "'.");
+            if ((x = Regex.Match(m, @"UNIQUE constraint failed: (\S+?)'?\.?$")).Success) return new ErrorSql(2627, "Violation of PRIMARY KEY constraint. Cannot insert duplicate key in object 'dbo." + x.Groups[1].Value.Split('.')[0] + "'.");
+            if ((x = Regex.Match(m, @"NOT NULL constraint failed: (\S+?)'?\.?$")).Success) return new ErrorSql(515, "Cannot insert the value NULL into column '" + x.Groups[1].Value.Split('.').Last() + "', table 'dbo." + x.Groups[1].Value.Split('.')[0] + "'; column does not allow nulls. INSERT fails.");
+            if (m.Contains("FOREIGN KEY")) return new ErrorSql(547, "The statement conflicted with a FOREIGN KEY constraint.");
+            if ((x = Regex.Match(m, @"table (\S+) already exists")).Success) return new ErrorSql(2714, "There is already an object named " + x.Groups[1].Value + " in the database.");
+            if ((x = Regex.Match(m, @"near ""(.*?)"": syntax error")).Success) return new ErrorSql(102, "Incorrect syntax near '" + x.Groups[1].Value + "'.");
+            if (m.Contains("database is locked")) return new ErrorSql(1222, "Lock request time out period exceeded.");
+            return new ErrorSql(50000, m);
+        }
+
+        private bool Condicion(List<Token> cond)
+        {
+            var sel = new List<Token> { new Token(TipoToken.Palabra, "SELECT"), new Token(TipoToken.Palabra, "CASE"), new Token(TipoToken.Palabra, "WHEN") };
+            sel.AddRange(cond);
+            sel.AddRange(Traductor.Tokens("THEN 1 ELSE 0 END"));
+            using (var cmd = Comando(Traductor.Traducir(sel, EsTexto)))
+                return Convert.ToInt64(cmd.ExecuteScalar()) == 1;
+        }
+
+        private bool EsTexto(Token t)
+        {
+            if (t.Tipo == TipoToken.Variable)
+            {
+                KeyValuePair<object, string> v;
+                return (_parametros.TryGetValue(t.Texto, out v) || _variables.TryGetValue(t.Texto, out v)) && v.Value != null && (v.Value.Contains("char") || v.Value.Contains("text"));
+            }
+            if (t.Tipo == TipoToken.Id || t.Tipo == TipoToken.Palabra)
+            {
+                string tipo = _motor.TipoColumna(_con, t.Texto);
+                return tipo != null && (tipo.Contains("char") || tipo.Contains("text"));
+            }
+            return false;
+        }
+
+        private SqliteCommand Comando(List<Token> ts)
+        {
+            var cmd = new SqliteCommand(Traductor.Texto(ts), _con);
+            foreach (var t in ts.Where(x => x.Tipo == TipoToken.Variable && !x.Texto.StartsWith("@@")).Select(x => x.Texto).Distinct(StringComparer.OrdinalIgnoreCase))
+            {
+                KeyValuePair<object, string> v;
+                if (_parametros.TryGetValue(t, out v) || _variables.TryGetValue(t, out v))
+                    cmd.Parameters.AddWithValue(t, TipoSql.ASqlite(v.Key));
+                else throw new ErrorSql(137, "Must declare the scalar variable \"" + t + "\".");
+            }
+            return cmd;
+        }
+
+        private void Sentencia(List<Token> s, Respuesta r, byte done)
+        {
+            string k = s[0].Texto.ToUpperInvariant();
+            if (s[0].Tipo != TipoToken.Palabra) k = "";
+            switch (k)
+            {
+                case "SET": Set(s); r.Done(0x01, 0xC1, 0, done); return;
+                case "USE": case "PRINT": case "GRANT": case "DENY": case "DBCC": case "CHECKPOINT":
+                    r.Done(0x01, 0, 0, done); return;
+                case "DECLARE": Declarar(s); r.Done(0x01, 0, 0, done); return;
+                case "BEGIN": Comenzar(r); r.Done(0x01, 0xD4, 0, done); return;
+                case "COMMIT": Confirmar(r); r.Done(0x01, 0xD5, 0, done); return;
+                case "ROLLBACK": Deshacer(r); r.Done(0x01, 0xD6, 0, done); return;
+                case "CREATE": case "ALTER": case "DROP": case "TRUNCATE":
+                    if (!_fmtOnly) Ddl.Ejecutar(s, _con, _motor, this);
+                    r.Done(0x01, 0, 0, done); return;
+                case "EXEC": case "EXECUTE": Exec(s, r, done); return;
+            }
+            // SELECT ... INTO t FROM → CREATE TABLE t AS SELECT ...
+            int into = IndiceNivel0(s, "INTO");
+            if (k == "SELECT" && into > 0)
+            {
+                var nombre = Traductor.QuitarEsquema(s.Skip(into + 1).ToList())[0];
+                var sel = s.Take(into).Concat(s.Skip(into + 1).SkipWhile(t => !t.Es("FROM"))).ToList();
+                if (!_fmtOnly)
+                {
+                    using (var cmd = Comando(new List<Token> { new Token(TipoToken.Palabra, "CREATE"), new Token(TipoToken.Palabra, "TABLE"), nombre, new Token(TipoToken.Palabra, "AS") }.Concat(Traductor.Traducir(sel, EsTexto)).ToList()))
+                        cmd.ExecuteNonQuery();
+                    _motor.Invalidar();
+                }
+                r.Done(0x11, 0xC1, 0, done);
+                return;
+            }
+            if (k == "SELECT" && s.Count > 2 && s[1].Tipo == TipoToken.Variable && s[2].EsSim("="))
+            {
+                // SELECT @v = expr [FROM ...]
+                var sel = new List<Token> { s[0] }.Concat(s.Skip(3)).ToList();
+                using (var cmd = Comando(Traductor.Traducir(sel, EsTexto)))
+                {
+                    object v = cmd.ExecuteScalar();
+                    var anterior = _variables[s[1].Texto];
+                    _variables[s[1].Texto] = new KeyValuePair<object, string>(v is DBNull ? null : v, anterior.Value);
+                }
+                r.Done(0x01, 0xC1, 0, done); return;
+            }
+            var trad = Traductor.Traducir(s, EsTexto);
+            bool consulta = k == "SELECT" || k == "WITH";
+            if (_fmtOnly && !consulta) { r.Done(0x01, 0, 0, done); return; }
+            using (var cmd = Comando(trad))
+            using (var rd = cmd.ExecuteReader())
+            {
+                if (rd.FieldCount > 0)
+                {
+                    var pistas = Traductor.TiposLista(Traductor.QuitarEsquema(s), n => _motor.TipoColumna(_con, n), TipoParametro);
+                    Resultados(rd, pistas, r, done);
+                }
+                else
+                {
+                    int filas = rd.RecordsAffected;
+                    r.Done(0x11, k == "INSERT" ? 0xC3 : k == "UPDATE" ? 0xC5 : k == "DELETE" ? 0xC4 : 0xC1, Math.Max(0, filas), done);
+                }
+            }
+            if (k == "UPDATE" || k == "INSERT" || k == "DELETE") { }
+        }
+
+        private string TipoParametro(string nombre)
+        {
+            KeyValuePair<object, string> v;
+            return _parametros.TryGetValue(nombre, out v) || _variables.TryGetValue(nombre, out v) ? v.Value : null;
+        }
+
+        private static int IndiceNivel0(List<Token> s, string palabra)
+        {
+            int p = 0;
+            for (int i = 0; i < s.Count; i++)
+            {
+                if (s[i].EsSim("(")) p++;
+                else if (s[i].EsSim(")")) p--;
+                else if (p == 0 && s[i].Es(palabra)) return i;
+            }
+            return -1;
+        }
+
+        private void Resultados(SqliteDataReader rd, List<string> pistas, Respuesta r, byte done)
+        {
+            var filas = new List<object[]>();
+            var tipos = new TipoSql[rd.FieldCount];
+            var decl = new string[rd.FieldCount];
+            for (int i = 0; i < rd.FieldCount; i++) decl[i] = rd.GetDataTypeName(i);
+            if (!_fmtOnly)
+                while (rd.Read())
+                {
+                    var f = new object[rd.FieldCount];
+                    for (int i = 0; i < f.Length; i++) f[i] = rd.IsDBNull(i) ? null : rd.GetValue(i);
+                    filas.Add(f);
+                }
+            for (int i = 0; i < tipos.Length; i++)
+            {
+                string pista = i < pistas.Count ? pistas[i] : null;
+                string d = decl[i];
+                string tipo;
+                if (pista != null) tipo = pista;
+                else if (d == null || d == "BLOB" || d == "INTEGER" || d == "REAL" && false)
+                {
+                    object v = filas.Select(f => f[i]).FirstOrDefault(x => x != null);
+                    tipo = null;
+                    if (d == "INTEGER" || v is long)
+                        tipo = filas.Any(f => f[i] is long l && (l > int.MaxValue || l < int.MinValue)) ? "bigint" : "int";
+                    r.ToString();
+                    if (tipo == null) { var tv = TipoSql.DeValor(v); tipo = tv.Nombre + (tv.Largo < 0 ? "(max)" : ""); }
+                }
+                else if (d == "TEXT") tipo = "nvarchar(max)";
+                else tipo = Motor.TipoDeclarado(d);
+                tipos[i] = TipoSql.Leer(tipo) ?? TipoSql.Leer("nvarchar(max)");
+            }
+            // COLMETADATA
+            r.B(0x81); r.U16(tipos.Length);
+            for (int i = 0; i < tipos.Length; i++)
+            {
+                r.I32(0); r.U16(tipos[i].Nombre == "rowversion" ? 0x0A : 0x09);
+                tipos[i].EscribirInfo(r);
+                r.BVarchar(rd.GetName(i));
+            }
+            foreach (var f in filas)
+            {
+                r.B(0xD1);
+                for (int i = 0; i < f.Length; i++) tipos[i].EscribirValor(r, f[i]);
+            }
+            r.Done(0x11, 0xC1, filas.Count, done);
+        }
+
+        private void Set(List<Token> s)
+        {
+            if (s.Count < 2) return;
+            if (s[1].Tipo == TipoToken.Variable)
+            {
+                var sel = new List<Token> { new Token(TipoToken.Palabra, "SELECT") }.Concat(s.Skip(3)).ToList();
+                using (var cmd = Comando(Traductor.Traducir(sel, EsTexto)))
+                {
+                    object v = cmd.ExecuteScalar();
+                    string tipo = _variables.TryGetValue(s[1].Texto, out var anterior) ? anterior.Value : null;
+                    _variables[s[1].Texto] = new KeyValuePair<object, string>(v is DBNull ? null : v, tipo);
+                }
+                return;
+            }
+            string opcion = s[1].Texto.ToUpperInvariant();
+            if (opcion == "DATEFIRST" && s.Count > 2) DateFirst = int.Parse(s[2].Texto);
+            if (opcion == "FMTONLY" && s.Count > 2) _fmtOnly = s[2].Es("ON");
+            // DATEFORMAT, LANGUAGE, NOCOUNT, ANSI_*, CONCAT_NULL_YIELDS_NULL, TRANSACTION ISOLATION
+            // LEVEL, IDENTITY_INSERT, XACT_ABORT, ...: accepted, nothing to do on SQLite
+        }
+
+        private void Declarar(List<Token> s)
+        {
+            // DECLARE @a type [= value] [, @b type ...]
+            int i = 1;
+            while (i < s.Count)
+            {
+                string nombre = s[i].Texto; i++;
+                if (i < s.Count && s[i].Es("AS")) i++;
+                var tipo = new List<Token>();
+                while (i < s.Count && !s[i].EsSim("=") && !s[i].EsSim(","))
+                {
+                    if (s[i].EsSim("(")) { int c = Traductor.Cierre(s, i); tipo.AddRange(s.GetRange(i, c - i + 1)); i = c + 1; continue; }
+                    tipo.Add(s[i++]);
+                }
+                object valor = null;
+                if (i < s.Count && s[i].EsSim("="))
+                {
+                    i++;
+                    var expr = new List<Token>();
+                    int p = 0;
+                    while (i < s.Count && !(p == 0 && s[i].EsSim(",")))
+                    {
+                        if (s[i].EsSim("(")) p++;
+                        if (s[i].EsSim(")")) p--;
+                        expr.Add(s[i++]);
+                    }
+                    using (var cmd = Comando(Traductor.Traducir(new List<Token> { new Token(TipoToken.Palabra, "SELECT") }.Concat(expr).ToList(), EsTexto)))
+                    { valor = cmd.ExecuteScalar(); if (valor is DBNull) valor = null; }
+                }
+                _variables[nombre] = new KeyValuePair<object, string>(valor, Traductor.Texto(tipo).Replace(" ", "").ToLowerInvariant());
+                if (i < s.Count && s[i].EsSim(",")) i++;
+            }
+        }
+
+        /// <summary>EXEC of a procedure kept by CREATE PROCEDURE (its body runs with the arguments
+        /// as variables).</summary>
+        private void Exec(List<Token> s, Respuesta r, byte done)
+        {
+            s = Traductor.QuitarEsquema(s);
+            int i = 1;
+            string destino = null;
+            if (i + 1 < s.Count && s[i].Tipo == TipoToken.Variable && s[i + 1].EsSim("=")) { destino = s[i].Texto; i += 2; }
+            string nombre = s[i].Texto; i++;
+            string def;
+            using (var cmd = new SqliteCommand("SELECT definicion FROM __tsql_objeto WHERE nombre = @n AND tipo = 'PROCEDURE'", _con))
+            {
+                cmd.Parameters.AddWithValue("@n", nombre);
+                def = cmd.ExecuteScalar() as string;
+            }
+            if (def == null) throw new ErrorSql(2812, "Could not find stored procedure '" + nombre + "'.");
+            var cuerpo = Traductor.Tokens(def);
+            // parameters: CREATE PROCEDURE name @a type [= default], ... AS body
+            int a = cuerpo.FindIndex(t => t.Es("AS"));
+            var declaracion = cuerpo.Take(a).ToList();
+            var args = new List<List<Token>>();
+            var act = new List<Token>();
+            int p = 0;
+            for (; i < s.Count; i++)
+            {
+                if (s[i].EsSim("(")) p++;
+                if (s[i].EsSim(")")) p--;
+                if (p == 0 && s[i].EsSim(",")) { args.Add(act); act = new List<Token>(); continue; }
+                act.Add(s[i]);
+            }
+            if (act.Count > 0) args.Add(act);
+            var nombresParam = declaracion.Where(t => t.Tipo == TipoToken.Variable).Select(t => t.Texto).ToList();
+            var guardadas = new Dictionary<string, KeyValuePair<object, string>>(_variables, StringComparer.OrdinalIgnoreCase);
+            for (int j = 0; j < nombresParam.Count; j++) _variables[nombresParam[j]] = new KeyValuePair<object, string>(null, null);
+            for (int j = 0; j < args.Count; j++)
+            {
+                var arg = args[j];
+                string pn = j < nombresParam.Count ? nombresParam[j] : null;
+                if (arg.Count > 2 && arg[0].Tipo == TipoToken.Variable && arg[1].EsSim("=")) { pn = arg[0].Texto; arg = arg.Skip(2).ToList(); }
+                using (var cmd = Comando(Traductor.Traducir(new List<Token> { new Token(TipoToken.Palabra, "SELECT") }.Concat(arg).ToList(), EsTexto)))
+                {
+                    object v = cmd.ExecuteScalar();
+                    if (pn != null) _variables[pn] = new KeyValuePair<object, string>(v is DBNull ? null : v, TipoParametro(arg[0].Texto));
+                }
+            }
+            var parametros = _parametros;
+            _parametros = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
+            try
+            {
+                foreach (var sen in Traductor.Sentencias(cuerpo.Skip(a + 1).ToList()))
+                {
+                    var x = sen;
+                    if (x[0].Es("BEGIN") && !(x.Count > 1 && (x[1].Es("TRAN") || x[1].Es("TRANSACTION")))) x = x.Skip(1).ToList();
+                    if (x.Count > 0 && x[x.Count - 1].Es("END")) x = x.Take(x.Count - 1).ToList();
+                    if (x.Count == 0) continue;
+                    if (x[0].Es("RETURN")) break;
+                    Sentencia(x, r, 0xFF);
+                }
+            }
+            finally
+            {
+                _parametros = parametros;
+                _variables.Clear();
+                foreach (var kv in guardadas) _variables[kv.Key] = kv.Value;
+                if (destino != null) _variables[destino] = new KeyValuePair<object, string>(0L, "int");
+            }
+            r.Done(0x01, 0xE0, 0, done);
+        }
+    }
+}
