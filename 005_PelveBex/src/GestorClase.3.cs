@@ -10,15 +10,11 @@ using System.Linq.Expressions;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using IEPelveBex;
 using PelveBex.GestorClase_Design;
-using PelveBex.IU;
 using ComponentFactory.Krypton.Toolkit;
 using System.Diagnostics.CodeAnalysis;
-using PelveBex.ToolTip;
 using PelveBex.Properties;
 using System.Data.Linq.Mapping;
-using IEPelveBexPL;
 
 namespace PelveBex
 {

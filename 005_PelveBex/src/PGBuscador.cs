@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using ComponentFactory.Krypton.Ribbon;
 using ComponentFactory.Krypton.Navigator;
 using System.Drawing.Printing;
-using PelveBex.UsrCtrl;
 using Ionic.Zip;
 using System.Drawing;
 

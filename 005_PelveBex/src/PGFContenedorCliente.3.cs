@@ -2,21 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
-using Dispositivos;
 using System.Linq;
 using BD;
 using log4net.Core;
-using System.Web;
 using System.Collections;
-using PelveBex.Singleton;
 using System.Data;
 using System.Deployment.Application;
 using System.Data.Linq.Mapping;
-using BD.PGCorporativa;
 using System.Collections.Concurrent;
 using System.Drawing;
 using System.Security.Cryptography;
-using PelveBex.WS;
 using Eventos;
 
 namespace PelveBex
@@ -121,7 +116,7 @@ namespace PelveBex
         /// </summary>
         void PGIContenedorCliente.EnviarEventoAlServidor(PGEvento evento)
         {
-            if (_ClienteEventosTCP.EstadoConexion == Dispositivos.PGClienteEventosTCP.TEstadoConexion.Conectado)
+            if (_ClienteEventosTCP.EstadoConexion == PGClienteEventosTCP.TEstadoConexion.Conectado)
             {
                 _ClienteEventosTCP.EnviarEvento(evento);
             }

@@ -6,33 +6,17 @@ using ComponentFactory.Krypton.Ribbon;
 using System.Drawing;
 using ComponentFactory.Krypton.Toolkit;
 using System.IO;
-using PGGestorServicios;
 using System.Diagnostics;
 using InterfazBD;
-using PGEventos;
-using PGModulo;
 using log4net;
-using PGImpresion;
 using System.Drawing.Printing;
 using System.Net.Mail;
 using Microsoft.Reporting.WebForms;
 using System.Resources;
-using PGGestorVentanas;
 using System.Xml.Serialization;
-using PGApartados;
 using System.Net.NetworkInformation;
-using PGEventos.Eventos;
-using PGAccionApartado;
-using REST.UTIL;
 using System.Threading;
-using PGComun.Acciones;
 using log4net.Config;
-using PGComun;
-using PelveBex.PGComun;
-using Desktop.Utils;
-using PGGestorConsolaServidor;
-using BloquearDerechoTeclado;
-using CRM_PRO;
 
 namespace PelveBex {
     public partial class PGFContenedorCliente : KryptonForm, PGIContenedorCliente {

@@ -12,7 +12,6 @@ using BD;
 using ComponentFactory.Krypton.Toolkit;
 using Eventos;
 using InterfazBD;
-using PGControles;
 using System.Linq;
 
 namespace PelveBex

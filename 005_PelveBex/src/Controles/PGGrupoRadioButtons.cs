@@ -10,7 +10,6 @@ namespace PelveBex.Controles
 	using System.Windows.Forms;
 	using System.Windows.Forms.Design;
 	using System.Xml.Serialization;
-	using PelveBex.Principal;
 
 	public class PGGrupoRadioButtons : UserControl
 	{

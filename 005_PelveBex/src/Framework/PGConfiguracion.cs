@@ -1,0 +1,61 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using System.Xml.Serialization;
+
+namespace PelveBex
+{
+    /// <summary>
+    /// Base of the configurations kept as XML in the database: the nucleus' and each module's in
+    /// PGT_Modulo.Configuracion, each service's in PGT_Servicio.Configuracion.
+    /// </summary>
+    public partial class PGConfiguracion : PGObjetoSerializableXML
+    {
+        public enum TipoConfiguracion { Nucleo, Modulo, Servicio }
+
+        public object Clone()
+        {
+            return Deserializar(GetType(), Serializar());
+        }
+    }
+
+    /// <summary>The nucleus' configuration: the one of module 1.</summary>
+    public partial class PGConfiguracionNucleo : PGConfiguracion
+    {
+        public enum EnumIdioma { Español, Ingles, Frances, Portugues }
+        public enum ConjuntoRecursos { Antiguos, Nuevos }
+
+        public const int IDModuloNucleo = 1;
+
+        public PGDireccionTCP DireccionServidor { get; set; } = new PGDireccionTCP("127.0.0.1", 59999);
+        public int TSegundosComprobacionConexion { get; set; } = 30;
+        public int MaxResultadosBuscador { get; set; } = 1000;
+        public bool LicenciasTemporalesDeshabilitadas { get; set; }
+        public bool InicializacionSistemaActivado { get; set; }
+        public EnumIdioma Idioma { get; set; }
+        public bool EsMulticentro { get; set; }
+        public string NombreCentro { get; set; }
+        public ConjuntoRecursos ConjuntoRecursosAUtilizar { get; set; } = ConjuntoRecursos.Nuevos;
+
+        /// <summary>The centre's logo for reports, stored as PNG.</summary>
+        [XmlIgnore]
+        public Image LogoCentro { get; set; }
+
+        [XmlElement("LogoCentro")]
+        public byte[] LogoCentroBytes
+        {
+            get
+            {
+                if (LogoCentro == null) return null;
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    LogoCentro.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                    return ms.ToArray();
+                }
+            }
+            set { LogoCentro = value == null ? null : Image.FromStream(new MemoryStream(value)); }
+        }
+    }
+}
