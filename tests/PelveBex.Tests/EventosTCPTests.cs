@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using PelveBex;
+using Xunit;
+
+namespace PelveBex.Tests
+{
+    public class EventoPrueba : PGEvento
+    {
+        public string Texto { get; set; }
+        public List<int> Numeros { get; set; }
+    }
+
+    public class EventosTCPTests
+    {
+        private static int PuertoLibre()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return puerto;
+        }
+
+        [Fact]
+        public void UnEventoEnviadoPorElClienteLlegaEnteroAlServidor()
+        {
+            int puerto = PuertoLibre();
+            PGServidorEventosTCP servidor = new PGServidorEventosTCP();
+            PGClienteEventosTCP cliente = new PGClienteEventosTCP();
+            PGEvento recibido = null;
+            ManualResetEvent llegado = new ManualResetEvent(false);
+            servidor.EventoRecibido += (s, d, e) => { recibido = e; llegado.Set(); };
+            servidor.IniciarServidor(puerto);
+            try
+            {
+                cliente.ConectarSincrono(new PGDireccionTCP("127.0.0.1", puerto));
+                cliente.EnviarEvento(new EventoPrueba { Texto = "Habitación 12 <llamada>", Numeros = new List<int> { 3, 5, 8 } });
+
+                Assert.True(llegado.WaitOne(10000), "el servidor no recibió el evento");
+                EventoPrueba e = Assert.IsType<EventoPrueba>(recibido);
+                Assert.Equal("Habitación 12 <llamada>", e.Texto);
+                Assert.Equal(new List<int> { 3, 5, 8 }, e.Numeros);
+            }
+            finally
+            {
+                cliente.Desconectar();
+                servidor.FinalizarServidor();
+            }
+        }
+    }
+}
