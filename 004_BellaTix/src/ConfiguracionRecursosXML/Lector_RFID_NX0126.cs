@@ -1,13 +1,11 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using BellaTix;
 using Newtonsoft.Json.Linq;
 using ProcesadorFichajesLib;
 using Newtonsoft.Json;
-using ComponentFactory.Krypton.Toolkit;
-using ComponentFactory.Krypton.Navigator;
 using BD;
 using System.Security.Cryptography;
 
