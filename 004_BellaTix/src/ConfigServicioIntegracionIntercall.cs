@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 namespace BellaTix
 {
     /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using BellaTix.Properties;
 
 namespace BellaTix

@@ -1,5 +1,5 @@
 using System;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.ComponentModel;
 using BD;
 using PelveBex;

@@ -1,7 +1,5 @@
 using PelveBex;
-using PelveBex.GestorClase;
-using PelveBex.Interfaces;
-using PelveBex.Windows;
+using static PelveBex.GestorClase;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using BellaTix.Properties;

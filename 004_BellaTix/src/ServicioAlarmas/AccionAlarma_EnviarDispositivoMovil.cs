@@ -1,4 +1,4 @@
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using PelveBex;
 using System;
 using System.Collections.Generic;
@@ -7,7 +7,7 @@ using System.Linq;
 using System.Text;
 using BD;
 using System.Xml.Serialization;
-using BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDispositivosMoviles.ConfiguracionServicio.ServicioNotificacionMovil;
+using static BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDispositivosMoviles.ConfiguracionServicio.ServicioNotificacionMovil;
 namespace BellaTix.ServicioAlarmas
 {
     /// <summary>

@@ -1,4 +1,4 @@
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using PelveBex;
 using System.Collections.Generic;
 using System.Linq;

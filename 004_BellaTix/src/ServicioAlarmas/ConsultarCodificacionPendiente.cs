@@ -1,4 +1,3 @@
-using BellaTix.Clases.Alarmas;
 using PelveBex;
 using System;
 

@@ -1,8 +1,6 @@
 using BD;
 using BellaTix;
-using NucleoGeneral;
 using System.Data.SqlClient;
-using Modelo;
 using ProcesadorFichajesLib;
 
 namespace BellaTix.ServicioAlarmas

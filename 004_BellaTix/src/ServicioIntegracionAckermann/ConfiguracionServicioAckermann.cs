@@ -4,7 +4,7 @@ using System.Data;
 using System.IO.Ports;
 using System.Linq;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 
 namespace BellaTix.ServicioIntegracionAckermann
 {

@@ -1,8 +1,5 @@
-using NucleoGeneral;
 using BD;
 using System.Data.SqlClient;
-using Modelo;
-using UNIONCOMM.SDK.UCBioBSP;
 using ProcesadorFichajesLib;
 using System.Net.Sockets;
 using Newtonsoft.Json;

@@ -2,7 +2,7 @@ using BD;
 using System.Collections.Generic;
 using System.IO.Ports;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 
 namespace BellaTix.ServicioIntegracionAscom
 {

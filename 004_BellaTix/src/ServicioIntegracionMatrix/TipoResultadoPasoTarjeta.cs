@@ -1,6 +1,4 @@
-using NucleoGeneral;
 using BD;
-using Modelo;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Data.SqlClient;

@@ -1,6 +1,6 @@
 using BellaTix.Properties;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 namespace BellaTix.ServicioIntegracionMovil
 {
     /// <summary>

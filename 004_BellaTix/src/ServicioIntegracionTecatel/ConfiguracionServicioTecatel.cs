@@ -1,6 +1,6 @@
 using BD;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using PelveBex;
 using System.ComponentModel;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml;

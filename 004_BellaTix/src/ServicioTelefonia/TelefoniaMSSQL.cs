@@ -1,8 +1,6 @@
-using NucleoGeneral;
 using BD;
 using System.Security.Cryptography;
 using System.Net.Sockets;
-using Modelo;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using ProcesadorFichajesLib;

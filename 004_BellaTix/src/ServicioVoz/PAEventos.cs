@@ -1,4 +1,4 @@
-using BellaTix.Eventos;
+using Eventos;
 using System;
 
 namespace BellaTix.ServicioVoz

@@ -4,7 +4,7 @@ using System.Linq;
 using PelveBex;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 
 namespace BellaTix.SistemaAvisos
 {

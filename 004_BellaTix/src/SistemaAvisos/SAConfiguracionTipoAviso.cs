@@ -1,5 +1,5 @@
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 
 namespace BellaTix.SistemaAvisos
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using BellaTix.Eventos;
+using Eventos;
 using System.Xml.Serialization;
 
 namespace BellaTix.SistemaAvisos

@@ -2,13 +2,11 @@ using ProcesadorFichajesLib;
 using BD;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using NucleoGeneral;
 using System.Net.Mail;
 using Newtonsoft.Json;
 using System.Drawing.Design;
 using System.Windows.Forms;
 
-using Modelo;
 
 namespace BellaTix.SistemaAvisos
 {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using PelveBex;
 using System.Xml.Linq;
-using PelveBex.ClasesAuxiliares.Serializacion;
 
 namespace BellaTix.TarificacionTelefonica
 {

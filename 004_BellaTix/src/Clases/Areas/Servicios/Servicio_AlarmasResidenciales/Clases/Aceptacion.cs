@@ -1,27 +1,10 @@
 using PelveBex;
 using System;
 
-using BellaTix.Clases.NewSistemaCodificaciones.Personas;
 
-using PelveBex.Extensiones.String;
-using PelveBex.Extensiones.List;
 
-using BellaTix.Clases.Utilidades;
-using BellaTix.Clases.NewSistemaCodificaciones.RecursoMedioExterno;
-using BellaTix.Clases.NewSistemaCodificaciones.Actividades;
-using BellaTix.Clases.NewSistemaCodificaciones.SolicitudAmbulancia;
-using BellaTix.Clases.NewSistemaCodificaciones.Rangos;
 
 using BellaTix.ServicioAlarmas;
-using BellaTix.BD;
-using PelveBex.PGDebug;
-using BellaTix.UtilidadesBD;
-using PelveBex.PGPacheco;
-using PelveBex.PGLog;
-using PelveBex.PGExcepciones;
-using PelveBex.Reflexion;
-using PelveBex.Extensiones.Date;
-using PelveBex.Utiles;
 using System.IO.Compression;
 
 

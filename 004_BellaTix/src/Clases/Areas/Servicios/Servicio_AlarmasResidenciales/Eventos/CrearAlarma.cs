@@ -2,15 +2,12 @@ using BD;
 using BellaTix.Clases.Areas.Servicios.Servicio_AlarmasResidenciales.Clases;
 using BellaTix.Clases.Areas.Servicios.Servicio_AlarmasResidenciales.Enum;
 using BellaTix.ConfiguracionRecursosXML;
-using BellaTix.Principal.ServidorAlarma;
 using BellaTix.Properties;
 using BellaTix.SistemaAvisos;
-using BellaTix.SistemaAvisos.Acciones;
 using PelveBex;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using BellaTix.MensajeriaAnonima.Receptor_ProtocoloTerminal;
 
 namespace BellaTix.Clases.Areas.Servicios.Servicio_AlarmasResidenciales.Eventos
 {

@@ -1,19 +1,5 @@
-using BellaTix.Clases.NewSistemaCodificaciones.Personas;
-using BellaTix.Clases.NewSistemaCodificaciones.RecursoMedioExterno;
-using BellaTix.Clases.NewSistemaCodificaciones.SolicitudAmbulancia;
-using BellaTix.Clases.Utilidades;
 using BellaTix.ServicioAlarmas;
-using BellaTix.UtilidadesBD;
 using PelveBex;
-using PelveBex.Extensiones.Date;
-using PelveBex.Extensiones.List;
-using PelveBex.Extensiones.String;
-using PelveBex.PGDebug;
-using PelveBex.PGExcepciones;
-using PelveBex.PGLog;
-using PelveBex.PGPacheco;
-using PelveBex.Reflexion;
-using PelveBex.Utiles;
 using System;
 
 namespace BellaTix.Clases.Areas.Servicios.Servicio_AlarmasResidenciales.Eventos

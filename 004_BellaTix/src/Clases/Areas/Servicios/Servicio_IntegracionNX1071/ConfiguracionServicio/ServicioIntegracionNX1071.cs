@@ -7,7 +7,6 @@ using BellaTix.Properties;
 using PelveBex;
 using static PelveBex.GestorClase;
 using BD;
-using BellaTix.Clases.Areas.Terminales;
 
 namespace BellaTix.Clases.Areas.Servicios.Servicio_IntegracionNX1071.ConfiguracionServicio
 {

@@ -1,7 +1,7 @@
 using BD;
 using BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDeInformes.Clases;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

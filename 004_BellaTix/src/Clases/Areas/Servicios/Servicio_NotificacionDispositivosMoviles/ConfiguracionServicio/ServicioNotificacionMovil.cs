@@ -1,6 +1,6 @@
 using System;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 
 namespace BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDispositivosMoviles.ConfiguracionServicio
 {

@@ -1,5 +1,5 @@
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.ComponentModel;
 
 namespace BellaTix.Clases.Areas.Servicios.Servicio_Porteros2N.ConfiguracionServicios

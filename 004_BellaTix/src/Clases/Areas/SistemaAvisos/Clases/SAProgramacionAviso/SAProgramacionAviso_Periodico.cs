@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using Newtonsoft.Json;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 
 namespace BellaTix.Clases.Areas.SistemaAvisos.Clases.SAProgramacionAviso
 {
