@@ -16,18 +16,8 @@ namespace BellaTix
     /// Builds the search-dialog configurations for zones, location profiles and resources, and
     /// caches which resource types may be offered in the type combo.
     /// </summary>
-    public static class Buscadores
+    public static partial class Buscadores
     {
-        /// <summary>
-        /// Holds only type IDs, not entities, so later calls can reload the entities from whichever
-        /// data context they are given.
-        /// </summary>
-        private static List<int> _ListaTiposRecurso;
-        /// <summary>
-        /// Set once and never reset here, so changes to the device generation or the licence are
-        /// not seen until the process restarts.
-        /// </summary>
-        private static bool _ListaGenerada = false;
 
         public static PGConfigBuscador DeZonas()
         {

@@ -2,7 +2,7 @@ using BD;
 using PelveBex;
 using PelveBex.CheckList;
 using PelveBex.Eventos;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using PelveBex.Mensajes;
 using PelveBex.Tareas;
 using PGWiegand;

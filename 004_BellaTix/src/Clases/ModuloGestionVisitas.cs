@@ -1,4 +1,4 @@
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 
 namespace BellaTix.Clases
 {

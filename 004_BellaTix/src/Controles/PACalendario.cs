@@ -9,7 +9,7 @@ using System.Data;
 using System.Drawing;
 using System.Threading;
 using System.Globalization;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using PelveBex;
 
 namespace BellaTix.Controles

@@ -1,7 +1,7 @@
 using BD;
 using Newtonsoft.Json;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System.Collections.Generic;
 
 namespace BellaTix.ModuloGestionAccesos
