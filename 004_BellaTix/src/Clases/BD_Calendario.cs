@@ -7,7 +7,7 @@ using ComponentFactory.Krypton.Toolkit;
 
 using BD;
 using PelveBex;
-using BellaTix.Controles.PACalendarioPresencia;
+using static BellaTix.Controles.PACalendarioPresencia;
 
 namespace BellaTix.Clases
 {
@@ -233,7 +233,7 @@ namespace BellaTix.Clases
                     jornada = CrearJornada(listaDias.Where(x => x.Fecha.Date == dia.Date).ToList(), ltj);
                     if (jornada == null)
                     {
-                        jornada = new Jornada(dia, null);
+                        jornada = new Jornada(dia, (TipoJornada)null);
                     }
                     lj.Add(jornada);
                 }

@@ -1,4 +1,4 @@
-using BellaTix.Controles.PACalendarioPresencia;
+using static BellaTix.Controles.PACalendarioPresencia;
 using BellaTix.Properties;
 using PelveBex.Clases.Areas.PGSesion;
 using System;

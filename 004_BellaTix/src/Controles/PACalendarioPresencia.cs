@@ -1,5 +1,5 @@
 using ComponentFactory.Krypton.Toolkit;
-using BellaTix.Clases.BD_Calendario;
+using static BellaTix.Clases.BD_Calendario;
 using PelveBex;
 using System;
 using System.Collections.Generic;
