@@ -1,4 +1,3 @@
-using BellaTix.ConexionesPresencia;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,3 @@
-using BD.Comun;
-using BD.Nuevo.Produccion;
-using BD.Nuevo.Visitas;
 using PelveBex;
 using PelveBex.Clases.Areas.PGBuscador;
 using PelveBex.FormulariosComunes;

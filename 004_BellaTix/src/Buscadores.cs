@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using PelveBex.Compatible;
 using PelveBex.PGFContenedorCliente;
 using BellaTix.Properties;
-using BD.InfoPersonalizada;
-
 namespace BellaTix
 {
     /// <summary>

@@ -1,25 +1,11 @@
 using System;
 using BD;
-using BD.DataModels.ModPrincipal;
-using BD.Helpers;
-using InterfazBD.Helpers;
-using BellaTix.Clases.Clases;
-using BellaTix.Clases.ProcesamientoFichajes;
 using PelveBex.Clases.Areas.PGBuscador;
 using PelveBex.Clases.Areas.PGMensajes;
 using PelveBex.Clases.Areas.PGSesion;
 using ProcesadorFichajesLib;
-using ProcesadorFichajesLib.Helpers;
 using BellaTix.Clases;
-using ProcesadorFichajesLib.Modelos.FichajeProcesado;
-using ProcesadorFichajesLib.Comandos.Consultas;
 using System.Data.SqlClient;
-using ProcesadorFichajesLib.Modelos.HorasIgnoradas;
-using BellaTix.Clases.Helpers;
-using static BellaTix.Clases.ClasesBusqueda.HorarioLaboral;
-using BD.Peticiones;
-
-
 
 namespace BellaTix
 {

@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using PelveBex.Clases.Areas.PGSesion;
 using BD;
 using ComponentFactory.Krypton.Toolkit;
-using BellaTix.Clases.PresenciaDLL;
-
 namespace BellaTix
 {
     public static partial class Buscadores

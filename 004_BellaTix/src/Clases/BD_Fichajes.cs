@@ -2,7 +2,6 @@ using BD;
 using Newtonsoft.Json;
 using PelveBex;
 using ProcesadorFichajesLib;
-using ProtocoloTerminal;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;

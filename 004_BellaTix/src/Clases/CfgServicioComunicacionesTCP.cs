@@ -1,15 +1,6 @@
 using BD;
 using PelveBex;
-using PelveBex.CheckList;
-using PelveBex.Eventos;
 using static PelveBex.GestorClase;
-using PelveBex.Mensajes;
-using PelveBex.Tareas;
-using PGWiegand;
-using PlugIns;
-using ProtocoloTerminal;
-using ProxyBD.AccesoBD;
-using System.Net.Sockets;
 
 namespace BellaTix.Clases
 {

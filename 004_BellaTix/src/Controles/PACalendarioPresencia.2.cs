@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Linq;
-using SDK_API_UCBioBSP;
 using PelveBex;
-using PGDatos;
 using ProtocoloTerminal;
 
 namespace BellaTix.Controles

@@ -1,11 +1,5 @@
 using BD;
 using PelveBex;
-using PelveBex.Eventos;
-using PlugIns;
-using PlugIns.DeteccionMovimiento;
-using ProcesadorFichajes;
-using ProtocoloTerminal;
-using ProxyBD.AccesoBD;
 using System.Data.Linq;
 
 namespace BellaTix.GestionPlazas
