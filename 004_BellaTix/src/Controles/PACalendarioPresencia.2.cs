@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using PelveBex;
-using ProtocoloTerminal;
 
 namespace BellaTix.Controles
 {
