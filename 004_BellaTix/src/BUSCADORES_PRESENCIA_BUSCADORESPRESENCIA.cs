@@ -1,7 +1,5 @@
 using BD;
 using PelveBex;
-using PelveBex.Clases.Areas.PGBuscador;
-using PelveBex.Funciones;
 using System;
 using System.Data;
 using System.Linq;

@@ -5,7 +5,7 @@ namespace BellaTix
 {
     public static partial class Buscadores
     {
-        public static PelveBex.Clases.Areas.PGBuscador.PGConfigBuscador DeClientes
+        public static PelveBex.PGConfigBuscador DeClientes
         {
             get
             {
@@ -14,24 +14,24 @@ namespace BellaTix
                 string vistaSQL = @"SELECT p.id, I.Icono32 AS Imagen, p.NombreCompleto, td.ID as IDTipoDocumento, td.Texto as TipoDocumento, p.documento, sc.fecha,        tsc.ID as IDTipoSituacion, tsc.Nombre as Situacion, p.Activo Alta FROM PAC_TipoDocumento td JOIN PAC_Persona p ON p.IDTipoDocumento = td.ID JOIN CLI_Cliente c ON c.IDPersona = p.ID LEFT JOIN CLI_SituacionCliente sc ON sc.ID = dbo.buscarUltimaSituacionCliente(p.ID) LEFT JOIN CLI_TipoSituacionCliente tsc ON sc.idtipoSituacionCliente = tsc.ID LEFT JOIN PAC_Imagen I ON p.IDImagen = I.ID ";
                 // The cast assumes the basic client configuration is SQL based; another type would
                 // throw an InvalidCastException here.
-                var config = (PelveBex.Clases.Areas.PGBuscador.PGConfigBuscadorSQL)BuscadorBasicoClientes;
+                var config = (PelveBex.PGConfigBuscadorSQL)BuscadorBasicoClientes;
                 config.VistaSQL = vistaSQL;
                 config.Titulo = Properties.Resources.ApartadoCliente_BuscadorClientesTitulo;
                 config.Descripcion = Properties.Resources.ApartadoCliente_BuscadorClientesDescripcion;
                 config.CamposBusqueda.Add(
-                    PelveBex.Clases.Areas.PGBuscador.PGCampoBusqueda.InsertarDescripcion(
-                        new PelveBex.Clases.Areas.PGBuscador.PGCampoBusqueda_ComboBox("IDTipoSituacion", Properties.Resources.ApartadoCliente_SituacionActual, typeof(BD.CLI_TipoSituacionCliente), "ID", "Nombre"),
+                    PelveBex.PGCampoBusqueda.InsertarDescripcion(
+                        new PelveBex.PGCampoBusqueda_ComboBox("IDTipoSituacion", Properties.Resources.ApartadoCliente_SituacionActual, typeof(BD.CLI_TipoSituacionCliente), "ID", "Nombre"),
                     Properties.Resources.Entidad_Cliente_SeleccioneEstadoClientes)
                 );
-                config.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("Situacion", Properties.Resources.ApartadoCliente_SituacionActual));
-                config.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("Fecha", Properties.Resources.ApartadoCliente_FechaUltimaSituacion));
+                config.CamposResultado.Add(new PelveBex.PGCampoResultado("Situacion", Properties.Resources.ApartadoCliente_SituacionActual));
+                config.CamposResultado.Add(new PelveBex.PGCampoResultado("Fecha", Properties.Resources.ApartadoCliente_FechaUltimaSituacion));
                 // Inserting at index 0 makes the image the first result column, ahead of the
                 // columns added before it.
-                config.CamposResultado.Insert(0, new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("Imagen", Properties.Resources.Buscadores_Imagen));
-                config.InformacionPersonalizada = new PelveBex.Clases.Areas.PGBuscador.PGConfigBuscador.AccesoInfoPersonalizada()
+                config.CamposResultado.Insert(0, new PelveBex.PGCampoResultado("Imagen", Properties.Resources.Buscadores_Imagen));
+                config.InformacionPersonalizada = new PelveBex.PGConfigBuscador.AccesoInfoPersonalizada()
                 {
                     CampoID = "ID",
-                    Entidad = PelveBex.Clases.Areas.PGBuscador.PGConfigBuscador.AccesoInfoPersonalizada.EntidadInfoPersonalizada.CLI_Cliente
+                    Entidad = PelveBex.PGConfigBuscador.AccesoInfoPersonalizada.EntidadInfoPersonalizada.CLI_Cliente
                 };
                 return config;
             }
@@ -45,25 +45,25 @@ namespace BellaTix
         {
             PGConfigBuscadorPacientesBRIMEVEX BrimevexSearcher = new PGConfigBuscadorPacientesBRIMEVEX();
 
-            var campoTipoDoc = new PelveBex.Clases.Areas.PGBuscador.PGCampoBusqueda_ComboBox("IDTipoDocumento", Properties.Resources.ControlDatosPersonales_TipoDocumento, typeof(BD.VPAC_TipoDocumentoBRIMEVEXBuscable), "ID", "Texto") { PermitirMultiplesValores = false };
+            var campoTipoDoc = new PelveBex.PGCampoBusqueda_ComboBox("IDTipoDocumento", Properties.Resources.ControlDatosPersonales_TipoDocumento, typeof(BD.VPAC_TipoDocumentoBRIMEVEXBuscable), "ID", "Texto") { PermitirMultiplesValores = false };
 
             //Elemento para filtrar por tipo documento.
-            BrimevexSearcher.CamposBusqueda.Add(PelveBex.Clases.Areas.PGBuscador.PGCampoBusqueda.InsertarDescripcion(campoTipoDoc, Properties.Resources.Entidad_Cliente_SeleccioneTipoDocumento));
+            BrimevexSearcher.CamposBusqueda.Add(PelveBex.PGCampoBusqueda.InsertarDescripcion(campoTipoDoc, Properties.Resources.Entidad_Cliente_SeleccioneTipoDocumento));
 
-            BrimevexSearcher.CamposBusqueda.Add(PelveBex.Clases.Areas.PGBuscador.PGCampoBusqueda.InsertarDescripcion(new PelveBex.Clases.Areas.PGBuscador.PGCampoBusqueda_Cadena("Documento", Properties.Resources.ControlDatosPersonales_Documento, string.Empty), Properties.Resources.Entidad_Cliente_IntroduzaDocumentoIdentificacion));
+            BrimevexSearcher.CamposBusqueda.Add(PelveBex.PGCampoBusqueda.InsertarDescripcion(new PelveBex.PGCampoBusqueda_Cadena("Documento", Properties.Resources.ControlDatosPersonales_Documento, string.Empty), Properties.Resources.Entidad_Cliente_IntroduzaDocumentoIdentificacion));
 
             //Elementos que se mostraran como columnas del buscador
             BrimevexSearcher.CampoID = "ID";
             // Hidden columns such as ID and IDTipoDocumento are kept in the result so the selected
             // row still carries its keys.
-            BrimevexSearcher.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("ID", "ID", false));
-            BrimevexSearcher.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("Nombre", Properties.Resources.Buscadores_Nombre));
-            BrimevexSearcher.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("Apellidos", Properties.Resources.Clases_Apellidos));
-            BrimevexSearcher.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("IDTipoDocumento", "IDTipoDocumento", false));
-            BrimevexSearcher.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("TipoDocumento", Properties.Resources.ControlDatosPersonales_TipoDocumento));
-            BrimevexSearcher.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("Documento", Properties.Resources.ControlDatosPersonales_Documento));
-            BrimevexSearcher.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("ClaveTipoDocumento", "ClaveTipoDocumento", false));
-            BrimevexSearcher.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("FechaNacimiento", Properties.Resources.ControlDatosPersonales_FechaNacimiento));
+            BrimevexSearcher.CamposResultado.Add(new PelveBex.PGCampoResultado("ID", "ID", false));
+            BrimevexSearcher.CamposResultado.Add(new PelveBex.PGCampoResultado("Nombre", Properties.Resources.Buscadores_Nombre));
+            BrimevexSearcher.CamposResultado.Add(new PelveBex.PGCampoResultado("Apellidos", Properties.Resources.Clases_Apellidos));
+            BrimevexSearcher.CamposResultado.Add(new PelveBex.PGCampoResultado("IDTipoDocumento", "IDTipoDocumento", false));
+            BrimevexSearcher.CamposResultado.Add(new PelveBex.PGCampoResultado("TipoDocumento", Properties.Resources.ControlDatosPersonales_TipoDocumento));
+            BrimevexSearcher.CamposResultado.Add(new PelveBex.PGCampoResultado("Documento", Properties.Resources.ControlDatosPersonales_Documento));
+            BrimevexSearcher.CamposResultado.Add(new PelveBex.PGCampoResultado("ClaveTipoDocumento", "ClaveTipoDocumento", false));
+            BrimevexSearcher.CamposResultado.Add(new PelveBex.PGCampoResultado("FechaNacimiento", Properties.Resources.ControlDatosPersonales_FechaNacimiento));
 
             //Config
             BrimevexSearcher.BuscarAlIniciar = false;
@@ -93,7 +93,7 @@ namespace BellaTix
             int idTipoDocumento = 0;
             try
             {
-                PelveBex.Clases.Areas.PGBuscador.PGCampoBusqueda_ComboBox God = (PelveBex.Clases.Areas.PGBuscador.PGCampoBusqueda_ComboBox)BrimevexSearcher.CamposBusqueda.FirstOrDefault(x => x.Campo == "IDTipoDocumento");
+                PelveBex.PGCampoBusqueda_ComboBox God = (PelveBex.PGCampoBusqueda_ComboBox)BrimevexSearcher.CamposBusqueda.FirstOrDefault(x => x.Campo == "IDTipoDocumento");
                 // Only the first selected document type is used, and the combo allows one value;
                 // if nothing is selected or the cast fails, the id stays 0 and the query matches
                 // no document type.
@@ -178,9 +178,9 @@ namespace BellaTix
             return nTable;
         }
         
-        public static PelveBex.Clases.Areas.PGBuscador.PGConfigBuscador BuscadorHistoricoCliente(BD.CLI_Cliente cliente)
+        public static PelveBex.PGConfigBuscador BuscadorHistoricoCliente(BD.CLI_Cliente cliente)
         {
-            PelveBex.Clases.Areas.PGBuscador.PGConfigBuscadorSQL config = (PelveBex.Clases.Areas.PGBuscador.PGConfigBuscadorSQL)BuscadorBasicoClientes;
+            PelveBex.PGConfigBuscadorSQL config = (PelveBex.PGConfigBuscadorSQL)BuscadorBasicoClientes;
 
             config.Descripcion = Properties.Resources.ApartadoCliente_HistoricoSituacionesDescripcion;
 
@@ -201,10 +201,10 @@ namespace BellaTix
                 config.CamposResultado.Remove(config.CamposResultado.Find(x => x.Campo == "Documento"));
                 // Each history row is identified by IDCliente, not by the person ID used in the
                 // client search.
-                config.InformacionPersonalizada = new PelveBex.Clases.Areas.PGBuscador.PGConfigBuscador.AccesoInfoPersonalizada()
+                config.InformacionPersonalizada = new PelveBex.PGConfigBuscador.AccesoInfoPersonalizada()
                 {
                     CampoID = "IDCliente",
-                    Entidad = PelveBex.Clases.Areas.PGBuscador.PGConfigBuscador.AccesoInfoPersonalizada.EntidadInfoPersonalizada.CLI_Cliente
+                    Entidad = PelveBex.PGConfigBuscador.AccesoInfoPersonalizada.EntidadInfoPersonalizada.CLI_Cliente
                 };
             }
             else
@@ -214,15 +214,15 @@ namespace BellaTix
             }
             
             
-            config.CamposBusqueda.Add(PelveBex.Clases.Areas.PGBuscador.PGCampoBusqueda.InsertarDescripcion(new PelveBex.Clases.Areas.PGBuscador.PGCampoBusqueda_ComboBox("IDTipoSituacion", Properties.Resources.ApartadoCliente_SituacionActual, typeof(BD.CLI_TipoSituacionCliente), "ID", "Nombre"), Properties.Resources.Entidad_Cliente_SeleccioneSituacionCliente));
-            config.CamposBusqueda.Add(PelveBex.Clases.Areas.PGBuscador.PGCampoBusqueda.InsertarDescripcion(new PelveBex.Clases.Areas.PGBuscador.PGCampoBusqueda_RangoFecha("Fecha", Properties.Resources.Buscadores_Fecha), Properties.Resources.Entidad_Cliente_SeleccioneRangoFechasSituacion));
+            config.CamposBusqueda.Add(PelveBex.PGCampoBusqueda.InsertarDescripcion(new PelveBex.PGCampoBusqueda_ComboBox("IDTipoSituacion", Properties.Resources.ApartadoCliente_SituacionActual, typeof(BD.CLI_TipoSituacionCliente), "ID", "Nombre"), Properties.Resources.Entidad_Cliente_SeleccioneSituacionCliente));
+            config.CamposBusqueda.Add(PelveBex.PGCampoBusqueda.InsertarDescripcion(new PelveBex.PGCampoBusqueda_RangoFecha("Fecha", Properties.Resources.Buscadores_Fecha), Properties.Resources.Entidad_Cliente_SeleccioneRangoFechasSituacion));
 
             // Inserting at index 1 puts the date right after the first column of the basic result
             // set.
-            config.CamposResultado.Insert(1, new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("Fecha", Properties.Resources.Buscadores_Fecha));
-            config.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("situacion", Properties.Resources.ApartadoCliente_Situacion));
-            config.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("motivo", Properties.Resources.ApartadoCliente_Motivo));
-            config.CamposResultado.Add(new PelveBex.Clases.Areas.PGBuscador.PGCampoResultado("Observaciones", Properties.Resources.ControlDatosPersonales_Observaciones));
+            config.CamposResultado.Insert(1, new PelveBex.PGCampoResultado("Fecha", Properties.Resources.Buscadores_Fecha));
+            config.CamposResultado.Add(new PelveBex.PGCampoResultado("situacion", Properties.Resources.ApartadoCliente_Situacion));
+            config.CamposResultado.Add(new PelveBex.PGCampoResultado("motivo", Properties.Resources.ApartadoCliente_Motivo));
+            config.CamposResultado.Add(new PelveBex.PGCampoResultado("Observaciones", Properties.Resources.ControlDatosPersonales_Observaciones));
 
             // The newest status change is listed first.
             config.CampoOrden = "Fecha";

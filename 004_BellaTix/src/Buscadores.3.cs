@@ -1,9 +1,4 @@
 using PelveBex;
-using PelveBex.Clases.Areas.PGBuscador;
-using PelveBex.FormulariosComunes;
-using PelveBex.FormulariosComunes.Areas.PGBuscador;
-using PelveBex.Herramientas;
-using PelveBex.Herramientas.Formatos;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;

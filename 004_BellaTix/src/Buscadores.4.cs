@@ -1,7 +1,6 @@
 using System.Linq;
 using BellaTix.Properties;
 using PelveBex;
-using PelveBex.Clases.Areas.PGBuscador;
 
 namespace BellaTix
 {

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using BellaTix.Clases;
 using PelveBex;
-using PelveBex.Clases.Areas.PGBuscador;
 
 namespace BellaTix
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data;
-using PelveBex.Clases.Areas.PGBuscador;
 using BD;
 using PelveBex;
 using System.Data.Linq;
@@ -37,7 +36,7 @@ namespace BellaTix
             pGConfigBuscadorDataTableDelegate.CamposBusqueda.Add(PGCampoBusqueda.InsertarDescripcion(new PGCampoBusqueda_ComboBox("Empresa", Resources.Buscadores_Empresa, null, PGCampoBusqueda.TipoOperadorCampoBusqueda.IN, typeof(DALRINOR_Empresa), "ID", "Nombre"), Resources.Buscadores_EmpresaALaQuePerteneceElTrabajador));
             // The date range applies to the access time. Entries and exits alike are cut off at
             // its upper bound.
-            pGConfigBuscadorDataTableDelegate.CamposBusqueda.Add(PGCampoBusqueda.InsertarDescripcion(new PGCampoBusqueda_RangoFecha("Fecha", Resources.Clases_FechaDeEntrada, PelveBex.Clases.Areas.PGConfigInforme.PGConfigInforme.TipoRangoEspecial.AnyosAtras) { Configurable = true }, Resources.Clases_SeleccioneElRangoDeFechasParaRealizarLaBpsqued_Etc));
+            pGConfigBuscadorDataTableDelegate.CamposBusqueda.Add(PGCampoBusqueda.InsertarDescripcion(new PGCampoBusqueda_RangoFecha("Fecha", Resources.Clases_FechaDeEntrada, PelveBex.PGConfigInforme.TipoRangoEspecial.AnyosAtras) { Configurable = true }, Resources.Clases_SeleccioneElRangoDeFechasParaRealizarLaBpsqued_Etc));
 
             pGConfigBuscadorDataTableDelegate.CamposResultado.Add(new PGCampoResultado("ID", "ID", false));
             pGConfigBuscadorDataTableDelegate.CamposResultado.Add(new PGCampoResultado("Nombre", Resources.Buscadores_Nombre));

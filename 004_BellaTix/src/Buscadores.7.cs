@@ -13,7 +13,7 @@ namespace BellaTix
             /// <summary>
             /// Devuelve la lista de datos de presencia por periodo (diario o semanal) para un trabajador, leyendo solo los campos que pide la configuración del buscador.
             /// </summary>
-            public static List<DatosPresencia> LeerPresencia(BDDataContext dc, PelveBex.Clases.Areas.PGBuscador.PGConfigBuscador buscador, TipoInforme tipoInforme, TRA_Trabajador trabajador
+            public static List<DatosPresencia> LeerPresencia(BDDataContext dc, PelveBex.PGConfigBuscador buscador, TipoInforme tipoInforme, TRA_Trabajador trabajador
                 , DateTime fIni, DateTime? fFin, bool insertarMarcaAhora, bool mostrarIncidencias)
             {
                 // A missing end date means the report runs up to today.

@@ -1,7 +1,6 @@
 using BD;
 using BellaTix.Clases;
 using PelveBex;
-using PelveBex.Clases.Areas.PGBuscador;
 using ProcesadorFichajesLib;
 using System;
 using System.Collections.Generic;

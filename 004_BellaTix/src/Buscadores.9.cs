@@ -1,6 +1,5 @@
 using BD;
 using PelveBex;
-using PelveBex.Clases.Areas.PGBuscador;
 using BellaTix.Properties;
 using System;
 using System.Collections.Generic;

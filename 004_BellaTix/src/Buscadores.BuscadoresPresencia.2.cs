@@ -3,7 +3,6 @@ using BellaTix.Clases;
 using BellaTix.Properties;
 using PelveBex;
 using PelveBex.Clases;
-using PelveBex.Clases.Areas.PGBuscador;
 using static PelveBex.PGFContenedorCliente;
 using ProcesadorFichajesLib;
 using System;

@@ -5,7 +5,6 @@ using System.Data.Linq;
 using System.Linq;
 using PelveBex;
 using BD;
-using PelveBex.Clases.Areas.PGBuscador;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 
@@ -236,7 +235,7 @@ namespace BellaTix
                 }
             }
 
-            public static PelveBex.Clases.Areas.PGBuscador.PGConfigBuscadorDataTablePresencia BuscadorBasicoPresencia(string titulo, string descripcion,
+            public static PelveBex.PGConfigBuscadorDataTablePresencia BuscadorBasicoPresencia(string titulo, string descripcion,
                 string nombreTabla, PGConfigBuscadorDataTableDelegate.Delegate_RellenarDataTable funcion,
                 string nombreCampoFecha, PGFormatoFecha formatoFecha)
             {

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BD;
-using PelveBex.Clases.Areas.PGBuscador;
 using PelveBex;
 using System.Windows.Forms;
-using PelveBex.Compatible;
-using PelveBex.PGFContenedorCliente;
+using static PelveBex.PGFContenedorCliente;
 using BellaTix.Properties;
 namespace BellaTix
 {

@@ -1,7 +1,6 @@
-using PelveBex.Clases.Areas.PGBuscador;
+using PelveBex;
 using BD;
 using PelveBex.Clases;
-using PelveBex.Presentacion;
 using System.Linq;
 using System.Windows.Forms;
 using BellaTix.Properties;

@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using BD;
 using PelveBex;
-using PelveBex.Clases.Areas.PGBuscador;
 
 namespace BellaTix
 {

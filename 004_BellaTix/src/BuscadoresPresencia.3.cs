@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using BellaTix.Clases;
 using PelveBex;
 using PelveBex.Clases;
-using PelveBex.Clases.Areas.PGBuscador;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,9 +12,6 @@ using static BD.BDDataContext;
 using static PelveBex.Clases.Areas.PGBuscador.PGConfigBuscadorDataTablePresencia;
 using System.Data.Linq;
 using BellaTix.Properties;
-using PelveBex.Clases.Areas.PGBuscador.Acciones;
-using PelveBex.Clases.Areas.PGConfig.PGConfigProgramacion;
-using PelveBex.Clases.Areas.PGSesion;
 
 namespace BellaTix
 {

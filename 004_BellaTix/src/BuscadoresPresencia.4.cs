@@ -1,23 +1,6 @@
 using BD;
 using ProcesadorFichajesLib;
-using PelveBex.Clases.Areas.PGAccesos;
-using PelveBex.Clases.Areas.PGBuscador;
-using PelveBex.Clases.PGGlobal.PGBD.BDAmbiente;
-using PelveBex.Clases.PGGlobal.PGBD;
-using PelveBex.Clases.PGGlobal;
-using PelveBex.PGForms.PGControles;
-using PelveBex.PGForms.PGControlesBuscar;
-using PelveBex.PGForms.PGControlesFormateo;
-using PelveBex.PGForms.PGControlesFormulario;
-using PelveBex.PGForms.PGControlesGestion;
-using PelveBex.PGForms.PGControlesGestionCRUD;
-using PelveBex.PGForms.PGFomularios;
-using PelveBex.PGForms.PGFormularios;
-using PelveBex.PGForms.PGFormulariosDatos;
-using PelveBex.PGForms.PGInformes;
-using PelveBex.PGForms.PGPanel;
-using PelveBex.PGForms.PGPanelLista;
-using PelveBex.PGForms.PGRelojesWidget;
+using PelveBex;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -282,9 +265,9 @@ namespace BellaTix
                 buscador.CampoOrden = "NombreCompleto";
                 buscador.OrdenarAscendente = true;
                 buscador.BusquedaPorCamposActiva = true;
-                var infoPersonalizada = new PelveBex.Clases.Areas.PGBuscador.PGConfigBuscador.AccesoInfoPersonalizada();
+                var infoPersonalizada = new PelveBex.PGConfigBuscador.AccesoInfoPersonalizada();
                 infoPersonalizada.CampoID = "ID";
-                infoPersonalizada.Entidad = PelveBex.Clases.Areas.PGBuscador.PGConfigBuscador.AccesoInfoPersonalizada.EntidadInfoPersonalizada.Persona;
+                infoPersonalizada.Entidad = PelveBex.PGConfigBuscador.AccesoInfoPersonalizada.EntidadInfoPersonalizada.Persona;
 
                 buscador.InformacionPersonalizada = infoPersonalizada;
 

@@ -1,8 +1,6 @@
 using System;
 using BD;
-using PelveBex.Clases.Areas.PGBuscador;
-using PelveBex.Clases.Areas.PGMensajes;
-using PelveBex.Clases.Areas.PGSesion;
+using PelveBex;
 using ProcesadorFichajesLib;
 using BellaTix.Clases;
 using System.Data.SqlClient;

@@ -3,11 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PelveBex;
-using PelveBex.Clases.Areas.PGBuscador;
-using PelveBex.Clases.Areas.PGBuscador.TablaInformes;
 using System.Data;
 using System.Windows.Forms;
-using PelveBex.Clases.Areas.PGSesion;
 using BD;
 using ComponentFactory.Krypton.Toolkit;
 namespace BellaTix

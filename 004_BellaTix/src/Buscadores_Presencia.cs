@@ -1,10 +1,6 @@
 using BD;
 using BellaTix;
 using PelveBex;
-using PelveBex.Clases.Areas.PGBuscador;
-using PelveBex.Clases.Areas.PGBuscador_Criterios;
-using PelveBex.Clases.Areas.PGFParaEmpresaConectada;
-using PelveBex.Procesos;
 using System;
 using System.Collections.Generic;
 using System.Data;

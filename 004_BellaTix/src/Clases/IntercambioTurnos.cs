@@ -1,6 +1,5 @@
 using static BellaTix.Controles.PACalendarioPresencia;
 using BellaTix.Properties;
-using PelveBex.Clases.Areas.PGSesion;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq.SqlClient;

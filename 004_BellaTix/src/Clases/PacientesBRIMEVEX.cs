@@ -5,7 +5,7 @@ using System.Data;
 namespace BellaTix.Clases
 {
     [Serializable]
-    public class PGConfigBuscadorPacientesBRIMEVEX : PelveBex.Clases.Areas.PGBuscador.PGConfigBuscadorDataTableDelegate
+    public class PGConfigBuscadorPacientesBRIMEVEX : PelveBex.PGConfigBuscadorDataTableDelegate
     {
         public PGConfigBuscadorPacientesBRIMEVEX()
         {

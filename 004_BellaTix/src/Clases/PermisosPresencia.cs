@@ -1,5 +1,4 @@
-using PelveBex.Clases.Areas.PGSesion;
-using PelveBex.PGFContenedorCliente;
+using static PelveBex.PGFContenedorCliente;
 using System;
 using System.Collections.Generic;
 using System.Linq;
