@@ -36,6 +36,7 @@ namespace InterfazWEB.Forms
             Set(controlador.GestionInterfaz.ObjetoActivo);
             // The licence check runs after the active form and object are set.
             controlador.OnComprobarLicencia();
+            if (!controlador.ConLicencia()) controlador.OnSinLicencia();
             
         }
 

@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 using System.Web.Security;
 
 using InterfazWEB.Clases;
-using InterfazWEB.CtrlTablaBusquedaLib;
 using BD;
 
 namespace InterfazWEB.Forms

@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 
 using InterfazWEB.Clases;
 using InterfazWEB.Master;
-using InterfazWEB.CtrlTablaBusquedaLib;
 using InterfazWEB.Forms;
 
 

@@ -7,7 +7,6 @@ using System.Web.Security;
 
 using InterfazWEB.Clases;
 using InterfazWEB.Master;
-using InterfazWEB.CtrlTablaBusquedaLib;
 
 using BD;
 
