@@ -35,8 +35,10 @@ namespace InterfazWEB.Forms
             controlador.GestionInterfaz.FormActivo = this;
             Set(controlador.GestionInterfaz.ObjetoActivo);
             // The licence check runs after the active form and object are set.
-            controlador.OnComprobarLicencia();
-            if (!controlador.ConLicencia()) controlador.OnSinLicencia();
+            // No licence installed, or one that does not verify, is the same as no portal licence.
+            bool conLicencia = false;
+            try { conLicencia = controlador.OnComprobarLicencia(); } catch (Exception) { }
+            if (!conLicencia) controlador.OnSinLicencia();
             
         }
 
