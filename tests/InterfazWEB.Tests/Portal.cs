@@ -13,60 +13,105 @@ using Xunit;
 namespace InterfazWEB.Tests
 {
     /// <summary>
-    /// The portal served on 127.0.0.1 (a free port) by the xsp4 stand-in, for the whole test run.
+    /// The portal served on 127.0.0.1 by the xsp4 stand-in, for the whole test run, against a
+    /// fresh SQL Server stand-in database (free ports, a temporary copy of the site root whose
+    /// web.config points at that database).
     /// </summary>
     public class Portal : IDisposable
     {
         public readonly string Base;
         public readonly string Raiz;
+        public readonly string Conexion;
+        readonly string _Temporal;
+        readonly Process _BD;
         readonly Process _Servidor;
 
         public Portal()
         {
-            Raiz = AppDomain.CurrentDomain.BaseDirectory;
+            string salida = AppDomain.CurrentDomain.BaseDirectory;
+            Raiz = salida;
             while (!File.Exists(Path.Combine(Raiz, "CareHome.sln"))) Raiz = Path.GetDirectoryName(Raiz.TrimEnd('/'));
+            string configuracion = new DirectoryInfo(salida).Parent.Name;
 
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
+            _Temporal = Path.Combine(Path.GetTempPath(), "InterfazWEB.Tests." + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(_Temporal);
 
-            string host = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xsp4.exe");
+            // SQL Server stand-in with the schema that ships with 001_BD
+            int puertoBD = PuertoLibre();
+            string standin = Path.Combine(Raiz, "stubs", "SqlServer", "bin", configuracion, "net10.0", "SqlServer.dll");
+            string sql = Path.Combine(Raiz, "001_BD", "sql");
+            string semilla = Path.Combine(sql, "Seed.sql");
+            _BD = Arrancar("dotnet", $"\"{standin}\" --port {puertoBD} --db \"{Path.Combine(_Temporal, "bd.db")}\" --schema \"{Path.Combine(sql, "Schema.sql")}\""
+                + (File.Exists(semilla) ? $" --seed \"{semilla}\"" : ""));
+            Esperar(() => { using (TcpClient c = new TcpClient()) { c.Connect(IPAddress.Loopback, puertoBD); } }, _BD);
+            Conexion = $"Data Source=127.0.0.1,{puertoBD};Initial Catalog=BellaTix;User ID=sa;Password=sa";
+
+            // The site root, its web.config pointing at that database
             string web = Path.Combine(Raiz, "003_InterfazWEB", "web");
-            _Servidor = Process.Start(new ProcessStartInfo("mono", $"\"{host}\" --root \"{web}\" --address 127.0.0.1 --port {puerto}")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-            });
-            _Servidor.OutputDataReceived += (s, e) => { };
-            _Servidor.ErrorDataReceived += (s, e) => { };
-            _Servidor.BeginOutputReadLine();
-            _Servidor.BeginErrorReadLine();
+            string sitio = Path.Combine(_Temporal, "web");
+            Copiar(web, sitio);
+            File.WriteAllText(Path.Combine(sitio, "web.config"),
+                File.ReadAllText(Path.Combine(web, "web.config")).Replace("Data Source=127.0.0.1,14330", "Data Source=127.0.0.1," + puertoBD));
+
+            int puerto = PuertoLibre();
+            _Servidor = Arrancar("mono", $"\"{Path.Combine(salida, "Xsp4.exe")}\" --root \"{sitio}\" --address 127.0.0.1 --port {puerto}");
             Base = $"http://127.0.0.1:{puerto}";
 
             // The first request compiles the pages: wait for the login page to answer.
-            DateTime limite = DateTime.Now.AddSeconds(120);
-            while (true)
-            {
-                try
-                {
-                    using (HttpClient c = new HttpClient() { Timeout = TimeSpan.FromSeconds(60) })
-                        if (c.GetAsync(Base + "/Forms/FormInicioSesion.aspx").Result.StatusCode != 0) break;
-                }
-                catch (Exception) when (DateTime.Now < limite && !_Servidor.HasExited)
-                {
-                    Thread.Sleep(500);
-                }
-            }
+            Esperar(() => { using (HttpClient c = new HttpClient() { Timeout = TimeSpan.FromSeconds(60) }) c.GetAsync(Base + "/Forms/FormInicioSesion.aspx").Wait(); }, _Servidor);
         }
 
         public Navegador NuevoNavegador() { return new Navegador(Base); }
 
         public void Dispose()
         {
-            if (!_Servidor.HasExited) _Servidor.Kill();
-            _Servidor.Dispose();
+            foreach (Process p in new[] { _Servidor, _BD })
+            {
+                if (!p.HasExited) p.Kill();
+                p.Dispose();
+            }
+            try { Directory.Delete(_Temporal, true); } catch (IOException) { }
+        }
+
+        static int PuertoLibre()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return puerto;
+        }
+
+        static Process Arrancar(string programa, string argumentos)
+        {
+            Process p = Process.Start(new ProcessStartInfo(programa, argumentos)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            });
+            p.OutputDataReceived += (s, e) => { };
+            p.ErrorDataReceived += (s, e) => { };
+            p.BeginOutputReadLine();
+            p.BeginErrorReadLine();
+            return p;
+        }
+
+        static void Esperar(Action intento, Process proceso)
+        {
+            DateTime limite = DateTime.Now.AddSeconds(120);
+            while (true)
+            {
+                try { intento(); return; }
+                catch (Exception) when (DateTime.Now < limite && !proceso.HasExited) { Thread.Sleep(500); }
+            }
+        }
+
+        static void Copiar(string origen, string destino)
+        {
+            Directory.CreateDirectory(destino);
+            foreach (string f in Directory.GetFiles(origen)) File.Copy(f, Path.Combine(destino, Path.GetFileName(f)));
+            foreach (string d in Directory.GetDirectories(origen)) Copiar(d, Path.Combine(destino, Path.GetFileName(d)));
         }
     }
 

@@ -9,6 +9,8 @@ namespace InterfazWEB.Tests
     [Collection("Portal")]
     public class PortalTests
     {
+        const string SinLicencia = "needs a licence with PortalWeb in PGT_Licencia, signed with the product's key: none can be made here";
+
         readonly Portal _Portal;
 
         public PortalTests(Portal portal)
@@ -18,6 +20,14 @@ namespace InterfazWEB.Tests
         }
 
         [Fact]
+        public void SinLicenciaDelPortalElInicioDeSesionLlevaAFormSinLicencia()
+        {
+            Navegador n = _Portal.NuevoNavegador().Abrir("/Forms/FormInicioSesion.aspx");
+
+            Assert.Equal("/Forms/FormSinLicencia.aspx", n.Pagina);
+        }
+
+        [Fact(Skip = SinLicencia)]
         public void ConPasswordCorrectoEntraEnLaPaginaPrincipal()
         {
             Navegador n = _Portal.NuevoNavegador().IniciarSesion(Datos.Usuario, Datos.Password);
@@ -26,7 +36,7 @@ namespace InterfazWEB.Tests
             Assert.Contains("Cerrar sesión", n.Html);
         }
 
-        [Fact]
+        [Fact(Skip = SinLicencia)]
         public void ConPasswordIncorrectoSeRechazaConElMensajeDelCodigo()
         {
             Navegador n = _Portal.NuevoNavegador().IniciarSesion(Datos.Usuario, "otra");
@@ -37,14 +47,16 @@ namespace InterfazWEB.Tests
         }
 
         [Fact]
-        public void SinSesionLasPaginasVuelvenAlInicioDeSesion()
+        public void SinSesionLaPaginaPrincipalNoSeMuestra()
         {
             Navegador n = _Portal.NuevoNavegador().Abrir("/Forms/FormPrincipal.aspx");
 
-            Assert.Equal("/Forms/FormInicioSesion.aspx", n.Pagina);
+            // back to the login page, which (with no licence here) sends on to FormSinLicencia
+            Assert.NotEqual("/Forms/FormPrincipal.aspx", n.Pagina);
+            Assert.DoesNotContain("Cerrar sesión", n.Html);
         }
 
-        [Fact]
+        [Fact(Skip = SinLicencia)]
         public void LaBusquedaLlevaAlObjetoPulsado()
         {
             Navegador n = _Portal.NuevoNavegador().IniciarSesion(Datos.Usuario, Datos.Password);
@@ -64,7 +76,7 @@ namespace InterfazWEB.Tests
             Assert.Contains("value=\"Nueva regla de calendario\"", n.Html);
         }
 
-        [Fact]
+        [Fact(Skip = SinLicencia)]
         public void ElInformeMuestraSusResultados()
         {
             Navegador n = _Portal.NuevoNavegador().IniciarSesion(Datos.Usuario, Datos.Password);
