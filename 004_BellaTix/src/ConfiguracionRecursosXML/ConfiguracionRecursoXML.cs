@@ -97,6 +97,14 @@ namespace BellaTix.ConfiguracionRecursosXML
         #endregion
 
         /// <summary>
+        /// Copia completa de la configuración (serializada y leída de nuevo).
+        /// </summary>
+        public object Clone()
+        {
+            return Deserializar(GetType(), Serializar());
+        }
+
+        /// <summary>
         /// Valida la configuración del recurso.
         /// </summary>
         public void ValidarConfiguracion()
@@ -120,7 +128,7 @@ namespace BellaTix.ConfiguracionRecursosXML
                 return lista;
             lista.Add(zona);
             for (int i = 0; i < lista.Count; i++)
-                lista.AddRange(lista[i].PLA_Zonas.Where(x => !lista.Contains(x)));
+                lista.AddRange(lista[i].PLA_Zona_PLA_Zonas.Where(x => !lista.Contains(x)));
             return lista;
         }
 
