@@ -1,7 +1,6 @@
 using BellaTix.ConfiguracionRecursosXML;
 using BD;
 using static PelveBex.GestorClase;
-using PelveBex.Controles;
 using PelveBex;
 using System;
 using BellaTix.ServicioAlarmas;

@@ -3,7 +3,6 @@ namespace BellaTix.ConfiguracionRecursosXML
     using BD;
     using PelveBex;
     using static PelveBex.GestorClase;
-    using PelveBex.Statics;
     using System;
     using System.ComponentModel;
     using System.Xml.Serialization;

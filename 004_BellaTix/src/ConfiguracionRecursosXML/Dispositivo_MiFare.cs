@@ -1,6 +1,5 @@
 using PelveBex;
 using static PelveBex.GestorClase;
-using PelveBex.LibUsuario;
 using BellaTix.Properties;
 using System;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using PelveBex;
 using static PelveBex.GestorClase;
-using PelveBex.LibUsuario;
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;

@@ -1,4 +1,3 @@
-using PelveBex.Controles;
 using static PelveBex.GestorClase;
 using System.ComponentModel;
 namespace BellaTix.ConfiguracionRecursosXML

@@ -1,6 +1,5 @@
 using PelveBex;
 using static PelveBex.GestorClase;
-using PelveBex.Programacion;
 using Protocolo.Configuracion;
 using System;
 using System.Collections.Generic;

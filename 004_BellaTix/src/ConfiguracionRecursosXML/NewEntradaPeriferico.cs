@@ -6,7 +6,6 @@ using System.ComponentModel;
 using Protocolo.Configuracion;
 using BD;
 using static PelveBex.GestorClase;
-using PelveBex.ConexionesARemotos;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using static PelveBex.PGFContenedorCliente;

@@ -1,5 +1,4 @@
 using static PelveBex.GestorClase;
-using PelveBex.Programacion;
 using Protocolo.Configuracion;
 
 namespace BellaTix.ConfiguracionRecursosXML

@@ -1,9 +1,7 @@
 using BD;
 using static BellaTix.ConfiguracionRecursosXML.Lector_RFID_NX0125;
 using PelveBex;
-using PelveBex.EntradaSalida;
 using static PelveBex.GestorClase;
-using PelveBex.ProcesadorCSharp;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Linq;
 using BellaTix.Properties;
 using PelveBex;
-using PelveBex.DLL;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {

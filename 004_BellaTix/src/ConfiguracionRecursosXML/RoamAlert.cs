@@ -1,9 +1,4 @@
 using PelveBex;
-using PelveBex.Controles;
-using PelveBex.Controles.UserControls;
-using PelveBex.Controles.EstructurasDatos;
-using PelveBex.Controles.Formularios;
-using PelveBex.GestionVersion;
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;

@@ -6,7 +6,6 @@ using PelveBex;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Drawing.Design;
-using PelveBex.Editores;
 using System.ComponentModel;
 
 namespace BellaTix.ConfiguracionRecursosXML

@@ -2,7 +2,6 @@ using System;
 using BD;
 using PelveBex;
 using System.ComponentModel;
-using PelveBex.Editores;
 using System.Xml.Serialization;
 using System.Drawing.Design;
 namespace BellaTix.ConfiguracionRecursosXML

@@ -1,7 +1,6 @@
 using BellaTix.Properties;
 using PelveBex;
 using static PelveBex.GestorClase;
-using PelveBex.LibUsuario;
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
