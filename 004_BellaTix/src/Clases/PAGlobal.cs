@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace BellaTix
 {
     /// <summary>
@@ -14,12 +12,5 @@ namespace BellaTix
         {
             Telefonia = 3
         }
-    }
-
-    /// <summary>
-    /// Diccionario (clave, valor) de la aplicación.
-    /// </summary>
-    public class SerializableDictionary<TKey, TValue> : Dictionary<TKey, TValue>
-    {
     }
 }
