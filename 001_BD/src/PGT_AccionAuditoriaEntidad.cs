@@ -11,6 +11,8 @@ namespace BD
 		
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
+		private int _ID;
+		
 		private System.Nullable<int> _IDUsuario;
 		
 		private int _IDApartado;
@@ -28,6 +30,24 @@ namespace BD
 			this._PGT_Apartado = default(EntityRef<PGT_Apartado>);
 			this._PGT_TipoAccionAuditoria = default(EntityRef<PGT_TipoAccionAuditoria>);
 			this._PGT_Usuario = default(EntityRef<PGT_Usuario>);
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDUsuario", DbType="Int")]

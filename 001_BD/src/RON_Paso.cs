@@ -11,6 +11,8 @@ namespace BD
 		
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
+		private int _ID;
+		
 		private System.Nullable<int> _IDPersona;
 		
 		private int _IDDescarga;
@@ -28,6 +30,24 @@ namespace BD
 			this._PAC_Persona = default(EntityRef<PAC_Persona>);
 			this._RON_Descarga = default(EntityRef<RON_Descarga>);
 			this._RON_Incidencia = default(EntityRef<RON_Incidencia>);
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDPersona", DbType="Int")]

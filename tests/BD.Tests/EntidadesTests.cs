@@ -1,3 +1,4 @@
+using System.Data.Linq;
 using System.Linq;
 using BD;
 using Xunit;
@@ -60,6 +61,23 @@ namespace BD.Tests
                 var e = Assert.Throws<System.Exception>(() => tipo.EliminarDeBD(dc));
                 Assert.Equal("BD_ElTipoDeAccionNoSePuedeEliminarPorqueEstaSiendoUtilizado", e.Message);
                 Assert.Empty(dc.GetChangeSet().Deletes);
+            }
+        }
+
+        // Every query goes through the mapping: each table of the context, with its
+        // associations, must map without a database.
+        [Fact]
+        public void CadaTablaDelContextoSeMapea()
+        {
+            using (var dc = new BDDataContext("Data Source=127.0.0.1,1"))
+            {
+                foreach (var tabla in typeof(BDDataContext).GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(Table<>)))
+                {
+                    var tipo = tabla.PropertyType.GetGenericArguments()[0];
+                    Assert.NotNull(dc.GetCommand(dc.GetTable(tipo)));
+                    foreach (var asociacion in dc.Mapping.GetMetaType(tipo).Associations)
+                        Assert.NotEmpty(asociacion.OtherKey);
+                }
             }
         }
     }
