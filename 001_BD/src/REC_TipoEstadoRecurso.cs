@@ -13,6 +13,8 @@ namespace BD
 		
 		private int _ID;
 		
+		private string _Nombre;
+		
 		private EntitySet<REC_HistoricoEstadoRecurso> _REC_HistoricoEstadoRecursos;
 		
 		public REC_TipoEstadoRecurso()
@@ -34,6 +36,24 @@ namespace BD
 					this.SendPropertyChanging();
 					this._ID = value;
 					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nombre", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string Nombre
+		{
+			get
+			{
+				return this._Nombre;
+			}
+			set
+			{
+				if ((this._Nombre != value))
+				{
+					this.SendPropertyChanging();
+					this._Nombre = value;
+					this.SendPropertyChanged("Nombre");
 				}
 			}
 		}
