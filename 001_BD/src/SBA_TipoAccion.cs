@@ -171,6 +171,8 @@ namespace BD
 		
 		/// <summary>
 		/// Only queues the deletes on DC. A type that is in use throws before anything is queued.
+		/// The type stays in its notice type's SBA_TipoAccions, which SBA_TipoAviso.EliminarDeBD
+		/// walks with foreach.
 		/// </summary>
 		public void EliminarDeBD(BDDataContext DC)
 		{
@@ -182,7 +184,6 @@ namespace BD
 				SBA_TipoMotivoAccions.First().EliminarDeBD(DC);
 			if (ID == 0)
 				DC.SBA_TipoAccions.InsertOnSubmit(this);
-			this.SBA_TipoAviso = null;
 			DC.SBA_TipoAccions.DeleteOnSubmit(this);
 		}
 		

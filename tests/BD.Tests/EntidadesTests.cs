@@ -64,6 +64,22 @@ namespace BD.Tests
             }
         }
 
+        // SBA_TipoAviso.EliminarDeBD walks its action types with foreach while each one queues
+        // its own delete.
+        [Fact]
+        public void TipoAvisoSeEliminaConSusTiposDeAccion()
+        {
+            var aviso = new SBA_TipoAviso();
+            aviso.SBA_TipoAccions.Add(new SBA_TipoAccion());
+            aviso.SBA_TipoAccions.Add(new SBA_TipoAccion());
+
+            using (var dc = new BDDataContext("Data Source=127.0.0.1,1"))
+            {
+                aviso.EliminarDeBD(dc);
+                Assert.Empty(dc.GetChangeSet().Inserts);
+            }
+        }
+
         // Every query goes through the mapping: each table of the context, with its
         // associations, must map without a database.
         [Fact]
