@@ -120,11 +120,13 @@ namespace BD
 		}
 		
 		/// <summary>
-		/// Queues the profile, its user links and its report permissions for deletion on DC.
+		/// Queues the profile, its user links and its section and report permissions for deletion
+		/// on DC.
 		/// </summary>
 		public void EliminarDeBD(BDDataContext DC)
 		{
 			DC.PGT_Usuario_Perfils.DeleteAllOnSubmit(this.PGT_Usuario_Perfils);
+			DC.PGT_Permiso_Perfil_Apartados.DeleteAllOnSubmit(this.PGT_Permiso_Perfil_Apartados);
 			DC.PGT_Permiso_Perfil_Informes.DeleteAllOnSubmit(this.PGT_Permiso_Perfil_Informes);
 			DC.PGT_Perfils.DeleteOnSubmit(this);
 		}

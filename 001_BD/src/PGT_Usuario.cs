@@ -272,11 +272,15 @@ namespace BD
 		}
 		
 		/// <summary>
-		/// Queues the user and its profile links for deletion on DC.
+		/// Queues the user and the rows it owns (profile links, web user and web permissions) for
+		/// deletion on DC.
 		/// </summary>
 		public void EliminarDeBD(BDDataContext DC)
 		{
 			DC.PGT_Usuario_Perfils.DeleteAllOnSubmit(this.PGT_Usuario_Perfils);
+			DC.WEB_UsuarioPermisos.DeleteAllOnSubmit(this.WEB_UsuarioPermisos);
+			if (this.WEB_Usuario != null)
+				DC.WEB_Usuarios.DeleteOnSubmit(this.WEB_Usuario);
 			DC.PGT_Usuarios.DeleteOnSubmit(this);
 		}
 		
