@@ -17,6 +17,7 @@ namespace SqlServerStandIn
         private static long _siguienteTransaccion = 1;
         private bool _fmtOnly;
         public int DateFirst = 7;
+        private string _ordenFecha = "mdy";
         private Dictionary<string, KeyValuePair<object, string>> _parametros = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, KeyValuePair<object, string>> _variables = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
 
@@ -35,7 +36,7 @@ namespace SqlServerStandIn
         public void Reiniciar()
         {
             if (_transaccion != 0) { try { Sql("ROLLBACK"); } catch { } _transaccion = 0; }
-            DateFirst = 7; _fmtOnly = false; _variables.Clear();
+            DateFirst = 7; _ordenFecha = "mdy"; _fmtOnly = false; _variables.Clear();
         }
 
         private void Sql(string sql) { using (var c = new SqliteCommand(sql, _con)) c.ExecuteNonQuery(); }
@@ -111,6 +112,7 @@ namespace SqlServerStandIn
         {
             _parametros = parametros ?? new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
             byte done = enProc ? (byte)0xFF : (byte)0xFD;
+            TipoSql.OrdenFecha = _ordenFecha;
             try
             {
                 var sentencias = Traductor.Sentencias(Traductor.Tokens(sql));
@@ -171,6 +173,7 @@ namespace SqlServerStandIn
             if (m.Contains("FOREIGN KEY")) return new ErrorSql(547, "The statement conflicted with a FOREIGN KEY constraint.");
             if ((x = Regex.Match(m, @"table (\S+) already exists")).Success) return new ErrorSql(2714, "There is already an object named " + x.Groups[1].Value + " in the database.");
             if ((x = Regex.Match(m, @"near ""(.*?)"": syntax error")).Success) return new ErrorSql(102, "Incorrect syntax near '" + x.Groups[1].Value + "'.");
+            if (m.Contains("incomplete input")) return new ErrorSql(102, "Incorrect syntax near the end of the batch.");
             if (m.Contains("database is locked")) return new ErrorSql(1222, "Lock request time out period exceeded.");
             return new ErrorSql(50000, m);
         }
@@ -314,13 +317,12 @@ namespace SqlServerStandIn
                 string d = decl[i];
                 string tipo;
                 if (pista != null) tipo = pista;
-                else if (d == null || d == "BLOB" || d == "INTEGER" || d == "REAL" && false)
+                else if (d == null || d == "BLOB" || d == "INTEGER")
                 {
                     object v = filas.Select(f => f[i]).FirstOrDefault(x => x != null);
                     tipo = null;
                     if (d == "INTEGER" || v is long)
                         tipo = filas.Any(f => f[i] is long l && (l > int.MaxValue || l < int.MinValue)) ? "bigint" : "int";
-                    r.ToString();
                     if (tipo == null) { var tv = TipoSql.DeValor(v); tipo = tv.Nombre + (tv.Largo < 0 ? "(max)" : ""); }
                 }
                 else if (d == "TEXT") tipo = "nvarchar(max)";
@@ -359,6 +361,7 @@ namespace SqlServerStandIn
             }
             string opcion = s[1].Texto.ToUpperInvariant();
             if (opcion == "DATEFIRST" && s.Count > 2) DateFirst = int.Parse(s[2].Texto);
+            if (opcion == "DATEFORMAT" && s.Count > 2) TipoSql.OrdenFecha = _ordenFecha = s[2].Texto.ToLowerInvariant();
             if (opcion == "FMTONLY" && s.Count > 2) _fmtOnly = s[2].Es("ON");
             // DATEFORMAT, LANGUAGE, NOCOUNT, ANSI_*, CONCAT_NULL_YIELDS_NULL, TRANSACTION ISOLATION
             // LEVEL, IDENTITY_INSERT, XACT_ABORT, ...: accepted, nothing to do on SQLite

@@ -155,6 +155,7 @@ namespace SqlServerStandIn
         {
             int pos = SaltarCabeceras(m);
             string sql = Encoding.Unicode.GetString(m, pos, m.Length - pos);
+            if (Environment.GetEnvironmentVariable("SQLSTANDIN_TRAZA") != null) Console.Error.WriteLine("SQL " + sql);
             var r = new Respuesta(this);
             _sesion.EjecutarLote(sql, null, r);
             Enviar(r.Bytes());
@@ -186,6 +187,7 @@ namespace SqlServerStandIn
                     parametros.Add(new KeyValuePair<string, object>(nombre, valor));
                     tipos.Add(tipo);
                 }
+                if (Environment.GetEnvironmentVariable("SQLSTANDIN_TRAZA") != null) Console.Error.WriteLine("RPC " + proc + " " + (parametros.Count > 0 ? parametros[0].Value : ""));
                 _sesion.EjecutarRpc(proc, parametros, tipos, r);
                 if (!lec.Fin) lec.U8(); // batch separator
             }
@@ -196,6 +198,7 @@ namespace SqlServerStandIn
         {
             int pos = SaltarCabeceras(m);
             int tipo = BitConverter.ToUInt16(m, pos);
+            if (Environment.GetEnvironmentVariable("SQLSTANDIN_TRAZA") != null) Console.Error.WriteLine("TM " + tipo);
             var r = new Respuesta(this);
             try
             {
@@ -347,7 +350,7 @@ namespace SqlServerStandIn
                     {
                         tipoSql = "xml";
                         if (U8() != 0) { Unicode(U8()); Unicode(U8()); Unicode(U16()); }
-                        byte[] d = LeerPlp(); return d == null ? null : Encoding.Unicode.GetString(d);
+                        byte[] d = LeerPlp(); return d == null ? null : Encoding.Unicode.GetString(d).TrimStart('\uFEFF');
                     }
                 default: throw new NotSupportedException("TDS type 0x" + t.ToString("X2"));
             }

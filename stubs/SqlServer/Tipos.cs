@@ -14,6 +14,7 @@ namespace SqlServerStandIn
         public int Precision = 18, Escala = 0;
 
         public static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+        [ThreadStatic] public static string OrdenFecha;
         public const string FormatoFecha = "yyyy-MM-dd HH:mm:ss.fff";
 
         public static TipoSql Leer(string decl)
@@ -79,8 +80,9 @@ namespace SqlServerStandIn
             string[] formatos = { FormatoFecha, "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss.fff", "yyyy-MM-ddTHH:mm:ss", "yyyyMMdd", "yyyyMMdd HH:mm:ss", "HH:mm:ss.fff", "HH:mm:ss", "HH:mm", "yyyy-MM-dd HH:mm:ss.fffffff", "HH:mm:ss.fffffff" };
             if (DateTime.TryParseExact(s, formatos, Inv, DateTimeStyles.NoCurrentDateDefault, out f))
                 return f.Year == 1 && f.Month == 1 && f.Day == 1 && s.Length <= 16 && s.Contains(':') ? new DateTime(1900, 1, 1) + f.TimeOfDay : f;
-            // DATEFORMAT DMY, as the program's sessions set it
-            if (DateTime.TryParse(s, new CultureInfo("es-ES"), DateTimeStyles.None, out f)) return f;
+            // the session's SET DATEFORMAT (the program's sessions set DMY)
+            var cultura = OrdenFecha == "dmy" ? new CultureInfo("es-ES") : OrdenFecha == "mdy" ? new CultureInfo("en-US") : Inv;
+            if (DateTime.TryParse(s, cultura, DateTimeStyles.None, out f)) return f;
             return DateTime.Parse(s, Inv);
         }
 

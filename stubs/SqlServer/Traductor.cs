@@ -194,6 +194,7 @@ namespace SqlServerStandIn
                     }
                     if (f == "SCOPE_IDENTITY") { r.Add(new Token(TipoToken.Palabra, "last_insert_rowid", t.Espacio)); continue; }
                     if (f == "LEFT" || f == "RIGHT") { r.Add(new Token(TipoToken.Palabra, "TSQL_" + f, t.Espacio)); continue; }
+                    if (f == "ISNULL") { r.Add(new Token(TipoToken.Palabra, "ifnull", t.Espacio)); continue; }
                     if (f == "COUNT_BIG") { r.Add(new Token(TipoToken.Palabra, "COUNT", t.Espacio)); continue; }
                     if (f == "WITH" && i + 2 < ts.Count && (ts[i + 2].Es("NOLOCK") || ts[i + 2].Es("READUNCOMMITTED") || ts[i + 2].Es("ROWLOCK") || ts[i + 2].Es("UPDLOCK") || ts[i + 2].Es("HOLDLOCK") || ts[i + 2].Es("TABLOCK")))
                     { i = Cierre(ts, i + 1); continue; }
@@ -352,7 +353,13 @@ namespace SqlServerStandIn
         private static string TipoItem(List<Token> item, Func<string, string> tipoColumna, Func<string, string> tipoParametro)
         {
             if (item.Count == 0) return null;
-            int como = item.FindLastIndex(t => t.Es("AS"));
+            int como = -1, pc = 0;
+            for (int j = 0; j < item.Count; j++)
+            {
+                if (item[j].EsSim("(")) pc++;
+                else if (item[j].EsSim(")")) pc--;
+                else if (pc == 0 && item[j].Es("AS")) como = j;
+            }
             if (como > 0) item = item.Take(como).ToList();
             while (item.Count > 2 && item[0].EsSim("(") && Cierre(item, 0) == item.Count - 1) item = item.Skip(1).Take(item.Count - 2).ToList();
             if (item.Count == 0) return null;
@@ -373,9 +380,9 @@ namespace SqlServerStandIn
                         int p = 0; var tipo = new List<Token>();
                         for (int j = 2; j < item.Count; j++)
                         {
+                            if (p == 0 && (item[j].EsSim(",") || item[j].EsSim(")"))) break;
                             if (item[j].EsSim("(")) p++;
                             if (item[j].EsSim(")")) p--;
-                            if (p <= 0 && (item[j].EsSim(",") || item[j].EsSim(")"))) break;
                             tipo.Add(item[j]);
                         }
                         return Texto(tipo).Replace(" ", "");

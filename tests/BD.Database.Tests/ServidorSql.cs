@@ -1,0 +1,76 @@
+using System;
+using System.Data.SqlClient;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Xunit;
+
+namespace BD.Database.Tests
+{
+    /// <summary>
+    /// Starts the SQL Server stand-in (stubs/SqlServer) on a free port of 127.0.0.1 over a fresh
+    /// database made from 001_BD/sql/Schema.sql and Seed.sql, and points the ConexionBD setting
+    /// (read from app.config) at that port.
+    /// </summary>
+    public sealed class ServidorSql : IDisposable
+    {
+        private readonly Process _proceso;
+        private readonly string _rutaBD;
+        public readonly string Raiz;
+        public readonly int Puerto;
+
+        public ServidorSql()
+        {
+            Raiz = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(Raiz, "CareHome.sln"))) Raiz = Path.GetDirectoryName(Raiz.TrimEnd(Path.DirectorySeparatorChar));
+
+            var escucha = new TcpListener(IPAddress.Loopback, 0);
+            escucha.Start();
+            Puerto = ((IPEndPoint)escucha.LocalEndpoint).Port;
+            escucha.Stop();
+
+            _rutaBD = Path.Combine(Path.GetTempPath(), "bd-tests-" + Guid.NewGuid().ToString("N") + ".db");
+            string dll = Path.Combine(Raiz, "stubs", "SqlServer", "bin",
+#if DEBUG
+                "Debug",
+#else
+                "Release",
+#endif
+                "net10.0", "SqlServer.dll");
+            string sql = Path.Combine(Raiz, "001_BD", "sql");
+            _proceso = Process.Start(new ProcessStartInfo("dotnet",
+                "\"" + dll + "\" --port " + Puerto + " --db \"" + _rutaBD + "\" --schema \"" + Path.Combine(sql, "Schema.sql") + "\" --seed \"" + Path.Combine(sql, "Seed.sql") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            });
+            _proceso.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.Error.WriteLine(e.Data); };
+            _proceso.BeginErrorReadLine();
+            string linea;
+            while ((linea = _proceso.StandardOutput.ReadLine()) != null && !linea.Contains("listening")) { }
+            Assert.False(linea == null, "the SQL Server stand-in did not start");
+
+            // The setting as app.config gives it (connectionStrings, as .NET's settings provider
+            // reads it; Mono's does not within the test domain), with the port of this run.
+            var cadena = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["BD.Properties.Settings.ConexionBD"].ConnectionString);
+            Assert.StartsWith("127.0.0.1", cadena.DataSource);
+            cadena.DataSource = "127.0.0.1," + Puerto;
+            string cargada = BD.Properties.Settings.Default.ConexionBD;
+            BD.Properties.Settings.Default.PropertyValues["ConexionBD"].PropertyValue = cadena.ConnectionString;
+        }
+
+        public void Dispose()
+        {
+            try { _proceso.Kill(); _proceso.WaitForExit(5000); } catch { }
+            foreach (var f in new[] { _rutaBD, _rutaBD + "-wal", _rutaBD + "-shm" })
+                try { File.Delete(f); } catch { }
+        }
+    }
+
+    [CollectionDefinition("ServidorSql")]
+    public class ColeccionServidorSql : ICollectionFixture<ServidorSql> { }
+}
