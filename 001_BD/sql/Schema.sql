@@ -62,7 +62,7 @@ CREATE TABLE [dbo].[ACC_Persona] (
     [IDPerfil] Int NULL,
     [FechaInicio] DateTime NULL,
     [FechaFin] DateTime NULL,
-    [Vigente] Int NOT NULL DEFAULT (0),
+    [Vigente] AS (case when ([FechaInicio] IS NULL OR getdate()>=[FechaInicio]) AND ([FechaFin] IS NULL OR getdate()<=[FechaFin]) then (1) else (0) end),
     [AccesoConTelefonoFijo] Bit NOT NULL,
     [AccesoConTelefonoMovil] Bit NOT NULL,
     [AccesoConTelefonoTrabajo] Bit NOT NULL,
@@ -915,7 +915,7 @@ CREATE TABLE [dbo].[PAC_Direccion] (
     [Piso] NVarChar(50) NULL,
     [Letra] NVarChar(50) NULL,
     [Observaciones] NText NULL,
-    [Direccion] NVarChar(354) NULL,
+    [Direccion] AS (case when [Calle] IS NULL then NULL else case when [Numero] IS NULL then [Calle] else case when [Piso]='' then ([Calle]+' ')+CONVERT([nvarchar](50),[Numero],(0)) else case when [Letra]='' then ((([Calle]+' ')+CONVERT([nvarchar](50),[Numero],(0)))+', ')+[Piso] else ((((([Calle]+' ')+CONVERT([nvarchar](50),[Numero],(0)))+', ')+[Piso])+' ')+[Letra] end end end end),
     CONSTRAINT [PK_PAC_Direccion] PRIMARY KEY ([ID])
 )
 GO
@@ -960,10 +960,10 @@ CREATE TABLE [dbo].[PAC_Persona] (
     [IDDireccion] Int NULL,
     [Observaciones] NText NULL,
     [IDImagen] Int NULL,
-    [NombreCompleto] NVarChar(152) NULL,
+    [NombreCompleto] AS (case when [Apellido2] IS NULL then ([Nombre]+' ')+[Apellido1] else ((([Nombre]+' ')+[Apellido1])+' ')+[Apellido2] end),
     [NSS] NVarChar(50) NULL,
     [PIN] NChar(4) NULL,
-    [Apellidos] NVarChar(101) NULL,
+    [Apellidos] AS (case when [Apellido2] IS NULL then [Apellido1] else ([Apellido1]+' ')+[Apellido2] end),
     CONSTRAINT [PK_PAC_Persona] PRIMARY KEY ([ID])
 )
 GO
@@ -1167,8 +1167,8 @@ CREATE TABLE [dbo].[PLA_AsignacionPlaza] (
     [Sabado] Bit NOT NULL,
     [Domingo] Bit NOT NULL,
     [Observaciones] NText NULL,
-    [Codigo] NChar(8) NULL,
-    [TextoRangoHorario] VarChar(8000) NULL,
+    [Codigo] AS (CONVERT([nchar](8),replace(str([ID],(8)),' ','0'),0)),
+    [TextoRangoHorario] AS ((replace((str([MinutoInicio]/(60),(2))+':')+str([MinutoInicio]%(60),(2)),' ','0')+' - ')+replace((str([MinutoFin]/(60),(2))+':')+str([MinutoFin]%(60),(2)),' ','0')),
     CONSTRAINT [PK_PLA_AsignacionPlaza] PRIMARY KEY ([ID])
 )
 GO
@@ -1193,7 +1193,7 @@ CREATE TABLE [dbo].[PLA_ServicioPlaza] (
     [Modificable] Bit NOT NULL,
     [Eliminable] Bit NOT NULL,
     [PermitirVariasPlazasPorCliente] Bit NOT NULL,
-    [Codigo] VarChar(8000) NULL,
+    [Codigo] AS (replace(str([ID],(3)),' ','')),
     CONSTRAINT [PK_PLA_ServicioPlaza] PRIMARY KEY ([ID])
 )
 GO
@@ -2140,7 +2140,7 @@ CREATE TABLE [dbo].[TAR_PrefijoDestino] (
     [Descripcion] NVarChar(512) NULL,
     [Prefijo] NVarChar(50) NOT NULL,
     [IDGrupoPrefijos] Int NOT NULL,
-    [LongitudPrefijo] Int NULL DEFAULT (0),
+    [LongitudPrefijo] AS (len([Prefijo])),
     CONSTRAINT [PK_TAR_PrefijoDestino] PRIMARY KEY ([ID])
 )
 GO
@@ -2485,13 +2485,13 @@ CREATE TABLE [dbo].[VIS_Vehiculo] (
 GO
 CREATE TABLE [dbo].[VIS_Visita] (
     [ID] Int IDENTITY(1,1) NOT NULL,
-    [Codigo] NChar(8) NULL,
+    [Codigo] AS (CONVERT([nchar](8),replace(str([ID],(8)),' ','0'),(0))),
     [FechaInicio] DateTime NOT NULL,
     [FechaFin] DateTime NULL,
     [Empresa] NVarChar(100) NULL,
     [IDPersonaContacto] Int NULL,
     [IDVehiculo] Int NULL,
-    [Dentro] Bit NULL DEFAULT (0),
+    [Dentro] AS (CONVERT([bit],case when [FechaFin] IS NULL then (1) else (0) end,0)),
     [Observaciones] NText NULL,
     [IDPersonalSupervisor] Int NULL,
     CONSTRAINT [PK_VIS_Visita] PRIMARY KEY ([ID])

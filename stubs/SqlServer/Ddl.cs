@@ -111,6 +111,9 @@ namespace SqlServerStandIn
                 if (col.EsPk) pk = new List<string> { col.Nombre };
                 columnas.Add(col);
             }
+            // in a computed column, + of this table's text columns is concatenation
+            Func<Token, bool> esTexto = t => (t.Tipo == TipoToken.Id || t.Tipo == TipoToken.Palabra) && columnas.Any(c => !c.Calculada && c.Nombre.Equals(t.Texto, StringComparison.OrdinalIgnoreCase) && TipoSql.Leer(c.Tipo).EsTexto);
+            foreach (var col in columnas) col.EsTexto = esTexto;
             var sb = new StringBuilder("CREATE TABLE [" + tabla + "] (");
             bool pkRowid = pk.Count == 1 && columnas.Any(c => c.Nombre.Equals(pk[0], StringComparison.OrdinalIgnoreCase) && c.Identidad);
             var sqls = new List<string>();
@@ -119,7 +122,7 @@ namespace SqlServerStandIn
                 var c = columnas[i];
                 if (i > 0) sb.Append(", ");
                 sb.Append(c.Sql(pkRowid && c.Nombre.Equals(pk[0], StringComparison.OrdinalIgnoreCase)));
-                if (c.Tipo.StartsWith("rowversion") || c.Tipo.StartsWith("timestamp"))
+                if (c.Tipo != null && (c.Tipo.StartsWith("rowversion") || c.Tipo.StartsWith("timestamp")))
                     sqls.Add("CREATE TRIGGER [__tsql_rv_" + tabla + "_" + c.Nombre + "] AFTER UPDATE ON [" + tabla + "] BEGIN UPDATE [" + tabla + "] SET [" + c.Nombre + "] = randomblob(8) WHERE rowid = NEW.rowid; END");
             }
             if (pk.Count > 0 && !pkRowid) sb.Append(", PRIMARY KEY (" + string.Join(", ", pk.Select(c => "[" + c + "]")) + ")");
@@ -132,15 +135,17 @@ namespace SqlServerStandIn
         class Columna
         {
             public string Nombre, Tipo, Defecto;
+            public Func<Token, bool> EsTexto = t => false;
             public bool NoNulo, Identidad, EsPk, Calculada;
             public List<Token> Expresion;
 
             public string Sql(bool rowid)
             {
                 if (rowid) return "[" + Nombre + "] INTEGER PRIMARY KEY AUTOINCREMENT";
+                if (Calculada)
+                    return "[" + Nombre + "]" + (Tipo == null ? "" : " " + Motor.TipoSqlite(Tipo)) + " AS (" + Traductor.Texto(Traductor.Traducir(Expresion, EsTexto)) + ")";
                 string tipoSqlite = Motor.TipoSqlite(Tipo);
                 var sb = new StringBuilder("[" + Nombre + "] " + tipoSqlite);
-                if (Calculada) { sb.Append(" AS (" + Traductor.Texto(Traductor.Traducir(Expresion, t => false)) + ")"); return sb.ToString(); }
                 if (NoNulo) sb.Append(" NOT NULL");
                 var t = TipoSql.Leer(Tipo);
                 if (t != null && t.EsTexto) sb.Append(" COLLATE NOCASE");
@@ -156,7 +161,11 @@ namespace SqlServerStandIn
             int i = 1;
             if (i < p.Count && p[i].Es("AS"))
             {
-                c.Calculada = true; c.Tipo = "sql_variant"; c.Expresion = p.Skip(2).TakeWhile(t => !t.Es("PERSISTED")).ToList();
+                c.Calculada = true; c.Expresion = p.Skip(2).TakeWhile(t => !t.Es("PERSISTED")).ToList();
+                // its type: the one a CONVERT around it names, else what its values are
+                var e = c.Expresion;
+                while (e.Count > 2 && e[0].EsSim("(") && Traductor.Cierre(e, 0) == e.Count - 1) e = e.Skip(1).Take(e.Count - 2).ToList();
+                c.Tipo = e.Count > 2 && e[0].Es("CONVERT") ? Traductor.Texto(e.Skip(2).TakeWhile(t => !t.EsSim(","))).Replace(" ", "").Replace("[", "").Replace("]", "") : null;
                 return c;
             }
             var tipo = new StringBuilder(p[i].Texto); i++;

@@ -138,18 +138,26 @@ namespace SqlServerStandIn
 
         public static void Registrar(SqliteConnection c, Sesion s, Motor m)
         {
-            c.CreateFunction("GETDATE", () => DateTime.Now.ToString(TipoSql.FormatoFecha, Inv));
-            c.CreateFunction("SYSDATETIME", () => DateTime.Now.ToString(TipoSql.FormatoFecha, Inv));
-            c.CreateFunction("GETUTCDATE", () => DateTime.UtcNow.ToString(TipoSql.FormatoFecha, Inv));
+            c.CreateFunction("STR", (object[] a) =>
+            {
+                if (Nulo(a[0])) return null;
+                int largo = a.Length > 1 && !Nulo(a[1]) ? (int)TipoSql.AEntero(a[1]) : 10;
+                int dec = a.Length > 2 && !Nulo(a[2]) ? (int)TipoSql.AEntero(a[2]) : 0;
+                string t = Math.Round(Convert.ToDouble(a[0] is string ? TipoSql.ADecimal(a[0]) : a[0], Inv), dec, MidpointRounding.AwayFromZero).ToString("F" + dec, Inv);
+                return t.Length > largo ? new string('*', largo) : t.PadLeft(largo);
+            }, true);
+            c.CreateFunction("GETDATE", () => DateTime.Now.ToString(TipoSql.FormatoFecha, Inv), true);
+            c.CreateFunction("SYSDATETIME", () => DateTime.Now.ToString(TipoSql.FormatoFecha, Inv), true);
+            c.CreateFunction("GETUTCDATE", () => DateTime.UtcNow.ToString(TipoSql.FormatoFecha, Inv), true);
             c.CreateFunction("NEWID", () => Guid.NewGuid().ToString().ToUpperInvariant());
-            c.CreateFunction("DB_NAME", () => "PlataformaAsistencial_001");
-            c.CreateFunction("ISNULL", (object a, object b) => Nulo(a) ? b : a);
-            c.CreateFunction("LEN", (object a) => Nulo(a) ? null : (object)(long)TipoSql.ATexto(a).TrimEnd(' ').Length);
-            c.CreateFunction("DATALENGTH", (object a) => Nulo(a) ? null : (object)(long)(a is byte[] b ? b.Length : TipoSql.ATexto(a).Length * 2));
-            c.CreateFunction("TSQL_LEFT", (object a, object n) => Nulo(a) || Nulo(n) ? null : (object)Izq(TipoSql.ATexto(a), (int)TipoSql.AEntero(n)));
-            c.CreateFunction("TSQL_RIGHT", (object a, object n) => { if (Nulo(a) || Nulo(n)) return null; string t = TipoSql.ATexto(a); int k = Math.Min(t.Length, (int)TipoSql.AEntero(n)); return t.Substring(t.Length - k); });
-            c.CreateFunction("SPACE", (object n) => Nulo(n) ? null : new string(' ', (int)TipoSql.AEntero(n)));
-            c.CreateFunction("REPLICATE", (object a, object n) => Nulo(a) || Nulo(n) ? null : string.Concat(Enumerable.Repeat(TipoSql.ATexto(a), (int)TipoSql.AEntero(n))));
+            c.CreateFunction("DB_NAME", () => "PlataformaAsistencial_001", true);
+            c.CreateFunction("ISNULL", (object a, object b) => Nulo(a) ? b : a, true);
+            c.CreateFunction("LEN", (object a) => Nulo(a) ? null : (object)(long)TipoSql.ATexto(a).TrimEnd(' ').Length, true);
+            c.CreateFunction("DATALENGTH", (object a) => Nulo(a) ? null : (object)(long)(a is byte[] b ? b.Length : TipoSql.ATexto(a).Length * 2), true);
+            c.CreateFunction("TSQL_LEFT", (object a, object n) => Nulo(a) || Nulo(n) ? null : (object)Izq(TipoSql.ATexto(a), (int)TipoSql.AEntero(n)), true);
+            c.CreateFunction("TSQL_RIGHT", (object a, object n) => { if (Nulo(a) || Nulo(n)) return null; string t = TipoSql.ATexto(a); int k = Math.Min(t.Length, (int)TipoSql.AEntero(n)); return t.Substring(t.Length - k); }, true);
+            c.CreateFunction("SPACE", (object n) => Nulo(n) ? null : new string(' ', (int)TipoSql.AEntero(n)), true);
+            c.CreateFunction("REPLICATE", (object a, object n) => Nulo(a) || Nulo(n) ? null : string.Concat(Enumerable.Repeat(TipoSql.ATexto(a), (int)TipoSql.AEntero(n))), true);
             c.CreateFunction("CHARINDEX", (object[] a) =>
             {
                 if (Nulo(a[0]) || Nulo(a[1])) return null;
@@ -157,18 +165,18 @@ namespace SqlServerStandIn
                 string s = TipoSql.ATexto(a[1]);
                 if (ini > s.Length) return (object)0L;
                 return (object)(long)(s.IndexOf(TipoSql.ATexto(a[0]), ini - 1, StringComparison.OrdinalIgnoreCase) + 1);
-            });
+            }, true);
             c.CreateFunction("CONVERT", (object[] a) =>
             {
                 var t = TipoSql.Leer(TipoSql.ATexto(a[0]));
                 int estilo = a.Length > 2 && !Nulo(a[2]) ? (int)TipoSql.AEntero(a[2]) : -1;
                 try { return t.Convertir(Nulo(a[1]) ? null : a[1], estilo); }
                 catch (FormatException) { throw new ErrorSql(245, "Conversion failed when converting the value '" + TipoSql.ATexto(a[1]) + "' to data type " + t.Nombre + "."); }
-            });
-            c.CreateFunction("YEAR", (object a) => Nulo(a) ? null : (object)(long)TipoSql.AFecha(a).Year);
-            c.CreateFunction("MONTH", (object a) => Nulo(a) ? null : (object)(long)TipoSql.AFecha(a).Month);
-            c.CreateFunction("DAY", (object a) => Nulo(a) ? null : (object)(long)TipoSql.AFecha(a).Day);
-            c.CreateFunction("DATEPART", (object p, object f) => Nulo(f) ? null : (object)Parte(TipoSql.ATexto(p), TipoSql.AFecha(f), s?.DateFirst ?? 7));
+            }, true);
+            c.CreateFunction("YEAR", (object a) => Nulo(a) ? null : (object)(long)TipoSql.AFecha(a).Year, true);
+            c.CreateFunction("MONTH", (object a) => Nulo(a) ? null : (object)(long)TipoSql.AFecha(a).Month, true);
+            c.CreateFunction("DAY", (object a) => Nulo(a) ? null : (object)(long)TipoSql.AFecha(a).Day, true);
+            c.CreateFunction("DATEPART", (object p, object f) => Nulo(f) ? null : (object)Parte(TipoSql.ATexto(p), TipoSql.AFecha(f), s?.DateFirst ?? 7), true);
             c.CreateFunction("DATENAME", (object p, object f) =>
             {
                 if (Nulo(f)) return null;
@@ -179,7 +187,7 @@ namespace SqlServerStandIn
                     case "weekday": return ci.DateTimeFormat.GetDayName(fecha.DayOfWeek);
                     default: return Parte(TipoSql.ATexto(p), fecha, s?.DateFirst ?? 7).ToString(Inv);
                 }
-            });
+            }, true);
             c.CreateFunction("DATEADD", (object p, object n, object f) =>
             {
                 if (Nulo(f) || Nulo(n)) return null;
@@ -201,7 +209,7 @@ namespace SqlServerStandIn
                     default: throw new ErrorSql(155, "'" + p + "' is not a recognized dateadd option.");
                 }
                 return r.ToString(TipoSql.FormatoFecha, Inv);
-            });
+            }, true);
             c.CreateFunction("DATEDIFF", (object p, object a, object b) =>
             {
                 if (Nulo(a) || Nulo(b)) return null;
@@ -219,14 +227,14 @@ namespace SqlServerStandIn
                     case "millisecond": return (long)Math.Round((Trunc(y, TimeSpan.TicksPerMillisecond) - Trunc(x, TimeSpan.TicksPerMillisecond)).TotalMilliseconds);
                     default: throw new ErrorSql(155, "'" + p + "' is not a recognized datediff option.");
                 }
-            });
+            }, true);
             c.CreateFunction("OBJECT_ID", (object[] a) =>
             {
                 if (Nulo(a[0])) return null;
                 string n = Regex.Replace(TipoSql.ATexto(a[0]), @"[\[\]]", "");
                 if (n.StartsWith("dbo.", StringComparison.OrdinalIgnoreCase)) n = n.Substring(4);
                 return m.Existe(c, n) ? (object)(long)(StringComparer.OrdinalIgnoreCase.GetHashCode(n) & 0x7FFFFFFF) : null;
-            });
+            }, true);
         }
 
         private static string Izq(string s, int n) => s.Substring(0, Math.Max(0, Math.Min(n, s.Length)));

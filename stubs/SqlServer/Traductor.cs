@@ -223,6 +223,8 @@ namespace SqlServerStandIn
             return r;
         }
 
+        static readonly HashSet<string> FuncionesTexto = new HashSet<string> { "REPLACE", "STR", "LTRIM", "RTRIM", "UPPER", "LOWER", "SUBSTRING", "TSQL_LEFT", "TSQL_RIGHT", "REPLICATE", "SPACE", "DATENAME" };
+
         private static bool EsTextoExpr(List<Token> r, int i, Func<Token, bool> esTexto)
         {
             var t = r[i];
@@ -233,7 +235,17 @@ namespace SqlServerStandIn
                 for (int j = i; j >= 0; j--)
                 {
                     if (r[j].EsSim(")")) p++;
-                    if (r[j].EsSim("(")) { p--; if (p == 0) { return j > 0 && r[j - 1].Es("CONVERT") && j + 1 < r.Count && r[j + 1].Tipo == TipoToken.Cadena && r[j + 1].Texto.ToLowerInvariant().Contains("char"); } }
+                    if (r[j].EsSim("("))
+                    {
+                        p--;
+                        if (p == 0)
+                        {
+                            if (j > 0 && r[j - 1].Tipo == TipoToken.Palabra && FuncionesTexto.Contains(r[j - 1].Texto.ToUpperInvariant())) return true;
+                            if (j > 0 && r[j - 1].Es("CONVERT")) return j + 1 < r.Count && r[j + 1].Tipo == TipoToken.Cadena && r[j + 1].Texto.ToLowerInvariant().Contains("char");
+                            // a parenthesis that concatenates, or holds a text value alone
+                            return r.Skip(j + 1).Take(i - j - 1).Any(x => x.EsSim("||")) || (i - j == 2 && (r[j + 1].Tipo == TipoToken.Cadena || esTexto(r[j + 1])));
+                        }
+                    }
                 }
             }
             return false;

@@ -12,7 +12,7 @@ using System.Text.RegularExpressions;
 
 public static class GenerarEsquema
 {
-    class Col { public string Nombre, Tipo; public bool NoNulo, Identidad, Pk, Generada, Version; }
+    class Col { public string Nombre, Tipo, Expresion; public bool NoNulo, Identidad, Pk, Generada, Version; }
 
     static string TipoClr(Type t)
     {
@@ -59,7 +59,7 @@ public static class GenerarEsquema
                 if (cols.Any(x => x.Nombre.Equals(n, StringComparison.OrdinalIgnoreCase))) continue;
                 Type clr = m is PropertyInfo ? ((PropertyInfo)m).PropertyType : ((FieldInfo)m).FieldType;
                 string db = ca.DbType ?? "";
-                var c = new Col { Nombre = n, Pk = ca.IsPrimaryKey, Generada = ca.IsDbGenerated, Version = ca.IsVersion };
+                var c = new Col { Nombre = n, Pk = ca.IsPrimaryKey, Generada = ca.IsDbGenerated, Version = ca.IsVersion, Expresion = ca.Expression };
                 c.Identidad = Regex.IsMatch(db, @"\bIDENTITY\b", RegexOptions.IgnoreCase);
                 c.NoNulo = Regex.IsMatch(db, @"\bNOT\s+NULL\b", RegexOptions.IgnoreCase) || ca.IsPrimaryKey;
                 string tipo = Regex.Replace(db, @"\b(NOT\s+NULL|NULL|IDENTITY(\s*\(\s*\d+\s*,\s*\d+\s*\))?)\b", "", RegexOptions.IgnoreCase).Trim();
@@ -78,6 +78,7 @@ public static class GenerarEsquema
             var lineas = new List<string>();
             foreach (var c in kv.Value)
             {
+                if (c.Expresion != null) { lineas.Add("    [" + c.Nombre + "] AS " + c.Expresion); continue; }
                 string l = "    [" + c.Nombre + "] " + c.Tipo;
                 if (c.Identidad) l += " IDENTITY(1,1)";
                 l += c.NoNulo ? " NOT NULL" : " NULL";
