@@ -113,6 +113,7 @@ namespace SqlServerStandIn
             _parametros = parametros ?? new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
             byte done = enProc ? (byte)0xFF : (byte)0xFD;
             TipoSql.OrdenFecha = _ordenFecha;
+            Traductor.DateFirst = DateFirst;
             try
             {
                 var sentencias = Traductor.Sentencias(Traductor.Tokens(sql));
@@ -360,7 +361,7 @@ namespace SqlServerStandIn
                 return;
             }
             string opcion = s[1].Texto.ToUpperInvariant();
-            if (opcion == "DATEFIRST" && s.Count > 2) DateFirst = int.Parse(s[2].Texto);
+            if (opcion == "DATEFIRST" && s.Count > 2) Traductor.DateFirst = DateFirst = int.Parse(s[2].Texto);
             if (opcion == "DATEFORMAT" && s.Count > 2) TipoSql.OrdenFecha = _ordenFecha = s[2].Texto.ToLowerInvariant();
             if (opcion == "FMTONLY" && s.Count > 2) _fmtOnly = s[2].Es("ON");
             // DATEFORMAT, LANGUAGE, NOCOUNT, ANSI_*, CONCAT_NULL_YIELDS_NULL, TRANSACTION ISOLATION
