@@ -14,7 +14,6 @@ using ComponentFactory.Krypton.Navigator;
 using System.Xml.Xsl;
 using System.Data;
 using PelveBex.GestorClase_Design;
-using PelveBex.Clases;
 using PelveBex.Controles;
 
 namespace PelveBex

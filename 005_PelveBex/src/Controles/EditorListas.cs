@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using GestorClase;
+using static PelveBex.GestorClase;
 
 using ComponentFactory.Krypton.Toolkit;
 using ComponentFactory.Krypton.Navigator;
@@ -252,7 +252,7 @@ namespace PelveBex.Controles
             }
             else
             {
-                GestorClase.GestorClase c = new GestorClase.GestorClase();
+                GestorClase c = new GestorClase();
                 c.AutoSize = true;
                 c.AutoValidate = AutoValidate.EnablePreventFocusChange;
                 c.BackColor = System.Drawing.Color.Transparent;
@@ -269,7 +269,7 @@ namespace PelveBex.Controles
                 c.SoloLectura = false;
                 c.TabIndex = 0;
                 c.TextoCabecera = "";
-                c.DatoActualizado += new GestorClase.GestorClase.Delegate_DatoActualizado(_GCDatos_DatoActualizado);
+                c.DatoActualizado += new GestorClase.Delegate_DatoActualizado(_GCDatos_DatoActualizado);
                 kryptonPanel1.Controls.Add(c);
 
                 // Repainting stays suspended while the data source and configuration are rebuilt,
@@ -546,7 +546,7 @@ namespace PelveBex.Controles
                     }
                     break;
                 case Modo.GESTORCLASE:
-                    GestorClase.GestorClase gc = _Editor as GestorClase.GestorClase;
+                    GestorClase gc = _Editor as GestorClase;
                     if (_AntIndice != -1 && _AntIndice < Lista.Count)
                     {
                         // The control is handed the list's own object through Objeto, so no
@@ -738,7 +738,7 @@ namespace PelveBex.Controles
                     }
                     break;
                 case Modo.GESTORCLASE:
-                    GestorClase.GestorClase gc = _Editor as GestorClase.GestorClase;
+                    GestorClase gc = _Editor as GestorClase;
                     if (_AntIndice != -1 && _AntIndice < Lista.Count)
                     {
                         gc.LeerDatosDeControles();

@@ -61,7 +61,7 @@ namespace PelveBex
             {
                 return string.Join("\n", CamposBusqueda
                     .Where(c => c.Valores != null && c.Valores.Any(v => v != null && v.ToString() != ""))
-                    .Select(c => c.Titulo + ": " + string.Join(", ", c.Valores.Where(v => v != null).Select(v => v is PGRangoFecha ? ((PGRangoFecha)v).FechaInicio + " - " + ((PGRangoFecha)v).FechaFin : v.ToString()))));
+                    .Select(c => c.Titulo + ": " + string.Join(", ", c.Valores.Where(v => v != null).Select(v => v is PGRangoFecha ? ((PGRangoFecha)v).Desde + " - " + ((PGRangoFecha)v).Hasta : v.ToString()))));
             }
         }
     }

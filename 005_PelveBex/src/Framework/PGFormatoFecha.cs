@@ -19,12 +19,20 @@ namespace PelveBex
         HorasYminutos,
         Horas,
         Mes,
-        Mes_A,
+        Mes_Año,
+        Año,
         Dia_Mes,
         DiaSemana,
         NombreDiaSemanaDdMm,
         FechaHoraMinuto,
         FechaHTML,
+        FechaHTML5,
+        FechaConFormato,
+        fechaConMinutosYSegundos,
+        FechaHoraCompleto,
+        DiaPlanta,
+        FormatoPersonalizadoDestino,
+        FormatoPersonalizadoOrigenPresentacion,
         dd_MM_yyyy,
         ddMMyyyy,
         ddMMyyHm,
@@ -41,13 +49,13 @@ namespace PelveBex
     {
         public PGRangoFecha() { }
 
-        public PGRangoFecha(DateTime? fechaInicio, DateTime? fechaFin)
+        public PGRangoFecha(DateTime? desde, DateTime? hasta)
         {
-            FechaInicio = fechaInicio;
-            FechaFin = fechaFin;
+            Desde = desde;
+            Hasta = hasta;
         }
 
-        public DateTime? FechaInicio { get; set; }
-        public DateTime? FechaFin { get; set; }
+        public DateTime? Desde { get; set; }
+        public DateTime? Hasta { get; set; }
     }
 }

@@ -71,7 +71,11 @@ namespace PelveBex
                 case PGFormatoFecha.HorasYminutos: return "HH:mm";
                 case PGFormatoFecha.Horas: return "HH";
                 case PGFormatoFecha.Mes: return "MMMM";
-                case PGFormatoFecha.Mes_A: return "MMMM yyyy";
+                case PGFormatoFecha.Mes_Año: return "MMMM yyyy";
+                case PGFormatoFecha.Año: return "yyyy";
+                case PGFormatoFecha.FechaHTML5: return "yyyy-MM-ddTHH:mm";
+                case PGFormatoFecha.fechaConMinutosYSegundos: return "dd/MM/yyyy mm:ss";
+                case PGFormatoFecha.FechaHoraCompleto: return "dd/MM/yyyy HH:mm:ss";
                 case PGFormatoFecha.Dia_Mes: return "dd/MM";
                 case PGFormatoFecha.DiaSemana: return "dddd";
                 case PGFormatoFecha.NombreDiaSemanaDdMm: return "dddd dd/MM";
@@ -184,10 +188,10 @@ namespace PelveBex
             return false;
         }
 
-        /// <summary>True for six hexadecimal pairs joined by the separator (none when it is empty).</summary>
-        public static bool ValidarDireccionMAC(string texto, string separador)
+        /// <summary>True for six hexadecimal pairs joined by the separator.</summary>
+        public static bool ValidarDireccionMAC(string texto, char separador)
         {
-            string sep = Regex.Escape(separador ?? "");
+            string sep = Regex.Escape(separador.ToString());
             return Regex.IsMatch(texto ?? "", "^[0-9A-Fa-f]{2}(" + sep + "[0-9A-Fa-f]{2}){5}$");
         }
 
