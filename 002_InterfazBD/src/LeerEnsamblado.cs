@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 
 namespace InterfazBD {
-	class LeerEnsamblado {
+	public class LeerEnsamblado {
 		public static SortedDictionary<string, System.Type> LeerSubClasesFichero(string fichero, Type clasePadre) {
 			return LeerSubClasesEnsamblado(Assembly.LoadFrom(fichero), clasePadre);
 		}
