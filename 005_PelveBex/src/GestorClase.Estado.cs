@@ -113,7 +113,7 @@ namespace PelveBex
         public ErrorProvider ErrorProvider { get { return _ErrorProvider; } }
 
         [Browsable(false)]
-        public new PelveBex.ToolTip.PGToolTip ToolTip { get { return _ToolTip; } }
+        public PelveBex.ToolTip.PGToolTip ToolTip { get { return _ToolTip; } }
 
         [Browsable(false)]
         public TableLayoutPanel TLPanel { get { return _TLPanel; } }

@@ -1,0 +1,52 @@
+using System.Windows.Forms;
+using PelveBex;
+using Xunit;
+
+namespace PelveBex.Tests
+{
+    public class Residente
+    {
+        [GestorClase.Obligatorio(true)]
+        public string Nombre { get; set; }
+
+        [GestorClase.Min(0), GestorClase.Max(120)]
+        public int Edad { get; set; }
+    }
+
+    public class GestorClaseTests
+    {
+        [Fact]
+        public void RechazaElCampoObligatorioVacioYElNumeroFueraDeRangoYEscribeElValorBueno()
+        {
+            Residente residente = new Residente { Nombre = "Ana", Edad = 80 };
+            using (Form ventana = new Form())
+            {
+                GestorClase gc = new GestorClase();
+                ventana.Controls.Add(gc);
+                gc.OrigenDatos = new GestorClase.OrigenDatos_Objeto(residente);
+                gc.RegenerarConfiguracionDefecto();
+                gc.EscribirDatosEnControles();
+                ventana.Show();
+
+                Assert.Equal("Ana", gc["Nombre"].Valor);
+                Assert.Equal(80, System.Convert.ToInt32(gc["Edad"].Valor));
+
+                gc["Nombre"].Valor = "";
+                Assert.False(gc.ValidarCampos());
+                Assert.NotEqual("", gc["Nombre"].Error);
+
+                gc["Nombre"].Valor = "Luis";
+                gc["Edad"].Valor = 130;
+                Assert.False(gc.ValidarCampos());
+                Assert.Equal("", gc["Nombre"].Error ?? "");
+                Assert.NotEqual("", gc["Edad"].Error);
+
+                gc["Edad"].Valor = 95;
+                Assert.True(gc.ValidarCampos());
+                Assert.True(gc.LeerDatosDeControles());
+                Assert.Equal("Luis", residente.Nombre);
+                Assert.Equal(95, residente.Edad);
+            }
+        }
+    }
+}
