@@ -333,12 +333,12 @@ namespace PelveBex
             public string DisplayMember { get; private set; }
             public string ValueMember { get; private set; }
 
-            public ComboAttribute(string propiedadListaValores, string displayMember, string valueMember)
+            public ComboAttribute(string propiedadListaValores, string alCampoMostrar, string alCampoValor)
                 : base()
             {
                 PropiedadListaValores = propiedadListaValores;
-                DisplayMember = displayMember;
-                ValueMember = valueMember;
+                DisplayMember = alCampoMostrar;
+                ValueMember = alCampoValor;
             }
         }
         [AttributeUsage(AttributeTargets.Property, Inherited = false, AllowMultiple = false)]
@@ -383,6 +383,18 @@ namespace PelveBex
                     : base()
                 {
                     Minimo = min;
+                }
+            }
+            /// <summary>The value a number takes when it is outside its Min..Max range.</summary>
+            [AttributeUsage(AttributeTargets.Property, Inherited = false, AllowMultiple = false)]
+            public sealed class ValorFueraDeRangoAttribute : Attribute
+            {
+                public int Valor { get; private set; }
+
+                public ValorFueraDeRangoAttribute(int valor)
+                    : base()
+                {
+                    Valor = valor;
                 }
             }
             [AttributeUsage(AttributeTargets.Property, Inherited = false, AllowMultiple = false)]
