@@ -3,22 +3,15 @@ using Newtonsoft.Json;
 using BellaTix.Clases;
 using PelveBex;
 using PelveBex.Clases;
-using PelveBex.Clases.Areas.PGBuscador;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Vega.USALibrary;
 using static BD.BDDataContext;
-using static BellaTix.Clases.FichajesPresencia;
 using static PelveBex.Clases.Areas.PGBuscador.PGConfigBuscadorDataTablePresencia;
-using static BellaTix.Clases.ConfiguracionEnProfundidad;
 using System.Data.Linq;
 using BellaTix.Properties;
-using PelveBex.Clases.Areas.PGBuscador.Acciones;
-using PelveBex.Clases.Areas.PGConfig.PGConfigProgramacion;
-using PelveBex.Clases.Areas.PGSesion;
 
 namespace BellaTix
 {

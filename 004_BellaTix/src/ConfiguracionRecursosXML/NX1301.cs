@@ -1,7 +1,7 @@
 using BD;
 using PelveBex;
-using PelveBex.GestorClase;
-using PelveBex.PGFContenedorCliente;
+using static PelveBex.GestorClase;
+using static PelveBex.PGFContenedorCliente;
 using Protocolo.Configuracion;
 using System;
 using System.Collections.Generic;

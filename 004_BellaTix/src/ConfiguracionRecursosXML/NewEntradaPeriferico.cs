@@ -5,14 +5,11 @@ using PelveBex;
 using System.ComponentModel;
 using Protocolo.Configuracion;
 using BD;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using PelveBex.ConexionesARemotos;
 using System.Xml.Serialization;
-using SCS;
 using System.Windows.Forms;
-using PelveBex.PGFContenedorCliente;
-using PGProcesadorFichajes.EntidadesDesfasadas;
-using PA.Dependencias;
+using static PelveBex.PGFContenedorCliente;
 using ProcesadorFichajesLib;
 namespace BellaTix.ConfiguracionRecursosXML
 {

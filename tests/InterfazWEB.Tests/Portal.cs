@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Web;
+using Xunit;
+
+namespace InterfazWEB.Tests
+{
+    /// <summary>
+    /// The portal served on 127.0.0.1 by the xsp4 stand-in, for the whole test run, against a
+    /// fresh SQL Server stand-in database (free ports, a temporary copy of the site root whose
+    /// web.config points at that database).
+    /// </summary>
+    public class Portal : IDisposable
+    {
+        public readonly string Base;
+        public readonly string Raiz;
+        public readonly string Conexion;
+        readonly string _Temporal;
+        readonly Process _BD;
+        readonly Process _Servidor;
+
+        public Portal()
+        {
+            string salida = AppDomain.CurrentDomain.BaseDirectory;
+            Raiz = salida;
+            while (!File.Exists(Path.Combine(Raiz, "CareHome.sln"))) Raiz = Path.GetDirectoryName(Raiz.TrimEnd('/'));
+            string configuracion = new DirectoryInfo(salida).Parent.Name;
+
+            _Temporal = Path.Combine(Path.GetTempPath(), "InterfazWEB.Tests." + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(_Temporal);
+
+            // SQL Server stand-in with the schema that ships with 001_BD
+            int puertoBD = PuertoLibre();
+            string standin = Path.Combine(Raiz, "stubs", "SqlServer", "bin", configuracion, "net10.0", "SqlServer.dll");
+            string sql = Path.Combine(Raiz, "001_BD", "sql");
+            string semilla = Path.Combine(sql, "Seed.sql");
+            _BD = Arrancar("dotnet", $"\"{standin}\" --port {puertoBD} --db \"{Path.Combine(_Temporal, "bd.db")}\" --schema \"{Path.Combine(sql, "Schema.sql")}\""
+                + (File.Exists(semilla) ? $" --seed \"{semilla}\"" : ""));
+            Esperar(() => { using (TcpClient c = new TcpClient()) { c.Connect(IPAddress.Loopback, puertoBD); } }, _BD);
+            Conexion = $"Data Source=127.0.0.1,{puertoBD};Initial Catalog=BellaTix;User ID=sa;Password=sa";
+
+            // The site root, its web.config pointing at that database
+            string web = Path.Combine(Raiz, "003_InterfazWEB", "web");
+            string sitio = Path.Combine(_Temporal, "web");
+            Copiar(web, sitio);
+            File.WriteAllText(Path.Combine(sitio, "web.config"),
+                File.ReadAllText(Path.Combine(web, "web.config")).Replace("Data Source=127.0.0.1,14330", "Data Source=127.0.0.1," + puertoBD));
+
+            int puerto = PuertoLibre();
+            _Servidor = Arrancar("mono", $"\"{Path.Combine(salida, "Xsp4.exe")}\" --root \"{sitio}\" --address 127.0.0.1 --port {puerto}");
+            Base = $"http://127.0.0.1:{puerto}";
+
+            // The first request compiles the pages: wait for the login page to answer.
+            Esperar(() => { using (HttpClient c = new HttpClient() { Timeout = TimeSpan.FromSeconds(60) }) c.GetAsync(Base + "/Forms/FormInicioSesion.aspx").Wait(); }, _Servidor);
+        }
+
+        public Navegador NuevoNavegador() { return new Navegador(Base); }
+
+        public void Dispose()
+        {
+            foreach (Process p in new[] { _Servidor, _BD })
+            {
+                if (!p.HasExited) p.Kill();
+                p.Dispose();
+            }
+            try { Directory.Delete(_Temporal, true); } catch (IOException) { }
+        }
+
+        static int PuertoLibre()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return puerto;
+        }
+
+        static Process Arrancar(string programa, string argumentos)
+        {
+            Process p = Process.Start(new ProcessStartInfo(programa, argumentos)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            });
+            p.OutputDataReceived += (s, e) => { };
+            p.ErrorDataReceived += (s, e) => { };
+            p.BeginOutputReadLine();
+            p.BeginErrorReadLine();
+            return p;
+        }
+
+        static void Esperar(Action intento, Process proceso)
+        {
+            DateTime limite = DateTime.Now.AddSeconds(120);
+            while (true)
+            {
+                try { intento(); return; }
+                catch (Exception) when (DateTime.Now < limite && !proceso.HasExited) { Thread.Sleep(500); }
+            }
+        }
+
+        static void Copiar(string origen, string destino)
+        {
+            Directory.CreateDirectory(destino);
+            foreach (string f in Directory.GetFiles(origen)) File.Copy(f, Path.Combine(destino, Path.GetFileName(f)));
+            foreach (string d in Directory.GetDirectories(origen)) Copiar(d, Path.Combine(destino, Path.GetFileName(d)));
+        }
+    }
+
+    [CollectionDefinition("Portal")]
+    public class ColeccionPortal : ICollectionFixture<Portal> { }
+
+    /// <summary>
+    /// One browser session: cookies, redirects followed, WebForms postbacks.
+    /// </summary>
+    public class Navegador
+    {
+        readonly HttpClient _Cliente;
+        readonly string _Base;
+        public Uri Url { get; private set; }
+        public string Html { get; private set; }
+
+        public Navegador(string baseUrl)
+        {
+            _Base = baseUrl;
+            _Cliente = new HttpClient(new HttpClientHandler() { CookieContainer = new CookieContainer(), AllowAutoRedirect = true }) { Timeout = TimeSpan.FromSeconds(60) };
+        }
+
+        public string Pagina { get { return Url.AbsolutePath; } }
+
+        public Navegador Abrir(string ruta)
+        {
+            Leer(_Cliente.GetAsync(_Base + ruta).Result);
+            return this;
+        }
+
+        /// <summary>
+        /// Posts the current page's form: its hidden fields plus the given ones.
+        /// </summary>
+        public Navegador Enviar(Dictionary<string, string> campos)
+        {
+            Dictionary<string, string> datos = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                datos[m.Groups[1].Value] = HttpUtility.HtmlDecode(m.Groups[2].Value);
+            foreach (KeyValuePair<string, string> c in campos) datos[c.Key] = c.Value;
+            Leer(_Cliente.PostAsync(Url, new FormUrlEncodedContent(datos)).Result);
+            return this;
+        }
+
+        /// <summary>
+        /// Follows a javascript:__doPostBack link by its text.
+        /// </summary>
+        public Navegador Pulsar(string texto)
+        {
+            Match m = Regex.Match(Html, "href=\"javascript:__doPostBack\\(&#39;([^&]*)&#39;,&#39;([^&]*)&#39;\\)\"[^>]*>" + Regex.Escape(texto) + "</a>");
+            Assert.True(m.Success, "no link '" + texto + "' on " + Pagina);
+            return Enviar(new Dictionary<string, string>() { { "__EVENTTARGET", m.Groups[1].Value }, { "__EVENTARGUMENT", m.Groups[2].Value } });
+        }
+
+        public Navegador IniciarSesion(string usuario, string password)
+        {
+            Abrir("/Forms/FormInicioSesion.aspx");
+            return Enviar(new Dictionary<string, string>() { { "CtrlUsuario", usuario }, { "CtrlPassword", password }, { "CtrlIniciarSesion", "Iniciar sesión" } });
+        }
+
+        void Leer(HttpResponseMessage r)
+        {
+            Url = r.RequestMessage.RequestUri;
+            Html = r.Content.ReadAsStringAsync().Result;
+            Assert.True(r.IsSuccessStatusCode, Pagina + ": " + (int)r.StatusCode + "\n" + Html);
+        }
+    }
+}
