@@ -39,7 +39,10 @@ namespace PelveBex.Tests
             string linea;
             while ((linea = _Proceso.StandardOutput.ReadLine()) != null && !linea.Contains("listening")) { }
             if (linea == null)
+            {
+                Dispose();
                 throw new InvalidOperationException("el servidor SQL de prueba no arrancó");
+            }
 
             CadenaConexion = "Data Source=127.0.0.1," + puerto + ";Initial Catalog=PelveBexTests;User ID=sa;Password=prueba;";
             BD.Properties.Settings.Default["ConexionBD"] = CadenaConexion;
