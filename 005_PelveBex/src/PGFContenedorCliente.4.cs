@@ -23,6 +23,7 @@ namespace PelveBex
         {
         }
 
+#if OTRA_VERSION // copy from another version; the fuller ConfiguracionContenedorCliente is in PGFContenedorCliente.cs
         #region Tipos
         public class ConfiguracionContenedorCliente
         {
@@ -34,6 +35,7 @@ namespace PelveBex
             private string _Version = "1.0.0.0";
         }
         #endregion
+#endif
 
         #region Tipos
         /// <summary>

@@ -14,7 +14,7 @@ namespace PelveBex
     /// rows come from.
     /// </summary>
     [XmlInclude(typeof(PGConfigBuscadorSQL))]
-    public abstract class PGConfigBuscador : PGObjetoSerializableXML
+    public abstract partial class PGConfigBuscador : PGObjetoSerializableXML
     {
         public enum TipoBusquedaListaIntermedia { NoMostrarLista, BuscarAlSeleccionar, BusquedaCompleta, Abierta, NoConFiltroActivo, Trabajador }
 
@@ -67,14 +67,14 @@ namespace PelveBex
     }
 
     /// <summary>A search over a SQL view (VistaSQL).</summary>
-    public class PGConfigBuscadorSQL : PGConfigBuscador
+    public partial class PGConfigBuscadorSQL : PGConfigBuscador
     {
         public string VistaSQL { get; set; }
         public string SQLCondicionPorCamposPersonalizados { get; set; }
     }
 
     /// <summary>A search whose rows a delegate fills into a table.</summary>
-    public class PGConfigBuscadorDataTableDelegate : PGConfigBuscador
+    public partial class PGConfigBuscadorDataTableDelegate : PGConfigBuscador
     {
         public delegate DataTable Delegate_RellenarDataTable(object sender, DataTable tabla);
 
