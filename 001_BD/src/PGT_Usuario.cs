@@ -17,6 +17,8 @@ namespace BD
 		
 		private string _Password;
 		
+		private System.Xml.Linq.XElement _Opciones;
+		
 		private string _Nombre;
 		
 		private EntitySet<WEB_UsuarioPermiso> _WEB_UsuarioPermisos;
@@ -103,6 +105,25 @@ namespace BD
 					this.SendPropertyChanging();
 					this._Password = value;
 					this.SendPropertyChanged("Password");
+				}
+			}
+		}
+		
+		// The user's options (PGOpcionesUsuario as XML), read and written by the client's main window.
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Opciones", DbType="Xml", UpdateCheck=global::System.Data.Linq.Mapping.UpdateCheck.Never)]
+		public System.Xml.Linq.XElement Opciones
+		{
+			get
+			{
+				return this._Opciones;
+			}
+			set
+			{
+				if ((this._Opciones != value))
+				{
+					this.SendPropertyChanging();
+					this._Opciones = value;
+					this.SendPropertyChanged("Opciones");
 				}
 			}
 		}

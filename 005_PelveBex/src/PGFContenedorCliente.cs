@@ -133,13 +133,13 @@ namespace PelveBex {
             String bdSql = "";
             String usuarioBD = "";
             String passwBD = "";
-            GestionBD.ObtenerParametrosConexionDeCadena(BD.Properties.Settings.Default.ConexionBD, ref servidorSql, ref bdSql, ref usuarioBD, ref passwBD);
+            GestionBD.ObtenerParametrosConexionDeCadena(BD.Properties.Settings.Default.ConexionBD, out servidorSql, out bdSql, out usuarioBD, out passwBD);
 
             // Updates run only when some are available and the user accepts. The method always
             // returns true, so declining never stops start-up.
             if (GestionBD.HayActualizacionesBDDisponibles(servidorSql, bdSql, usuarioBD, passwBD) && PGMessageBox.Preguntar(Properties.Resources.PGFContenedorCliente_ExisteUnaActualizacionDeBaseDeDatosDisponibleS_Etc)) {
                 Dictionary<int, List<String>> listaMensajes = new Dictionary<int, List<string>>();
-                GestionBD.ActualizarBD(servidorSql, bdSql, usuarioBD, passwBD, ref listaMensajes);
+                GestionBD.ActualizarBD(servidorSql, bdSql, usuarioBD, passwBD, out listaMensajes);
                 using (VentanaAvisos vd = new VentanaAvisos())
                 {
                     vd.ListaMensajes = listaMensajes;

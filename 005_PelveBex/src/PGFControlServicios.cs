@@ -241,7 +241,7 @@ namespace PelveBex
             // Each value starts as "(unknown)" and keeps that text if the connection string does
             // not provide it.
             string strServidor = "(" + Properties.Resources.PGFControlServicios_Desconocido + ")", strBD = "(" + Properties.Resources.PGFControlServicios_Desconocido + ")", strUsuario = "(" + Properties.Resources.PGFControlServicios_Desconocido + ")", StrPassword = "(" + Properties.Resources.PGFControlServicios_Desconocido + ")";
-            GestionBD.ObtenerParametrosConexionDeCadena(ref strServidor, ref strBD, ref strUsuario, ref StrPassword);
+            GestionBD.ObtenerParametrosConexionDeCadena(out strServidor, out strBD, out strUsuario, out StrPassword);
                 
             _EConexionBD.Text = "- " + Properties.Resources.PGFControlServicios_ServidorSQL + ": " + strServidor +
                                 "\r\n- " + Properties.Resources.PGFControlServicios_BaseDeDatos + ": " + strBD +

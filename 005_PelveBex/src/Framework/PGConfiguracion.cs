@@ -38,6 +38,20 @@ namespace PelveBex
         public bool EsMulticentro { get; set; }
         public string NombreCentro { get; set; }
         public ConjuntoRecursos ConjuntoRecursosAUtilizar { get; set; } = ConjuntoRecursos.Nuevos;
+        public string SisinenURL { get; set; }
+        public int SisinenPuerto { get; set; }
+        public string SisinenToken { get; set; }
+
+        /// <summary>Throws, with the reason, when a value cannot be used.</summary>
+        public void Validar()
+        {
+            if (DireccionServidor.Puerto <= 0 || DireccionServidor.Puerto > 65535)
+                throw new Exception("El puerto del servidor debe estar entre 1 y 65535");
+            if (TSegundosComprobacionConexion < 0)
+                throw new Exception("El tiempo de comprobación de la conexión no puede ser negativo");
+            if (MaxResultadosBuscador <= 0)
+                throw new Exception("El número máximo de resultados del buscador debe ser mayor que 0");
+        }
 
         /// <summary>The centre's logo for reports, stored as PNG.</summary>
         [XmlIgnore]

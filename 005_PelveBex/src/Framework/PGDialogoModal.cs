@@ -58,6 +58,12 @@ namespace PelveBex
             Controls.Add(_Cabecera);
         }
 
+        public string TextoBotonAceptar
+        {
+            get { return _BAceptar.Text; }
+            set { _BAceptar.Text = value; }
+        }
+
         /// <summary>The control the dialog shows.</summary>
         public Control Control { get; private set; }
 

@@ -92,6 +92,17 @@ namespace PelveBex
             }
         }
 
+        /// <summary>A context-menu item with text, image, tag and, when given, its click handler (the menu does not show the description).</summary>
+        public static ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem CrearMenuItem(string texto, string descripcion, Image imagen, object tag, EventHandler click = null)
+        {
+            ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem item = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem(texto);
+            item.Image = imagen;
+            item.Tag = tag;
+            if (click != null)
+                item.Click += click;
+            return item;
+        }
+
         /// <summary>Seconds since 1970-01-01 (the date taken as UTC).</summary>
         public static double ConvertToUnixTimestamp(DateTime fecha)
         {
