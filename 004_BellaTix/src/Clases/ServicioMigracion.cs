@@ -20,7 +20,6 @@ using System.Linq.Expressions;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 using ProcesadorFichajesLib;
-using ProtocoloTerminal;
 using Newtonsoft.Json.Linq;
 using static PelveBex.GestorClase;
 

@@ -11,7 +11,6 @@ using BellaTix.Clases.Areas.Servicios.Servicio_AlarmasResidenciales.Clases;
 using System.Linq;
 using BellaTix.Clases.Areas.Servicios.Servicio_AlarmasResidenciales.ConfiguracionServicio;
 using System.ComponentModel;
-using NX0418;
 using static PelveBex.TA;
 
 namespace BellaTix.ServicioAlarmas
