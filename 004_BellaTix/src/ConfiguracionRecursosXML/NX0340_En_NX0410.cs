@@ -5,11 +5,8 @@ using System.Data.Linq;
 using System.Linq;
 using System.Xml.Serialization;
 using BD;
-using Lector_RFID_NX0125;
-using License_NX0180;
-using BellaTix.GestorTarjetas;
+using static BellaTix.ConfiguracionRecursosXML.Lector_RFID_NX0125;
 using PelveBex;
-using Utilidades;
 
 namespace BellaTix.ConfiguracionRecursosXML
 {
