@@ -14,7 +14,7 @@ namespace InterfazWEB.Forms
     /// Report page. It builds one filter input per search field and shows the results in _Grid,
     /// with sorting and paging kept in ViewState.
     /// </summary>
-    public class FormInformes : FormBase
+    public partial class FormInformes : FormBase
     {
         protected Literal nombreSeccion;
         protected Literal nombreInforme;
