@@ -37,7 +37,7 @@ namespace SqlServerStandIn
                 }
             }
             else if (k == "CREATE" && (objeto == "DATABASE" || objeto == "SCHEMA" || objeto == "LOGIN" || objeto == "USER" || objeto == "TRIGGER" || objeto == "STATISTICS")) { }
-            else if (k == "ALTER" && objeto == "TABLE") sqls.AddRange(Alterar(s));
+            else if (k == "ALTER" && objeto == "TABLE") sqls.AddRange(Alterar(s, con, motor));
             else if (k == "ALTER") { }
             else if (k == "DROP" && (objeto == "TABLE" || objeto == "VIEW" || objeto == "INDEX"))
             {
@@ -199,12 +199,49 @@ namespace SqlServerStandIn
             return c;
         }
 
-        private static List<string> Alterar(List<Token> s)
+        private static List<string> Alterar(List<Token> s, SqliteConnection con, Motor motor)
         {
-            // ALTER TABLE t ADD col type ..., col2 type ...  |  ADD CONSTRAINT ... | DROP COLUMN c | ALTER COLUMN ...
+            // ALTER TABLE t ADD col type ..., col2 type ...  |  ADD CONSTRAINT n DEFAULT v FOR c |
+            // DROP CONSTRAINT n | DROP COLUMN c | ALTER COLUMN c type
             string tabla = s[2].Texto;
             var r = new List<string>();
             if (s.Count < 4) return r;
+            if (s[3].Es("ADD") && s.Count > 6 && s[4].Es("CONSTRAINT") && s[6].Es("DEFAULT"))
+            {
+                // a default constraint: a trigger that gives the value to rows inserted without one
+                int para = s.FindIndex(6, t => t.Es("FOR"));
+                string columna = s[para + 1].Texto;
+                string tipo = motor.TipoColumna(con, tabla + "." + columna) ?? "nvarchar(max)";
+                string valor = Traductor.Texto(Traductor.Traducir(s.Skip(7).Take(para - 7).ToList(), t => false));
+                r.Add("CREATE TRIGGER [" + s[5].Texto + "] AFTER INSERT ON [" + tabla + "] FOR EACH ROW WHEN NEW.[" + columna + "] IS NULL BEGIN UPDATE [" + tabla + "] SET [" + columna + "] = CONVERT('" + tipo + "', " + valor + ") WHERE rowid = NEW.rowid; END");
+                return r;
+            }
+            if (s[3].Es("DROP") && s.Count > 5 && s[4].Es("CONSTRAINT"))
+            {
+                r.Add("DROP TRIGGER IF EXISTS [" + s[5].Texto + "]");
+                return r;
+            }
+            if (s[3].Es("ALTER") && s.Count > 6 && s[4].Es("COLUMN"))
+            {
+                // the declared type changes (SQLite keeps values as they are): the table's
+                // definition is rewritten in place
+                var col = LeerColumna(s.Skip(5).ToList());
+                string sql;
+                using (var cmd = new SqliteCommand("SELECT sql FROM sqlite_master WHERE type = 'table' AND name = @n", con))
+                {
+                    cmd.Parameters.AddWithValue("@n", tabla);
+                    sql = cmd.ExecuteScalar() as string;
+                }
+                if (sql == null) throw new ErrorSql(4902, "Cannot find the object \"" + tabla + "\" because it does not exist or you do not have permissions.");
+                string nuevo = System.Text.RegularExpressions.Regex.Replace(sql, @"\[" + System.Text.RegularExpressions.Regex.Escape(col.Nombre) + @"\] [A-Z0-9_]+( COLLATE NOCASE)?", "[" + col.Nombre + "] " + Motor.TipoSqlite(col.Tipo) + (TipoSql.Leer(col.Tipo).EsTexto ? " COLLATE NOCASE" : ""), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                long version;
+                using (var cmd = new SqliteCommand("PRAGMA schema_version", con)) version = (long)cmd.ExecuteScalar();
+                r.Add("PRAGMA writable_schema = ON");
+                r.Add("UPDATE sqlite_master SET sql = '" + nuevo.Replace("'", "''") + "' WHERE type = 'table' AND name = '" + tabla.Replace("'", "''") + "'");
+                r.Add("PRAGMA schema_version = " + (version + 1));
+                r.Add("PRAGMA writable_schema = OFF");
+                return r;
+            }
             if (s[3].Es("ADD"))
             {
                 if (s.Count > 4 && (s[4].Es("CONSTRAINT") || s[4].Es("PRIMARY") || s[4].Es("FOREIGN") || s[4].Es("UNIQUE") || s[4].Es("CHECK") || s[4].Es("DEFAULT"))) return r;

@@ -142,6 +142,7 @@ namespace SqlServerStandIn
             Token prev = act[act.Count - 1];
             Token primero = act[0];
             if (prev.Es("ON") || prev.Es("AS") || prev.Es("UNION") || prev.Es("ALL") || prev.Es("EXCEPT") || prev.Es("INTERSECT") || prev.EsSim("(") || prev.Es("FOR")) return false;
+            if (primero.Es("ALTER") && act.Count > 1 && act[1].Es("TABLE") && (t.Es("ALTER") || t.Es("DROP"))) return false;
             if (primero.Es("BEGIN") && act.Count == 1) return !(t.Es("TRAN") || t.Es("TRANSACTION"));
             if (t.Es("SET") && (primero.Es("UPDATE") || (primero.Es("ALTER") && act.Any(x => x.Es("DATABASE"))))) return false;
             if (t.Es("SELECT") && primero.Es("INSERT") && !act.Any(x => x.Es("VALUES") || x.Es("SELECT"))) return false;
