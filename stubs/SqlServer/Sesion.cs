@@ -174,6 +174,8 @@ namespace SqlServerStandIn
             if (m.Contains("FOREIGN KEY")) return new ErrorSql(547, "The statement conflicted with a FOREIGN KEY constraint.");
             if ((x = Regex.Match(m, @"table (\S+) already exists")).Success) return new ErrorSql(2714, "There is already an object named " + x.Groups[1].Value + " in the database.");
             if ((x = Regex.Match(m, @"near ""(.*?)"": syntax error")).Success) return new ErrorSql(102, "Incorrect syntax near '" + x.Groups[1].Value + "'.");
+            if ((x = Regex.Match(m, @"no such function: (\w+)")).Success) return new ErrorSql(4121, "Cannot find either column \"dbo\" or the user-defined function or aggregate \"dbo." + x.Groups[1].Value + "\", or the name is ambiguous.");
+            if ((x = Regex.Match(m, @"no such table-valued function: (\w+)")).Success) return new ErrorSql(208, "Invalid object name '" + x.Groups[1].Value + "'.");
             if (m.Contains("incomplete input")) return new ErrorSql(102, "Incorrect syntax near the end of the batch.");
             if (m.Contains("database is locked")) return new ErrorSql(1222, "Lock request time out period exceeded.");
             return new ErrorSql(50000, m);
@@ -233,6 +235,14 @@ namespace SqlServerStandIn
                     if (!_fmtOnly) Ddl.Ejecutar(s, _con, _motor, this);
                     r.Done(0x01, 0, 0, done); return;
                 case "EXEC": case "EXECUTE": Exec(s, r, done); return;
+                case "BACKUP":
+                    {
+                        // BACKUP DATABASE [x] TO DISK = @ruta: a copy of the data file
+                        int a = s.FindIndex(t => t.EsSim("="));
+                        using (var cmd = Comando(new List<Token> { new Token(TipoToken.Palabra, "VACUUM"), new Token(TipoToken.Palabra, "INTO"), s[a + 1] }))
+                            cmd.ExecuteNonQuery();
+                        r.Done(0x01, 0, 0, done); return;
+                    }
             }
             // SELECT ... INTO t FROM → CREATE TABLE t AS SELECT ...
             int into = IndiceNivel0(s, "INTO");

@@ -113,7 +113,7 @@ namespace SqlServerStandIn
             return sb.ToString();
         }
 
-        static readonly string[] Inicios = { "INSERT", "UPDATE", "DELETE", "SET", "DECLARE", "CREATE", "ALTER", "DROP", "EXEC", "EXECUTE", "BEGIN", "COMMIT", "ROLLBACK", "USE", "PRINT", "TRUNCATE", "SELECT", "IF", "GRANT" };
+        static readonly string[] Inicios = { "INSERT", "UPDATE", "DELETE", "SET", "DECLARE", "CREATE", "ALTER", "DROP", "EXEC", "EXECUTE", "BEGIN", "COMMIT", "ROLLBACK", "USE", "PRINT", "TRUNCATE", "SELECT", "IF", "GRANT", "BACKUP" };
 
         /// <summary>Splits a batch into statements (by ';' and by the keywords that begin one).</summary>
         public static List<List<Token>> Sentencias(List<Token> ts)
