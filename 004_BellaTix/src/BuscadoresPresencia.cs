@@ -3,15 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PelveBex;
-using PelveBex.Clases.Areas.PGBuscador;
-using PelveBex.Clases.Areas.PGBuscador.TablaInformes;
 using System.Data;
 using System.Windows.Forms;
-using PelveBex.Clases.Areas.PGSesion;
 using BD;
 using ComponentFactory.Krypton.Toolkit;
-using BellaTix.Clases.PresenciaDLL;
-
 namespace BellaTix
 {
     public static partial class Buscadores

@@ -1,17 +1,14 @@
 using BD;
-using Hikvision;
-using Lector_RFID_NX0125;
+using static BellaTix.ConfiguracionRecursosXML.Lector_RFID_NX0125;
 using PelveBex;
 using PelveBex.EntradaSalida;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using PelveBex.ProcesadorCSharp;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using BellaTix.Properties;
 using System.Windows.Forms;
-using PAC30000;
-using BellaTix.Herramientas;
 using BellaTix;
 
 namespace BellaTix.ConfiguracionRecursosXML
