@@ -1019,9 +1019,11 @@ CREATE TABLE [dbo].[PAC_TipoDocumento] (
 )
 GO
 CREATE TABLE [dbo].[PGT_AccionAuditoriaEntidad] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
     [IDUsuario] Int NULL,
     [IDApartado] Int NOT NULL,
-    [IDTipoAccionEntidad] Int NOT NULL
+    [IDTipoAccionEntidad] Int NOT NULL,
+    CONSTRAINT [PK_PGT_AccionAuditoriaEntidad] PRIMARY KEY ([ID])
 )
 GO
 CREATE TABLE [dbo].[PGT_Apartado] (
@@ -1125,6 +1127,7 @@ CREATE TABLE [dbo].[PGT_Usuario] (
     [ID] Int IDENTITY(1,1) NOT NULL,
     [Login] NVarChar(50) NOT NULL,
     [Password] NVarChar(50) NULL,
+    [Opciones] Xml NULL,
     [Nombre] NVarChar(50) NULL,
     CONSTRAINT [PK_PGT_Usuario] PRIMARY KEY ([ID])
 )
@@ -1722,6 +1725,7 @@ CREATE TABLE [dbo].[REC_ReglaNotificacion] (
 GO
 CREATE TABLE [dbo].[REC_TipoEstadoRecurso] (
     [ID] Int IDENTITY(1,1) NOT NULL,
+    [Nombre] NVarChar(50) NOT NULL,
     CONSTRAINT [PK_REC_TipoEstadoRecurso] PRIMARY KEY ([ID])
 )
 GO
@@ -1817,9 +1821,11 @@ CREATE TABLE [dbo].[RON_MarcaPlantilla] (
 )
 GO
 CREATE TABLE [dbo].[RON_Paso] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
     [IDPersona] Int NULL,
     [IDDescarga] Int NOT NULL,
-    [IDIncidencia] Int NULL
+    [IDIncidencia] Int NULL,
+    CONSTRAINT [PK_RON_Paso] PRIMARY KEY ([ID])
 )
 GO
 CREATE TABLE [dbo].[RON_Plantilla] (
