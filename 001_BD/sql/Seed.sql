@@ -2,9 +2,12 @@
 -- Database version 39.8.8 (GestionBD.GetVersionDesdeString("39.8.8")), release type, Spanish (1).
 INSERT INTO [dbo].[PGT_VersionBD] ([Version], [Tipo], [Idioma]) VALUES (654837760, N'FENBENIA_RETAIL', 1)
 GO
--- The first profile and user: login admin, password admin (the Password column holds
--- PGContraseña.Encriptar("admin"); change it with PGSesion.ModificarInfoAcceso).
-INSERT INTO [dbo].[PGT_Perfil] ([Nombre]) VALUES (N'Administrador')
+-- The administrators' profile (PGSesion.IDPerfilAdministrador = -1) and the first user: login
+-- admin, password admin (the Password column holds PGContraseña.Encriptar("admin"); change it
+-- with PGSesion.ModificarInfoAcceso).
+SET IDENTITY_INSERT [dbo].[PGT_Perfil] ON
+INSERT INTO [dbo].[PGT_Perfil] ([ID], [Nombre]) VALUES (-1, N'Administrador')
+SET IDENTITY_INSERT [dbo].[PGT_Perfil] OFF
 GO
 INSERT INTO [dbo].[PGT_Usuario] ([Login], [Password], [Nombre]) VALUES (N'admin', N'12B44D14262F16A8FBF2EFC9A704962C27238138', N'Administrador')
 GO

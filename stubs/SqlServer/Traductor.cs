@@ -141,7 +141,9 @@ namespace SqlServerStandIn
         {
             Token prev = act[act.Count - 1];
             Token primero = act[0];
-            if (prev.Es("ON") || prev.Es("AS") || prev.Es("UNION") || prev.Es("ALL") || prev.Es("EXCEPT") || prev.Es("INTERSECT") || prev.EsSim("(") || prev.Es("FOR")) return false;
+            if (prev.Es("ON") && (t.Es("DELETE") || t.Es("UPDATE"))) return false;
+            if (primero.Es("SET") && act.Count == 2 && (t.Es("DATEFORMAT") || t.Es("LANGUAGE"))) return false;
+            if (prev.Es("AS") || prev.Es("UNION") || prev.Es("ALL") || prev.Es("EXCEPT") || prev.Es("INTERSECT") || prev.EsSim("(") || prev.Es("FOR")) return false;
             if (primero.Es("ALTER") && act.Count > 1 && act[1].Es("TABLE") && (t.Es("ALTER") || t.Es("DROP"))) return false;
             if (primero.Es("BEGIN") && act.Count == 1) return !(t.Es("TRAN") || t.Es("TRANSACTION"));
             if (t.Es("SET") && (primero.Es("UPDATE") || (primero.Es("ALTER") && act.Any(x => x.Es("DATABASE"))))) return false;
