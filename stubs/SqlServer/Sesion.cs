@@ -15,7 +15,7 @@ namespace SqlServerStandIn
         private readonly SqliteConnection _con;
         private long _transaccion;
         private static long _siguienteTransaccion = 1;
-        private bool _fmtOnly;
+        private bool _fmtOnly, _navegacion;
         public int DateFirst = 7;
         private string _ordenFecha = "mdy";
         private Dictionary<string, KeyValuePair<object, string>> _parametros = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
@@ -36,7 +36,7 @@ namespace SqlServerStandIn
         public void Reiniciar()
         {
             if (_transaccion != 0) { try { Sql("ROLLBACK"); } catch { } _transaccion = 0; }
-            DateFirst = 7; _ordenFecha = "mdy"; _fmtOnly = false; _variables.Clear();
+            DateFirst = 7; _ordenFecha = "mdy"; _fmtOnly = false; _navegacion = false; _variables.Clear();
         }
 
         private void Sql(string sql) { using (var c = new SqliteCommand(sql, _con)) c.ExecuteNonQuery(); }
@@ -341,19 +341,51 @@ namespace SqlServerStandIn
                 tipos[i] = TipoSql.Leer(tipo) ?? TipoSql.Leer("nvarchar(max)");
             }
             // COLMETADATA
+            var esquema = _navegacion ? rd.GetSchemaTable() : null;
             r.B(0x81); r.U16(tipos.Length);
             for (int i = 0; i < tipos.Length; i++)
             {
-                r.I32(0); r.U16(tipos[i].Nombre == "rowversion" ? 0x0A : 0x09);
+                bool nulo = esquema == null || !(esquema.Rows[i]["AllowDBNull"] is bool n) || n;
+                r.I32(0); r.U16((tipos[i].Nombre == "rowversion" ? 0x0A : 0x08) | (nulo ? 1 : 0));
                 tipos[i].EscribirInfo(r);
                 r.BVarchar(rd.GetName(i));
             }
+            if (_navegacion) Navegacion(rd, esquema, r);
             foreach (var f in filas)
             {
                 r.B(0xD1);
                 for (int i = 0; i < f.Length; i++) tipos[i].EscribirValor(r, f[i]);
             }
             r.Done(0x11, 0xC1, filas.Count, done);
+        }
+
+        /// <summary>Browse-mode information (SET NO_BROWSETABLE ON, as SqlClient sends it for
+        /// KeyInfo): the base table of each column and whether it is part of the key
+        /// (TABNAME and COLINFO tokens).</summary>
+        private void Navegacion(SqliteDataReader rd, System.Data.DataTable esquema, Respuesta r)
+        {
+            var tablas = new List<string>();
+            var info = new Respuesta(null);
+            for (int i = 0; i < rd.FieldCount; i++)
+            {
+                var fila = esquema.Rows[i];
+                string tabla = fila["BaseTableName"] as string, columna = fila["BaseColumnName"] as string;
+                byte estado = 0, numTabla = 0;
+                if (string.IsNullOrEmpty(tabla)) estado |= 0x04;
+                else
+                {
+                    if (!tablas.Contains(tabla)) tablas.Add(tabla);
+                    numTabla = (byte)(tablas.IndexOf(tabla) + 1);
+                    if (fila["IsKey"] is bool k && k) estado |= 0x08;
+                    if (columna != null && columna != rd.GetName(i)) estado |= 0x20;
+                }
+                info.B((byte)(i + 1)); info.B(numTabla); info.B(estado);
+                if ((estado & 0x20) != 0) info.BVarchar(columna);
+            }
+            var nombres = new Respuesta(null);
+            foreach (var t in tablas) { nombres.B(2); nombres.USVarchar("dbo"); nombres.USVarchar(t); }
+            r.Token(0xA4, nombres.Bytes());
+            r.Token(0xA5, info.Bytes());
         }
 
         private void Set(List<Token> s)
@@ -374,6 +406,7 @@ namespace SqlServerStandIn
             if (opcion == "DATEFIRST" && s.Count > 2) Traductor.DateFirst = DateFirst = int.Parse(s[2].Texto);
             if (opcion == "DATEFORMAT" && s.Count > 2) TipoSql.OrdenFecha = _ordenFecha = s[2].Texto.ToLowerInvariant();
             if (opcion == "FMTONLY" && s.Count > 2) _fmtOnly = s[2].Es("ON");
+            if (opcion == "NO_BROWSETABLE" && s.Count > 2) _navegacion = s[2].Es("ON");
             // DATEFORMAT, LANGUAGE, NOCOUNT, ANSI_*, CONCAT_NULL_YIELDS_NULL, TRANSACTION ISOLATION
             // LEVEL, IDENTITY_INSERT, XACT_ABORT, ...: accepted, nothing to do on SQLite
         }
