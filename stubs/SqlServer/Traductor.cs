@@ -142,6 +142,7 @@ namespace SqlServerStandIn
             Token prev = act[act.Count - 1];
             Token primero = act[0];
             if (prev.Es("ON") && (t.Es("DELETE") || t.Es("UPDATE"))) return false;
+            if (primero.Es("WITH") && (t.Es("SELECT") || t.Es("INSERT") || t.Es("UPDATE") || t.Es("DELETE")) && CuerpoCte(act)) return false;
             if (primero.Es("SET") && act.Count == 2 && (t.Es("DATEFORMAT") || t.Es("LANGUAGE"))) return false;
             if (prev.Es("AS") || prev.Es("UNION") || prev.Es("ALL") || prev.Es("EXCEPT") || prev.Es("INTERSECT") || prev.EsSim("(") || prev.Es("FOR")) return false;
             if (primero.Es("ALTER") && act.Count > 1 && act[1].Es("TABLE") && (t.Es("ALTER") || t.Es("DROP"))) return false;
@@ -153,6 +154,19 @@ namespace SqlServerStandIn
             if ((t.Es("INSERT") || t.Es("UPDATE") || t.Es("DELETE")) && primero.Es("GRANT")) return false;
             if (t.Es("DELETE") || t.Es("UPDATE")) return !(prev.Es("ON") || prev.Es("FOR") || prev.EsSim(","));
             return true;
+        }
+
+        /// <summary>WITH a AS (...) [, b AS (...)]: the statement the CTEs are for has not begun yet.</summary>
+        private static bool CuerpoCte(List<Token> act)
+        {
+            int p = 0; bool principal = false;
+            foreach (var x in act)
+            {
+                if (x.EsSim("(")) p++;
+                else if (x.EsSim(")")) p--;
+                else if (p == 0 && (x.Es("SELECT") || x.Es("INSERT") || x.Es("UPDATE") || x.Es("DELETE"))) principal = true;
+            }
+            return !principal;
         }
 
         public static int Cierre(List<Token> ts, int abre)
