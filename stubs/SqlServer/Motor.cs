@@ -23,6 +23,7 @@ namespace SqlServerStandIn
         public readonly string Ruta;
         private Dictionary<string, string> _tiposColumna;
         private HashSet<string> _tablas;
+        private Dictionary<string, string> _funciones;
         private readonly object _cerrojo = new object();
 
         public Motor(string ruta)
@@ -66,7 +67,7 @@ namespace SqlServerStandIn
             return c;
         }
 
-        public void Invalidar() { lock (_cerrojo) { _tiposColumna = null; _tablas = null; } }
+        public void Invalidar() { lock (_cerrojo) { _tiposColumna = null; _tablas = null; _funciones = null; } }
 
         private void Cargar(SqliteConnection c)
         {
@@ -81,10 +82,15 @@ namespace SqlServerStandIn
                     tipos[rd.GetString(0) + "." + rd.GetString(1)] = t;
                     if (!tipos.ContainsKey(rd.GetString(1))) tipos[rd.GetString(1)] = t;
                 }
-            using (var cmd = new SqliteCommand("SELECT nombre FROM __tsql_objeto", c))
+            var funciones = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            using (var cmd = new SqliteCommand("SELECT nombre, tipo, definicion FROM __tsql_objeto", c))
             using (var rd = cmd.ExecuteReader())
-                while (rd.Read()) tablas.Add(rd.GetString(0));
-            _tiposColumna = tipos; _tablas = tablas;
+                while (rd.Read())
+                {
+                    tablas.Add(rd.GetString(0));
+                    if (rd.GetString(1) == "FUNCTION") funciones[rd.GetString(0)] = rd.GetString(2);
+                }
+            _tiposColumna = tipos; _tablas = tablas; _funciones = funciones;
         }
 
         /// <summary>T-SQL type of a column (by name, or table.name), from the declared types.</summary>
@@ -96,6 +102,17 @@ namespace SqlServerStandIn
                 string t;
                 if (!_tiposColumna.TryGetValue(nombre, out t)) return null;
                 return TipoDeclarado(t);
+            }
+        }
+
+        /// <summary>The definition (after its name) of a function made with CREATE FUNCTION.</summary>
+        public string Funcion(SqliteConnection c, string nombre)
+        {
+            lock (_cerrojo)
+            {
+                if (_funciones == null) Cargar(c);
+                string d;
+                return _funciones.TryGetValue(nombre, out d) ? d : null;
             }
         }
 

@@ -3,9 +3,10 @@
 // run unchanged. The data is kept in SQLite (Microsoft.Data.Sqlite); the T-SQL that is sent is
 // translated (Traductor.cs). Every result comes from the data.
 //
-//   dotnet run --project stubs/SqlServer -- --port 14330 --db /tmp/x.db --schema 001_BD/sql/Schema.sql [--seed 001_BD/sql/Seed.sql]
+//   dotnet run --project stubs/SqlServer -- --port 14330 --db /tmp/x.db --schema 001_BD/sql/Schema.sql
+//       [--schema 001_BD/sql/Functions.sql] [--seed 001_BD/sql/Seed.sql]
 //
-// The schema (and seed) scripts run when the database file is new (empty).
+// The schema scripts (in their order), then the seed script, run when the database file is new.
 using System;
 using System.IO;
 using System.Net;
@@ -20,14 +21,15 @@ namespace SqlServerStandIn
         {
             int puerto = 14330;
             string bd = Path.Combine(Path.GetTempPath(), "sqlserver-standin.db");
-            string esquema = null, semilla = null;
+            var scripts = new System.Collections.Generic.List<string>();
+            string semilla = null;
             for (int i = 0; i < args.Length - 1; i++)
             {
                 switch (args[i])
                 {
                     case "--port": puerto = int.Parse(args[++i]); break;
                     case "--db": bd = args[++i]; break;
-                    case "--schema": esquema = args[++i]; break;
+                    case "--schema": scripts.Add(args[++i]); break;
                     case "--seed": semilla = args[++i]; break;
                 }
             }
@@ -35,9 +37,9 @@ namespace SqlServerStandIn
             var motor = new Motor(bd);
             if (motor.BaseVacia())
             {
-                foreach (string script in new[] { esquema, semilla })
+                if (semilla != null) scripts.Add(semilla);
+                foreach (string script in scripts)
                 {
-                    if (script == null) continue;
                     using (var sesion = new Sesion(motor))
                     {
                         foreach (string lote in Sesion.PartirLotes(File.ReadAllText(script)))

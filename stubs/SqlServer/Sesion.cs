@@ -114,6 +114,7 @@ namespace SqlServerStandIn
             byte done = enProc ? (byte)0xFF : (byte)0xFD;
             TipoSql.OrdenFecha = _ordenFecha;
             Traductor.DateFirst = DateFirst;
+            Traductor.DefinicionFuncion = n => _motor.Funcion(_con, n);
             try
             {
                 var sentencias = Traductor.Sentencias(Traductor.Tokens(sql));

@@ -34,6 +34,8 @@ namespace SqlServerStandIn
     {
         /// <summary>The session's SET DATEFIRST, for @@DATEFIRST.</summary>
         [ThreadStatic] public static int DateFirst;
+        /// <summary>The definitions of the functions made with CREATE FUNCTION.</summary>
+        [ThreadStatic] public static Func<string, string> DefinicionFuncion;
 
         public static List<Token> Tokens(string sql)
         {
@@ -184,6 +186,7 @@ namespace SqlServerStandIn
         public static List<Token> Traducir(List<Token> ts, Func<Token, bool> esTexto)
         {
             ts = QuitarEsquema(ts);
+            ts = ExpandirFunciones(ts, 0);
             ts = Top(ts);
             ts = Cast(ts);
             var r = new List<Token>();
@@ -270,6 +273,68 @@ namespace SqlServerStandIn
                 }
             }
             return false;
+        }
+
+        /// <summary>A call of a function made with CREATE FUNCTION becomes its body with the
+        /// arguments in place of the parameters: an inline table-valued function (RETURNS TABLE AS
+        /// RETURN (SELECT ...)) a subquery, a scalar one (RETURNS type AS BEGIN RETURN expr END)
+        /// its expression converted to its type.</summary>
+        private static List<Token> ExpandirFunciones(List<Token> ts, int nivel)
+        {
+            if (DefinicionFuncion == null || nivel > 8) return ts;
+            var r = new List<Token>();
+            for (int i = 0; i < ts.Count; i++)
+            {
+                var t = ts[i];
+                string def = (t.Tipo == TipoToken.Palabra || t.Tipo == TipoToken.Id) && i + 1 < ts.Count && ts[i + 1].EsSim("(") && !(i > 0 && ts[i - 1].EsSim("."))
+                    ? DefinicionFuncion(t.Texto) : null;
+                if (def == null) { r.Add(t); continue; }
+                int c = Cierre(ts, i + 1);
+                var args = new List<List<Token>>();
+                var act = new List<Token>(); int p = 0;
+                for (int j = i + 2; j < c; j++)
+                {
+                    if (ts[j].EsSim("(")) p++;
+                    if (ts[j].EsSim(")")) p--;
+                    if (p == 0 && ts[j].EsSim(",")) { args.Add(act); act = new List<Token>(); continue; }
+                    act.Add(ts[j]);
+                }
+                if (act.Count > 0) args.Add(act);
+                var d = Tokens(def);
+                int devuelve = d.FindIndex(x => x.Es("RETURNS"));
+                var parametros = d.Take(devuelve).Where(x => x.Tipo == TipoToken.Variable).Select(x => x.Texto).ToList();
+                int como = d.FindIndex(devuelve, x => x.Es("AS"));
+                var cuerpo = d.Skip(como + 1).ToList();
+                if (cuerpo.Count > 0 && cuerpo[0].Es("BEGIN")) cuerpo = cuerpo.Skip(1).Take(cuerpo.Count - 2).ToList();
+                if (cuerpo.Count > 0 && cuerpo[0].Es("RETURN")) cuerpo = cuerpo.Skip(1).ToList();
+                while (cuerpo.Count > 2 && cuerpo[0].EsSim("(") && Cierre(cuerpo, 0) == cuerpo.Count - 1) cuerpo = cuerpo.Skip(1).Take(cuerpo.Count - 2).ToList();
+                var sustituido = new List<Token>();
+                foreach (var x in cuerpo)
+                {
+                    int k = x.Tipo == TipoToken.Variable ? parametros.FindIndex(n => n.Equals(x.Texto, StringComparison.OrdinalIgnoreCase)) : -1;
+                    if (k < 0) { sustituido.Add(x); continue; }
+                    sustituido.Add(new Token(TipoToken.Simbolo, "(", x.Espacio));
+                    sustituido.AddRange(k < args.Count ? args[k] : new List<Token> { new Token(TipoToken.Palabra, "NULL") });
+                    sustituido.Add(new Token(TipoToken.Simbolo, ")", ""));
+                }
+                sustituido = ExpandirFunciones(QuitarEsquema(sustituido), nivel + 1);
+                r.Add(new Token(TipoToken.Simbolo, "(", t.Espacio));
+                if (d[devuelve + 1].Es("TABLE")) r.AddRange(sustituido);
+                else
+                {
+                    r.Add(new Token(TipoToken.Palabra, "CONVERT"));
+                    r.Add(new Token(TipoToken.Simbolo, "(", ""));
+                    r.AddRange(d.Skip(devuelve + 1).Take(como - devuelve - 1));
+                    r.Add(new Token(TipoToken.Simbolo, ",", ""));
+                    r.Add(new Token(TipoToken.Simbolo, "("));
+                    r.AddRange(sustituido);
+                    r.Add(new Token(TipoToken.Simbolo, ")", ""));
+                    r.Add(new Token(TipoToken.Simbolo, ")", ""));
+                }
+                r.Add(new Token(TipoToken.Simbolo, ")", ""));
+                i = c;
+            }
+            return r;
         }
 
         /// <summary>[dbo].[X] → [X]; [db].[dbo].[X] → [X].</summary>

@@ -61,6 +61,23 @@ namespace BD.Database.Tests
         }
 
         [Fact]
+        public void ZonasHijas_SonTodasLasQueCuelganDeLaZona()
+        {
+            using (var bd = new BDDataContext())
+            {
+                var tipo = new PLA_TipoZona { Nombre = "Edificio", Color = "FF0000FF" };
+                var edificio = new PLA_Zona { Nombre = "Edificio", PLA_TipoZona = tipo };
+                var planta = new PLA_Zona { Nombre = "Planta 2", PLA_TipoZona = tipo, IDPadrePLA_Zona = edificio };
+                var habitacion = new PLA_Zona { Nombre = "Habitación 201", PLA_TipoZona = tipo, IDPadrePLA_Zona = planta };
+                bd.PLA_Zonas.InsertAllOnSubmit(new[] { edificio, planta, habitacion });
+                bd.SubmitChanges();
+
+                var hijas = bd.PLA_LeerZonasHijas(edificio.ID).Select(z => z.IDZona.Value).OrderBy(id => id).ToArray();
+                Assert.Equal(new[] { planta.ID, habitacion.ID }, hijas);
+            }
+        }
+
+        [Fact]
         public void TablaQueNoExiste_LlegaComoSqlException()
         {
             using (var bd = new BDDataContext())
