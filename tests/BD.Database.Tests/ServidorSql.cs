@@ -12,7 +12,7 @@ namespace BD.Database.Tests
 {
     /// <summary>
     /// Starts the SQL Server stand-in (stubs/SqlServer) on a free port of 127.0.0.1 over a fresh
-    /// database made from 001_BD/sql/Schema.sql, Functions.sql and Seed.sql, and points the ConexionBD setting
+    /// database made from the scripts of 001_BD/sql, and points the ConexionBD setting
     /// (read from app.config) at that port.
     /// </summary>
     public sealed class ServidorSql : IDisposable
@@ -42,7 +42,7 @@ namespace BD.Database.Tests
                 "net10.0", "SqlServer.dll");
             string sql = Path.Combine(Raiz, "001_BD", "sql");
             _proceso = Process.Start(new ProcessStartInfo("dotnet",
-                "\"" + dll + "\" --port " + Puerto + " --db \"" + _rutaBD + "\" --schema \"" + Path.Combine(sql, "Schema.sql") + "\" --schema \"" + Path.Combine(sql, "Functions.sql") + "\" --seed \"" + Path.Combine(sql, "Seed.sql") + "\"")
+                "\"" + dll + "\" --port " + Puerto + " --db \"" + _rutaBD + "\" --schema \"" + Path.Combine(sql, "Schema.sql") + "\" --schema \"" + Path.Combine(sql, "SchemaExtra.sql") + "\" --schema \"" + Path.Combine(sql, "Functions.sql") + "\" --seed \"" + Path.Combine(sql, "Seed.sql") + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
