@@ -63,6 +63,9 @@ namespace SqlServerStandIn
             var c = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = Ruta, DefaultTimeout = 60, Pooling = false }.ToString());
             c.Open();
             Ejecutar(c, "PRAGMA busy_timeout=60000");
+            // SQL Server's case-insensitive collation: also for letters beyond ASCII (É = é), and
+            // trailing spaces do not count
+            c.CreateCollation("NOCASE", (a, b) => string.Compare(a.TrimEnd(' '), b.TrimEnd(' '), CultureInfo.InvariantCulture, CompareOptions.IgnoreCase));
             Funciones.Registrar(c, sesion, this);
             return c;
         }
@@ -163,6 +166,8 @@ namespace SqlServerStandIn
                 string t = Math.Round(Convert.ToDouble(a[0] is string ? TipoSql.ADecimal(a[0]) : a[0], Inv), dec, MidpointRounding.AwayFromZero).ToString("F" + dec, Inv);
                 return t.Length > largo ? new string('*', largo) : t.PadLeft(largo);
             }, true);
+            c.CreateFunction("like", (object p, object v) => Like(p, v, null), true);
+            c.CreateFunction("like", (object p, object v, object e) => Like(p, v, e), true);
             c.CreateFunction("GETDATE", () => DateTime.Now.ToString(TipoSql.FormatoFecha, Inv), true);
             c.CreateFunction("SYSDATETIME", () => DateTime.Now.ToString(TipoSql.FormatoFecha, Inv), true);
             c.CreateFunction("GETUTCDATE", () => DateTime.UtcNow.ToString(TipoSql.FormatoFecha, Inv), true);
@@ -252,6 +257,34 @@ namespace SqlServerStandIn
                 if (n.StartsWith("dbo.", StringComparison.OrdinalIgnoreCase)) n = n.Substring(4);
                 return m.Existe(c, n) ? (object)(long)(StringComparer.OrdinalIgnoreCase.GetHashCode(n) & 0x7FFFFFFF) : null;
             }, true);
+        }
+
+        /// <summary>LIKE as SQL Server's case-insensitive collation compares: % _ [abc] [^a-z], ESCAPE.</summary>
+        private static object Like(object patron, object valor, object escape)
+        {
+            if (Nulo(patron) || Nulo(valor)) return null;
+            string p = TipoSql.ATexto(patron), v = TipoSql.ATexto(valor);
+            char? esc = Nulo(escape) ? (char?)null : TipoSql.ATexto(escape)[0];
+            var re = new StringBuilder("^");
+            for (int i = 0; i < p.Length; i++)
+            {
+                char ch = p[i];
+                if (esc.HasValue && ch == esc.Value && i + 1 < p.Length) { re.Append(Regex.Escape(p[++i].ToString())); continue; }
+                if (ch == '%') re.Append(".*");
+                else if (ch == '_') re.Append('.');
+                else if (ch == '[')
+                {
+                    int f = p.IndexOf(']', i + 1);
+                    if (f < 0) { re.Append(Regex.Escape("[")); continue; }
+                    string conjunto = p.Substring(i + 1, f - i - 1);
+                    re.Append('[').Append(conjunto.StartsWith("^") ? "^" + conjunto.Substring(1).Replace("\\", "\\\\") : conjunto.Replace("\\", "\\\\")).Append(']');
+                    i = f;
+                }
+                else re.Append(Regex.Escape(ch.ToString()));
+            }
+            re.Append('$');
+            var opciones = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant | RegexOptions.Singleline;
+            return Regex.IsMatch(v, re.ToString(), opciones) || Regex.IsMatch(v.TrimEnd(' '), re.ToString(), opciones) ? 1L : 0L;
         }
 
         private static string Izq(string s, int n) => s.Substring(0, Math.Max(0, Math.Min(n, s.Length)));

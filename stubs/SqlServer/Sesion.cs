@@ -213,7 +213,7 @@ namespace SqlServerStandIn
             {
                 KeyValuePair<object, string> v;
                 if (_parametros.TryGetValue(t, out v) || _variables.TryGetValue(t, out v))
-                    cmd.Parameters.AddWithValue(t, TipoSql.ASqlite(v.Key));
+                    cmd.Parameters.AddWithValue(t, TipoSql.ASqlite(v.Key, v.Value));
                 else throw new ErrorSql(137, "Must declare the scalar variable \"" + t + "\".");
             }
             return cmd;

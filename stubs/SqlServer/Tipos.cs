@@ -58,6 +58,26 @@ namespace SqlServerStandIn
         }
 
         /// <summary>A parameter or literal value as SQLite keeps it.</summary>
+        /// <summary>A parameter's value as SQL Server keeps it in its declared type (datetime in
+        /// 1/300 s, decimal at its scale), as SQLite keeps it.</summary>
+        public static object ASqlite(object v, string tipo)
+        {
+            var t = tipo == null ? null : Leer(tipo);
+            if (t != null && v is DateTime f)
+            {
+                if (t.Nombre == "datetime")
+                {
+                    long tics300 = (long)Math.Round(f.TimeOfDay.TotalMilliseconds * 0.3);
+                    v = f.Date.AddMilliseconds(Math.Round(tics300 / 0.3));
+                }
+                else if (t.Nombre == "smalldatetime") v = f.Date.AddMinutes(Math.Round(f.TimeOfDay.TotalMinutes));
+                else if (t.Nombre == "date") v = f.Date;
+            }
+            if (t != null && t.Nombre == "decimal" && v is decimal d) v = Math.Round(d, t.Escala, MidpointRounding.AwayFromZero);
+            if (t != null && t.Nombre.EndsWith("money") && v is decimal m) v = Math.Round(m, 4, MidpointRounding.AwayFromZero);
+            return ASqlite(v);
+        }
+
         public static object ASqlite(object v)
         {
             switch (v)
