@@ -1125,6 +1125,7 @@ CREATE TABLE [dbo].[PGT_Usuario] (
     [ID] Int IDENTITY(1,1) NOT NULL,
     [Login] NVarChar(50) NOT NULL,
     [Password] NVarChar(50) NULL,
+    [Opciones] Xml NULL,
     [Nombre] NVarChar(50) NULL,
     CONSTRAINT [PK_PGT_Usuario] PRIMARY KEY ([ID])
 )
