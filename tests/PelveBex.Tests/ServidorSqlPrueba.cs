@@ -18,7 +18,10 @@ namespace PelveBex.Tests
 
         public string CadenaConexion { get; }
 
-        public ServidorSqlPrueba()
+        public ServidorSqlPrueba() : this(false) { }
+
+        /// <param name="conEsquema">The database is made with 001_BD's schema and seed (user admin/admin).</param>
+        public ServidorSqlPrueba(bool conEsquema)
         {
             string raiz = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(raiz, "CareHome.sln")))
@@ -31,7 +34,10 @@ namespace PelveBex.Tests
             l.Stop();
 
             _Fichero = Path.Combine(Path.GetTempPath(), "pelvebex-tests-" + Guid.NewGuid().ToString("N") + ".db");
-            _Proceso = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + puerto + " --db \"" + _Fichero + "\"")
+            string argumentos = "\"" + dll + "\" --port " + puerto + " --db \"" + _Fichero + "\"";
+            if (conEsquema)
+                argumentos += " --schema \"" + Path.Combine(raiz, "001_BD", "sql", "Schema.sql") + "\" --seed \"" + Path.Combine(raiz, "001_BD", "sql", "Seed.sql") + "\"";
+            _Proceso = Process.Start(new ProcessStartInfo("dotnet", argumentos)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,

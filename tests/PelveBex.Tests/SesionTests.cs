@@ -1,0 +1,22 @@
+using Xunit;
+
+namespace PelveBex.Tests
+{
+    public class SesionTests
+    {
+        [Fact]
+        public void ComprobarLoginAceptaLaContraseñaBuenaYRechazaLaMala()
+        {
+            using (ServidorSqlPrueba servidor = new ServidorSqlPrueba(true))
+            {
+                int? id = PGSesion.ComprobarLogin("admin", "admin");
+                Assert.NotNull(id);
+                Assert.Null(PGSesion.ComprobarLogin("admin", "Admin"));
+                Assert.Null(PGSesion.ComprobarLogin("nadie", "admin"));
+
+                PGSesion sesion = PGSesion.IniciarSesion(id.Value, new PGLicencia());
+                Assert.Equal("admin", sesion.Login);
+            }
+        }
+    }
+}
