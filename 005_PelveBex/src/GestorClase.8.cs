@@ -333,7 +333,7 @@ namespace PelveBex
             public string DisplayMember { get; private set; }
             public string ValueMember { get; private set; }
 
-            public ComboAttribute(string propiedadListaValores, string alCampoMostrar, string alCampoValor)
+            public ComboAttribute(string propiedadListaValores, string alCampoMostrar = null, string alCampoValor = null)
                 : base()
             {
                 PropiedadListaValores = propiedadListaValores;

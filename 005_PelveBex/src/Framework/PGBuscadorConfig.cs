@@ -50,7 +50,8 @@ namespace PelveBex
         public bool PermitirSeleccionMultiple { get; set; }
         public int? LimiteResultados { get; set; }
         public TipoBusquedaListaIntermedia BusquedaListaIntermedia { get; set; }
-        public List<ParCombo> ContenidoListaIntermedia { get; set; }
+        /// <summary>The elements chosen in the intermediate list, separated by ';'.</summary>
+        public string ContenidoListaIntermedia { get; set; }
         public AccesoInfoPersonalizada InformacionPersonalizada { get; set; }
 
         /// <summary>The filters in use, one "Title: value" per line, for report headers.</summary>
@@ -84,8 +85,37 @@ namespace PelveBex
 
         public DataTable LeerDataTable()
         {
-            DataTable tabla = new DataTable(NombreTabla ?? "Tabla");
+            DataTable tabla = TablaVacia();
             return RellenarDataTable != null ? RellenarDataTable(this, tabla) : tabla;
+        }
+
+        protected virtual DataTable TablaVacia()
+        {
+            return new DataTable(NombreTabla ?? "Tabla");
+        }
+    }
+
+    /// <summary>
+    /// A time-clock search: the delegate fills a copy of Tabla (its columns) for the session's
+    /// workers; Sesion is the main window's session unless one is given.
+    /// </summary>
+    public class PGConfigBuscadorDataTablePresencia : PGConfigBuscadorDataTableDelegate
+    {
+        private PGSesion _Sesion;
+
+        [XmlIgnore]
+        public DataTable Tabla { get; set; }
+
+        [XmlIgnore]
+        public PGSesion Sesion
+        {
+            get { return _Sesion ?? (PGFContenedorCliente.IContenedorCliente == null ? null : PGFContenedorCliente.IContenedorCliente.Sesion); }
+            set { _Sesion = value; }
+        }
+
+        protected override DataTable TablaVacia()
+        {
+            return Tabla == null ? base.TablaVacia() : Tabla.Clone();
         }
     }
 

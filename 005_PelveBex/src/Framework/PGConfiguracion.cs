@@ -15,6 +15,11 @@ namespace PelveBex
     {
         public enum TipoConfiguracion { Nucleo, Modulo, Servicio }
 
+        /// <summary>Throws, with the reason, when a value cannot be used; each configuration checks its own.</summary>
+        public virtual void Validar()
+        {
+        }
+
         public object Clone()
         {
             return Deserializar(GetType(), Serializar());
@@ -42,8 +47,7 @@ namespace PelveBex
         public int SisinenPuerto { get; set; }
         public string SisinenToken { get; set; }
 
-        /// <summary>Throws, with the reason, when a value cannot be used.</summary>
-        public void Validar()
+        public override void Validar()
         {
             if (DireccionServidor.Puerto <= 0 || DireccionServidor.Puerto > 65535)
                 throw new Exception("El puerto del servidor debe estar entre 1 y 65535");
