@@ -1,5 +1,6 @@
 using static BellaTix.Controles.PACalendarioPresencia;
 using BellaTix.Properties;
+using PelveBex;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq.SqlClient;

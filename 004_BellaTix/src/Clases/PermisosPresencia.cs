@@ -1,3 +1,4 @@
+using PelveBex;
 using static PelveBex.PGFContenedorCliente;
 using System;
 using System.Collections.Generic;
