@@ -17,6 +17,8 @@ namespace BD
 		
 		private string _Password;
 		
+		private System.Xml.Linq.XElement _Opciones;
+		
 		private string _Nombre;
 		
 		private EntitySet<WEB_UsuarioPermiso> _WEB_UsuarioPermisos;
@@ -103,6 +105,25 @@ namespace BD
 					this.SendPropertyChanging();
 					this._Password = value;
 					this.SendPropertyChanged("Password");
+				}
+			}
+		}
+		
+		// The user's options (PGOpcionesUsuario as XML), read and written by the client's main window.
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Opciones", DbType="Xml", UpdateCheck=global::System.Data.Linq.Mapping.UpdateCheck.Never)]
+		public System.Xml.Linq.XElement Opciones
+		{
+			get
+			{
+				return this._Opciones;
+			}
+			set
+			{
+				if ((this._Opciones != value))
+				{
+					this.SendPropertyChanging();
+					this._Opciones = value;
+					this.SendPropertyChanged("Opciones");
 				}
 			}
 		}
@@ -272,11 +293,15 @@ namespace BD
 		}
 		
 		/// <summary>
-		/// Queues the user and its profile links for deletion on DC.
+		/// Queues the user and the rows it owns (profile links, web user and web permissions) for
+		/// deletion on DC.
 		/// </summary>
 		public void EliminarDeBD(BDDataContext DC)
 		{
 			DC.PGT_Usuario_Perfils.DeleteAllOnSubmit(this.PGT_Usuario_Perfils);
+			DC.WEB_UsuarioPermisos.DeleteAllOnSubmit(this.WEB_UsuarioPermisos);
+			if (this.WEB_Usuario != null)
+				DC.WEB_Usuarios.DeleteOnSubmit(this.WEB_Usuario);
 			DC.PGT_Usuarios.DeleteOnSubmit(this);
 		}
 		

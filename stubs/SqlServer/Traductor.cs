@@ -32,6 +32,9 @@ namespace SqlServerStandIn
 
     public static class Traductor
     {
+        /// <summary>The session's SET DATEFIRST, for @@DATEFIRST.</summary>
+        [ThreadStatic] public static int DateFirst;
+
         public static List<Token> Tokens(string sql)
         {
             var r = new List<Token>();
@@ -194,6 +197,7 @@ namespace SqlServerStandIn
                     }
                     if (f == "SCOPE_IDENTITY") { r.Add(new Token(TipoToken.Palabra, "last_insert_rowid", t.Espacio)); continue; }
                     if (f == "LEFT" || f == "RIGHT") { r.Add(new Token(TipoToken.Palabra, "TSQL_" + f, t.Espacio)); continue; }
+                    if (f == "ISNULL") { r.Add(new Token(TipoToken.Palabra, "ifnull", t.Espacio)); continue; }
                     if (f == "COUNT_BIG") { r.Add(new Token(TipoToken.Palabra, "COUNT", t.Espacio)); continue; }
                     if (f == "WITH" && i + 2 < ts.Count && (ts[i + 2].Es("NOLOCK") || ts[i + 2].Es("READUNCOMMITTED") || ts[i + 2].Es("ROWLOCK") || ts[i + 2].Es("UPDLOCK") || ts[i + 2].Es("HOLDLOCK") || ts[i + 2].Es("TABLOCK")))
                     { i = Cierre(ts, i + 1); continue; }
@@ -205,6 +209,7 @@ namespace SqlServerStandIn
                     if (v == "@@IDENTITY") { r.Add(new Token(TipoToken.Palabra, "last_insert_rowid()", t.Espacio)); continue; }
                     if (v == "@@ROWCOUNT") { r.Add(new Token(TipoToken.Palabra, "changes()", t.Espacio)); continue; }
                     if (v == "@@VERSION") { r.Add(new Token(TipoToken.Cadena, "Microsoft SQL Server stand-in (SQLite)", t.Espacio)); continue; }
+                    if (v == "@@DATEFIRST") { r.Add(new Token(TipoToken.Numero, DateFirst.ToString(), t.Espacio)); continue; }
                     if (v == "@@SPID") { r.Add(new Token(TipoToken.Numero, "51", t.Espacio)); continue; }
                 }
                 if ((t.Es("sys") || t.Es("INFORMATION_SCHEMA")) && sig != null && sig.EsSim(".") && i + 2 < ts.Count)
@@ -222,6 +227,8 @@ namespace SqlServerStandIn
             return r;
         }
 
+        static readonly HashSet<string> FuncionesTexto = new HashSet<string> { "REPLACE", "STR", "LTRIM", "RTRIM", "UPPER", "LOWER", "SUBSTRING", "TSQL_LEFT", "TSQL_RIGHT", "REPLICATE", "SPACE", "DATENAME" };
+
         private static bool EsTextoExpr(List<Token> r, int i, Func<Token, bool> esTexto)
         {
             var t = r[i];
@@ -232,7 +239,17 @@ namespace SqlServerStandIn
                 for (int j = i; j >= 0; j--)
                 {
                     if (r[j].EsSim(")")) p++;
-                    if (r[j].EsSim("(")) { p--; if (p == 0) { return j > 0 && r[j - 1].Es("CONVERT") && j + 1 < r.Count && r[j + 1].Tipo == TipoToken.Cadena && r[j + 1].Texto.ToLowerInvariant().Contains("char"); } }
+                    if (r[j].EsSim("("))
+                    {
+                        p--;
+                        if (p == 0)
+                        {
+                            if (j > 0 && r[j - 1].Tipo == TipoToken.Palabra && FuncionesTexto.Contains(r[j - 1].Texto.ToUpperInvariant())) return true;
+                            if (j > 0 && r[j - 1].Es("CONVERT")) return j + 1 < r.Count && r[j + 1].Tipo == TipoToken.Cadena && r[j + 1].Texto.ToLowerInvariant().Contains("char");
+                            // a parenthesis that concatenates, or holds a text value alone
+                            return r.Skip(j + 1).Take(i - j - 1).Any(x => x.EsSim("||")) || (i - j == 2 && (r[j + 1].Tipo == TipoToken.Cadena || esTexto(r[j + 1])));
+                        }
+                    }
                 }
             }
             return false;
@@ -352,7 +369,13 @@ namespace SqlServerStandIn
         private static string TipoItem(List<Token> item, Func<string, string> tipoColumna, Func<string, string> tipoParametro)
         {
             if (item.Count == 0) return null;
-            int como = item.FindLastIndex(t => t.Es("AS"));
+            int como = -1, pc = 0;
+            for (int j = 0; j < item.Count; j++)
+            {
+                if (item[j].EsSim("(")) pc++;
+                else if (item[j].EsSim(")")) pc--;
+                else if (pc == 0 && item[j].Es("AS")) como = j;
+            }
             if (como > 0) item = item.Take(como).ToList();
             while (item.Count > 2 && item[0].EsSim("(") && Cierre(item, 0) == item.Count - 1) item = item.Skip(1).Take(item.Count - 2).ToList();
             if (item.Count == 0) return null;
@@ -373,9 +396,9 @@ namespace SqlServerStandIn
                         int p = 0; var tipo = new List<Token>();
                         for (int j = 2; j < item.Count; j++)
                         {
+                            if (p == 0 && (item[j].EsSim(",") || item[j].EsSim(")"))) break;
                             if (item[j].EsSim("(")) p++;
                             if (item[j].EsSim(")")) p--;
-                            if (p <= 0 && (item[j].EsSim(",") || item[j].EsSim(")"))) break;
                             tipo.Add(item[j]);
                         }
                         return Texto(tipo).Replace(" ", "");

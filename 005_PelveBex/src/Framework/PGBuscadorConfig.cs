@@ -14,7 +14,7 @@ namespace PelveBex
     /// rows come from.
     /// </summary>
     [XmlInclude(typeof(PGConfigBuscadorSQL))]
-    public abstract class PGConfigBuscador : PGObjetoSerializableXML
+    public abstract partial class PGConfigBuscador : PGObjetoSerializableXML
     {
         public enum TipoBusquedaListaIntermedia { NoMostrarLista, BuscarAlSeleccionar, BusquedaCompleta, Abierta, NoConFiltroActivo, Trabajador }
 
@@ -61,20 +61,20 @@ namespace PelveBex
             {
                 return string.Join("\n", CamposBusqueda
                     .Where(c => c.Valores != null && c.Valores.Any(v => v != null && v.ToString() != ""))
-                    .Select(c => c.Titulo + ": " + string.Join(", ", c.Valores.Where(v => v != null).Select(v => v is PGRangoFecha ? ((PGRangoFecha)v).FechaInicio + " - " + ((PGRangoFecha)v).FechaFin : v.ToString()))));
+                    .Select(c => c.Titulo + ": " + string.Join(", ", c.Valores.Where(v => v != null).Select(v => v is PGRangoFecha ? ((PGRangoFecha)v).Desde + " - " + ((PGRangoFecha)v).Hasta : v.ToString()))));
             }
         }
     }
 
     /// <summary>A search over a SQL view (VistaSQL).</summary>
-    public class PGConfigBuscadorSQL : PGConfigBuscador
+    public partial class PGConfigBuscadorSQL : PGConfigBuscador
     {
         public string VistaSQL { get; set; }
         public string SQLCondicionPorCamposPersonalizados { get; set; }
     }
 
     /// <summary>A search whose rows a delegate fills into a table.</summary>
-    public class PGConfigBuscadorDataTableDelegate : PGConfigBuscador
+    public partial class PGConfigBuscadorDataTableDelegate : PGConfigBuscador
     {
         public delegate DataTable Delegate_RellenarDataTable(object sender, DataTable tabla);
 
