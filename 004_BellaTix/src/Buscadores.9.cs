@@ -387,6 +387,21 @@ from
             #region Contadores
             public class Info_Contador
             {
+                // IDs de los contadores básicos (PREA_Contador.EnumTipoSistema)
+                public const int BIDTotalHorasPerfil = (int)PREA_Contador.EnumTipoSistema.HorasTeoricas;
+                public const int BIDTotalHorasTrabajadas = (int)PREA_Contador.EnumTipoSistema.HorasReales;
+                public const int BIDTotalHorasHorasMenosHorasTrabajadas = (int)PREA_Contador.EnumTipoSistema.HorasSaldo;
+                public const int BIDNoAsignada = (int)PREA_Contador.EnumTipoSistema.HorasSaldoInt;
+                public const int BIDTardanzas = (int)PREA_Contador.EnumTipoSistema.Retraso;
+                public const int BIDTotalDiasRetraso = (int)PREA_Contador.EnumTipoSistema.Contador_Retraso;
+                public const int BIDTardanzasDias = (int)PREA_Contador.EnumTipoSistema.Ausencia;
+                public const int BIDTotalDiasAusenciaColapsable = (int)PREA_Contador.EnumTipoSistema.Contador_Ausencia;
+                public const int BIDTotalDiasRetrasoSinCompensacion = (int)PREA_Contador.EnumTipoSistema.RetrasoSinCompensacion;
+                public const int BIDTotalDiasAnomalias = (int)PREA_Contador.EnumTipoSistema.Anomalias;
+                public const int BIDTotalDiasVacaciones = (int)PREA_Contador.EnumTipoSistema.ContadorVacacionesTotales;
+                public const int BIDVacacionesAsignadas = (int)PREA_Contador.EnumTipoSistema.ContadorVacacionesUsadas;
+                public const int BIDVacacionesPendientesDisfrutar = (int)PREA_Contador.EnumTipoSistema.ContadorVacacionesRestantes;
+                public const int BIDTotalDiasLaborables = (int)PREA_Contador.EnumTipoSistema.Contador_Laborables;
                 public int ID { get; set; }
                 public string Nombre { get; set; }
                 public string Codigo { get; set; }

@@ -58,7 +58,7 @@ namespace BellaTix.Controles
             _GCMostrar.Configuracion.Add(new GestorClase.CampoCheck(Properties.Resources.Clases_Trabajador, "MostrarTrabajador", null, false));
             _GCMostrar.Configuracion.Add(new GestorClase.CampoCheck(Properties.Resources.Buscadores_Perfil, "MostrarPerfil", null, false));
             _GCMostrar.Configuracion.Add(new GestorClase.CampoCheck(Properties.Resources.Entidad_PerfilPresencia_Sede, "MostrarSede", null, false));
-            _GCMostrar.Configuracion.Add(new GestorClase.CampoCheck(Properties.Resources.Apartado_CalendarioGlobal, "MostrarCentro", null, false));
+            _GCMostrar.Configuracion.Add(new GestorClase.CampoCheck("Centro", "MostrarCentro", null, false));
             foreach (GestorClase.Campo c in _GCMostrar.Configuracion)
                 c.Valor = true;
             _GCMostrar.Dock = DockStyle.Fill;
