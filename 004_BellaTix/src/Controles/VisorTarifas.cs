@@ -40,7 +40,7 @@ namespace BellaTix.Controles
                     _OperadorTelefonico = value;
                     // Only the operator is kept from the built version. The Operador setter then
                     // loads that operator's current version through BuscarVersionActual.
-                    this.Operador = Comun.BD.Extensiones.ExtensionBD.CrearVersionTarifa(value, 1).TAR_VersionTarifaTiempo.TAR_Operador;
+                    this.Operador = ExtensionBD.CrearVersionTarifa(value, 1).TAR_VersionTarifaTiempo.TAR_Operador;
 
                     // This reads _VersionTarifaTiempo, so it must run after the Operador
                     // assignment above has loaded it.
