@@ -38,6 +38,7 @@ namespace BD
             this._TAR_Llamadas = new EntitySet<TAR_Llamada>(new Action<TAR_Llamada>(this.attach_TAR_Llamadas), new Action<TAR_Llamada>(this.detach_TAR_Llamadas));
             this._TAR_LlamadaEntrantes = new EntitySet<TAR_LlamadaEntrante>(new Action<TAR_LlamadaEntrante>(this.attach_TAR_LlamadaEntrantes), new Action<TAR_LlamadaEntrante>(this.detach_TAR_LlamadaEntrantes));
             this._PAC_Persona = default(EntityRef<PAC_Persona>);
+            this._PAC_TelefonosContactosClientes = new EntitySet<PAC_TelefonosContactosCliente>(new Action<PAC_TelefonosContactosCliente>(this.attach_PAC_TelefonosContactosClientes), new Action<PAC_TelefonosContactosCliente>(this.detach_PAC_TelefonosContactosClientes));
         }
 
         [Column(Storage = "_IDPersona", DbType = "Int NOT NULL", IsPrimaryKey = true)]

@@ -23,7 +23,7 @@ namespace BD
 	/// </summary>
 	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="PlataformaAsistencial_001")]
     [global::System.Data.Linq.Mapping.ProviderAttribute(typeof(global::System.Data.Linq.SqlClient.Sql2008Provider))]
-	public class BDDataContext : System.Data.Linq.DataContext
+	public partial class BDDataContext : System.Data.Linq.DataContext
 	{
         #region DebugMenú.
         /// <summary>
