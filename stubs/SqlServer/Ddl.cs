@@ -37,7 +37,7 @@ namespace SqlServerStandIn
                 }
             }
             else if (k == "CREATE" && (objeto == "DATABASE" || objeto == "SCHEMA" || objeto == "LOGIN" || objeto == "USER" || objeto == "TRIGGER" || objeto == "STATISTICS")) { }
-            else if (k == "ALTER" && objeto == "TABLE") sqls.AddRange(Alterar(s));
+            else if (k == "ALTER" && objeto == "TABLE") sqls.AddRange(Alterar(s, con, motor));
             else if (k == "ALTER") { }
             else if (k == "DROP" && (objeto == "TABLE" || objeto == "VIEW" || objeto == "INDEX"))
             {
@@ -111,6 +111,9 @@ namespace SqlServerStandIn
                 if (col.EsPk) pk = new List<string> { col.Nombre };
                 columnas.Add(col);
             }
+            // in a computed column, + of this table's text columns is concatenation
+            Func<Token, bool> esTexto = t => (t.Tipo == TipoToken.Id || t.Tipo == TipoToken.Palabra) && columnas.Any(c => !c.Calculada && c.Nombre.Equals(t.Texto, StringComparison.OrdinalIgnoreCase) && TipoSql.Leer(c.Tipo).EsTexto);
+            foreach (var col in columnas) col.EsTexto = esTexto;
             var sb = new StringBuilder("CREATE TABLE [" + tabla + "] (");
             bool pkRowid = pk.Count == 1 && columnas.Any(c => c.Nombre.Equals(pk[0], StringComparison.OrdinalIgnoreCase) && c.Identidad);
             var sqls = new List<string>();
@@ -119,7 +122,7 @@ namespace SqlServerStandIn
                 var c = columnas[i];
                 if (i > 0) sb.Append(", ");
                 sb.Append(c.Sql(pkRowid && c.Nombre.Equals(pk[0], StringComparison.OrdinalIgnoreCase)));
-                if (c.Tipo.StartsWith("rowversion") || c.Tipo.StartsWith("timestamp"))
+                if (c.Tipo != null && (c.Tipo.StartsWith("rowversion") || c.Tipo.StartsWith("timestamp")))
                     sqls.Add("CREATE TRIGGER [__tsql_rv_" + tabla + "_" + c.Nombre + "] AFTER UPDATE ON [" + tabla + "] BEGIN UPDATE [" + tabla + "] SET [" + c.Nombre + "] = randomblob(8) WHERE rowid = NEW.rowid; END");
             }
             if (pk.Count > 0 && !pkRowid) sb.Append(", PRIMARY KEY (" + string.Join(", ", pk.Select(c => "[" + c + "]")) + ")");
@@ -132,15 +135,17 @@ namespace SqlServerStandIn
         class Columna
         {
             public string Nombre, Tipo, Defecto;
+            public Func<Token, bool> EsTexto = t => false;
             public bool NoNulo, Identidad, EsPk, Calculada;
             public List<Token> Expresion;
 
             public string Sql(bool rowid)
             {
                 if (rowid) return "[" + Nombre + "] INTEGER PRIMARY KEY AUTOINCREMENT";
+                if (Calculada)
+                    return "[" + Nombre + "]" + (Tipo == null ? "" : " " + Motor.TipoSqlite(Tipo)) + " AS (" + Traductor.Texto(Traductor.Traducir(Expresion, EsTexto)) + ")";
                 string tipoSqlite = Motor.TipoSqlite(Tipo);
                 var sb = new StringBuilder("[" + Nombre + "] " + tipoSqlite);
-                if (Calculada) { sb.Append(" AS (" + Traductor.Texto(Traductor.Traducir(Expresion, t => false)) + ")"); return sb.ToString(); }
                 if (NoNulo) sb.Append(" NOT NULL");
                 var t = TipoSql.Leer(Tipo);
                 if (t != null && t.EsTexto) sb.Append(" COLLATE NOCASE");
@@ -156,7 +161,11 @@ namespace SqlServerStandIn
             int i = 1;
             if (i < p.Count && p[i].Es("AS"))
             {
-                c.Calculada = true; c.Tipo = "sql_variant"; c.Expresion = p.Skip(2).TakeWhile(t => !t.Es("PERSISTED")).ToList();
+                c.Calculada = true; c.Expresion = p.Skip(2).TakeWhile(t => !t.Es("PERSISTED")).ToList();
+                // its type: the one a CONVERT around it names, else what its values are
+                var e = c.Expresion;
+                while (e.Count > 2 && e[0].EsSim("(") && Traductor.Cierre(e, 0) == e.Count - 1) e = e.Skip(1).Take(e.Count - 2).ToList();
+                c.Tipo = e.Count > 2 && e[0].Es("CONVERT") ? Traductor.Texto(e.Skip(2).TakeWhile(t => !t.EsSim(","))).Replace(" ", "").Replace("[", "").Replace("]", "") : null;
                 return c;
             }
             var tipo = new StringBuilder(p[i].Texto); i++;
@@ -190,12 +199,49 @@ namespace SqlServerStandIn
             return c;
         }
 
-        private static List<string> Alterar(List<Token> s)
+        private static List<string> Alterar(List<Token> s, SqliteConnection con, Motor motor)
         {
-            // ALTER TABLE t ADD col type ..., col2 type ...  |  ADD CONSTRAINT ... | DROP COLUMN c | ALTER COLUMN ...
+            // ALTER TABLE t ADD col type ..., col2 type ...  |  ADD CONSTRAINT n DEFAULT v FOR c |
+            // DROP CONSTRAINT n | DROP COLUMN c | ALTER COLUMN c type
             string tabla = s[2].Texto;
             var r = new List<string>();
             if (s.Count < 4) return r;
+            if (s[3].Es("ADD") && s.Count > 6 && s[4].Es("CONSTRAINT") && s[6].Es("DEFAULT"))
+            {
+                // a default constraint: a trigger that gives the value to rows inserted without one
+                int para = s.FindIndex(6, t => t.Es("FOR"));
+                string columna = s[para + 1].Texto;
+                string tipo = motor.TipoColumna(con, tabla + "." + columna) ?? "nvarchar(max)";
+                string valor = Traductor.Texto(Traductor.Traducir(s.Skip(7).Take(para - 7).ToList(), t => false));
+                r.Add("CREATE TRIGGER [" + s[5].Texto + "] AFTER INSERT ON [" + tabla + "] FOR EACH ROW WHEN NEW.[" + columna + "] IS NULL BEGIN UPDATE [" + tabla + "] SET [" + columna + "] = CONVERT('" + tipo + "', " + valor + ") WHERE rowid = NEW.rowid; END");
+                return r;
+            }
+            if (s[3].Es("DROP") && s.Count > 5 && s[4].Es("CONSTRAINT"))
+            {
+                r.Add("DROP TRIGGER IF EXISTS [" + s[5].Texto + "]");
+                return r;
+            }
+            if (s[3].Es("ALTER") && s.Count > 6 && s[4].Es("COLUMN"))
+            {
+                // the declared type changes (SQLite keeps values as they are): the table's
+                // definition is rewritten in place
+                var col = LeerColumna(s.Skip(5).ToList());
+                string sql;
+                using (var cmd = new SqliteCommand("SELECT sql FROM sqlite_master WHERE type = 'table' AND name = @n", con))
+                {
+                    cmd.Parameters.AddWithValue("@n", tabla);
+                    sql = cmd.ExecuteScalar() as string;
+                }
+                if (sql == null) throw new ErrorSql(4902, "Cannot find the object \"" + tabla + "\" because it does not exist or you do not have permissions.");
+                string nuevo = System.Text.RegularExpressions.Regex.Replace(sql, @"\[" + System.Text.RegularExpressions.Regex.Escape(col.Nombre) + @"\] [A-Z0-9_]+( COLLATE NOCASE)?", "[" + col.Nombre + "] " + Motor.TipoSqlite(col.Tipo) + (TipoSql.Leer(col.Tipo).EsTexto ? " COLLATE NOCASE" : ""), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                long version;
+                using (var cmd = new SqliteCommand("PRAGMA schema_version", con)) version = (long)cmd.ExecuteScalar();
+                r.Add("PRAGMA writable_schema = ON");
+                r.Add("UPDATE sqlite_master SET sql = '" + nuevo.Replace("'", "''") + "' WHERE type = 'table' AND name = '" + tabla.Replace("'", "''") + "'");
+                r.Add("PRAGMA schema_version = " + (version + 1));
+                r.Add("PRAGMA writable_schema = OFF");
+                return r;
+            }
             if (s[3].Es("ADD"))
             {
                 if (s.Count > 4 && (s[4].Es("CONSTRAINT") || s[4].Es("PRIMARY") || s[4].Es("FOREIGN") || s[4].Es("UNIQUE") || s[4].Es("CHECK") || s[4].Es("DEFAULT"))) return r;

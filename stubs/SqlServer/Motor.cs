@@ -23,6 +23,7 @@ namespace SqlServerStandIn
         public readonly string Ruta;
         private Dictionary<string, string> _tiposColumna;
         private HashSet<string> _tablas;
+        private Dictionary<string, string> _funciones;
         private readonly object _cerrojo = new object();
 
         public Motor(string ruta)
@@ -62,11 +63,14 @@ namespace SqlServerStandIn
             var c = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = Ruta, DefaultTimeout = 60, Pooling = false }.ToString());
             c.Open();
             Ejecutar(c, "PRAGMA busy_timeout=60000");
+            // SQL Server's case-insensitive collation: also for letters beyond ASCII (É = é), and
+            // trailing spaces do not count
+            c.CreateCollation("NOCASE", (a, b) => string.Compare(a.TrimEnd(' '), b.TrimEnd(' '), CultureInfo.InvariantCulture, CompareOptions.IgnoreCase));
             Funciones.Registrar(c, sesion, this);
             return c;
         }
 
-        public void Invalidar() { lock (_cerrojo) { _tiposColumna = null; _tablas = null; } }
+        public void Invalidar() { lock (_cerrojo) { _tiposColumna = null; _tablas = null; _funciones = null; } }
 
         private void Cargar(SqliteConnection c)
         {
@@ -81,10 +85,15 @@ namespace SqlServerStandIn
                     tipos[rd.GetString(0) + "." + rd.GetString(1)] = t;
                     if (!tipos.ContainsKey(rd.GetString(1))) tipos[rd.GetString(1)] = t;
                 }
-            using (var cmd = new SqliteCommand("SELECT nombre FROM __tsql_objeto", c))
+            var funciones = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            using (var cmd = new SqliteCommand("SELECT nombre, tipo, definicion FROM __tsql_objeto", c))
             using (var rd = cmd.ExecuteReader())
-                while (rd.Read()) tablas.Add(rd.GetString(0));
-            _tiposColumna = tipos; _tablas = tablas;
+                while (rd.Read())
+                {
+                    tablas.Add(rd.GetString(0));
+                    if (rd.GetString(1) == "FUNCTION") funciones[rd.GetString(0)] = rd.GetString(2);
+                }
+            _tiposColumna = tipos; _tablas = tablas; _funciones = funciones;
         }
 
         /// <summary>T-SQL type of a column (by name, or table.name), from the declared types.</summary>
@@ -96,6 +105,17 @@ namespace SqlServerStandIn
                 string t;
                 if (!_tiposColumna.TryGetValue(nombre, out t)) return null;
                 return TipoDeclarado(t);
+            }
+        }
+
+        /// <summary>The definition (after its name) of a function made with CREATE FUNCTION.</summary>
+        public string Funcion(SqliteConnection c, string nombre)
+        {
+            lock (_cerrojo)
+            {
+                if (_funciones == null) Cargar(c);
+                string d;
+                return _funciones.TryGetValue(nombre, out d) ? d : null;
             }
         }
 
@@ -138,18 +158,28 @@ namespace SqlServerStandIn
 
         public static void Registrar(SqliteConnection c, Sesion s, Motor m)
         {
-            c.CreateFunction("GETDATE", () => DateTime.Now.ToString(TipoSql.FormatoFecha, Inv));
-            c.CreateFunction("SYSDATETIME", () => DateTime.Now.ToString(TipoSql.FormatoFecha, Inv));
-            c.CreateFunction("GETUTCDATE", () => DateTime.UtcNow.ToString(TipoSql.FormatoFecha, Inv));
+            c.CreateFunction("STR", (object[] a) =>
+            {
+                if (Nulo(a[0])) return null;
+                int largo = a.Length > 1 && !Nulo(a[1]) ? (int)TipoSql.AEntero(a[1]) : 10;
+                int dec = a.Length > 2 && !Nulo(a[2]) ? (int)TipoSql.AEntero(a[2]) : 0;
+                string t = Math.Round(Convert.ToDouble(a[0] is string ? TipoSql.ADecimal(a[0]) : a[0], Inv), dec, MidpointRounding.AwayFromZero).ToString("F" + dec, Inv);
+                return t.Length > largo ? new string('*', largo) : t.PadLeft(largo);
+            }, true);
+            c.CreateFunction("like", (object p, object v) => Like(p, v, null), true);
+            c.CreateFunction("like", (object p, object v, object e) => Like(p, v, e), true);
+            c.CreateFunction("GETDATE", () => DateTime.Now.ToString(TipoSql.FormatoFecha, Inv), true);
+            c.CreateFunction("SYSDATETIME", () => DateTime.Now.ToString(TipoSql.FormatoFecha, Inv), true);
+            c.CreateFunction("GETUTCDATE", () => DateTime.UtcNow.ToString(TipoSql.FormatoFecha, Inv), true);
             c.CreateFunction("NEWID", () => Guid.NewGuid().ToString().ToUpperInvariant());
-            c.CreateFunction("DB_NAME", () => "PlataformaAsistencial_001");
-            c.CreateFunction("ISNULL", (object a, object b) => Nulo(a) ? b : a);
-            c.CreateFunction("LEN", (object a) => Nulo(a) ? null : (object)(long)TipoSql.ATexto(a).TrimEnd(' ').Length);
-            c.CreateFunction("DATALENGTH", (object a) => Nulo(a) ? null : (object)(long)(a is byte[] b ? b.Length : TipoSql.ATexto(a).Length * 2));
-            c.CreateFunction("TSQL_LEFT", (object a, object n) => Nulo(a) || Nulo(n) ? null : (object)Izq(TipoSql.ATexto(a), (int)TipoSql.AEntero(n)));
-            c.CreateFunction("TSQL_RIGHT", (object a, object n) => { if (Nulo(a) || Nulo(n)) return null; string t = TipoSql.ATexto(a); int k = Math.Min(t.Length, (int)TipoSql.AEntero(n)); return t.Substring(t.Length - k); });
-            c.CreateFunction("SPACE", (object n) => Nulo(n) ? null : new string(' ', (int)TipoSql.AEntero(n)));
-            c.CreateFunction("REPLICATE", (object a, object n) => Nulo(a) || Nulo(n) ? null : string.Concat(Enumerable.Repeat(TipoSql.ATexto(a), (int)TipoSql.AEntero(n))));
+            c.CreateFunction("DB_NAME", () => "PlataformaAsistencial_001", true);
+            c.CreateFunction("ISNULL", (object a, object b) => Nulo(a) ? b : a, true);
+            c.CreateFunction("LEN", (object a) => Nulo(a) ? null : (object)(long)TipoSql.ATexto(a).TrimEnd(' ').Length, true);
+            c.CreateFunction("DATALENGTH", (object a) => Nulo(a) ? null : (object)(long)(a is byte[] b ? b.Length : TipoSql.ATexto(a).Length * 2), true);
+            c.CreateFunction("TSQL_LEFT", (object a, object n) => Nulo(a) || Nulo(n) ? null : (object)Izq(TipoSql.ATexto(a), (int)TipoSql.AEntero(n)), true);
+            c.CreateFunction("TSQL_RIGHT", (object a, object n) => { if (Nulo(a) || Nulo(n)) return null; string t = TipoSql.ATexto(a); int k = Math.Min(t.Length, (int)TipoSql.AEntero(n)); return t.Substring(t.Length - k); }, true);
+            c.CreateFunction("SPACE", (object n) => Nulo(n) ? null : new string(' ', (int)TipoSql.AEntero(n)), true);
+            c.CreateFunction("REPLICATE", (object a, object n) => Nulo(a) || Nulo(n) ? null : string.Concat(Enumerable.Repeat(TipoSql.ATexto(a), (int)TipoSql.AEntero(n))), true);
             c.CreateFunction("CHARINDEX", (object[] a) =>
             {
                 if (Nulo(a[0]) || Nulo(a[1])) return null;
@@ -157,18 +187,18 @@ namespace SqlServerStandIn
                 string s = TipoSql.ATexto(a[1]);
                 if (ini > s.Length) return (object)0L;
                 return (object)(long)(s.IndexOf(TipoSql.ATexto(a[0]), ini - 1, StringComparison.OrdinalIgnoreCase) + 1);
-            });
+            }, true);
             c.CreateFunction("CONVERT", (object[] a) =>
             {
                 var t = TipoSql.Leer(TipoSql.ATexto(a[0]));
                 int estilo = a.Length > 2 && !Nulo(a[2]) ? (int)TipoSql.AEntero(a[2]) : -1;
                 try { return t.Convertir(Nulo(a[1]) ? null : a[1], estilo); }
                 catch (FormatException) { throw new ErrorSql(245, "Conversion failed when converting the value '" + TipoSql.ATexto(a[1]) + "' to data type " + t.Nombre + "."); }
-            });
-            c.CreateFunction("YEAR", (object a) => Nulo(a) ? null : (object)(long)TipoSql.AFecha(a).Year);
-            c.CreateFunction("MONTH", (object a) => Nulo(a) ? null : (object)(long)TipoSql.AFecha(a).Month);
-            c.CreateFunction("DAY", (object a) => Nulo(a) ? null : (object)(long)TipoSql.AFecha(a).Day);
-            c.CreateFunction("DATEPART", (object p, object f) => Nulo(f) ? null : (object)Parte(TipoSql.ATexto(p), TipoSql.AFecha(f), s?.DateFirst ?? 7));
+            }, true);
+            c.CreateFunction("YEAR", (object a) => Nulo(a) ? null : (object)(long)TipoSql.AFecha(a).Year, true);
+            c.CreateFunction("MONTH", (object a) => Nulo(a) ? null : (object)(long)TipoSql.AFecha(a).Month, true);
+            c.CreateFunction("DAY", (object a) => Nulo(a) ? null : (object)(long)TipoSql.AFecha(a).Day, true);
+            c.CreateFunction("DATEPART", (object p, object f) => Nulo(f) ? null : (object)Parte(TipoSql.ATexto(p), TipoSql.AFecha(f), s?.DateFirst ?? 7), true);
             c.CreateFunction("DATENAME", (object p, object f) =>
             {
                 if (Nulo(f)) return null;
@@ -179,7 +209,7 @@ namespace SqlServerStandIn
                     case "weekday": return ci.DateTimeFormat.GetDayName(fecha.DayOfWeek);
                     default: return Parte(TipoSql.ATexto(p), fecha, s?.DateFirst ?? 7).ToString(Inv);
                 }
-            });
+            }, true);
             c.CreateFunction("DATEADD", (object p, object n, object f) =>
             {
                 if (Nulo(f) || Nulo(n)) return null;
@@ -201,7 +231,7 @@ namespace SqlServerStandIn
                     default: throw new ErrorSql(155, "'" + p + "' is not a recognized dateadd option.");
                 }
                 return r.ToString(TipoSql.FormatoFecha, Inv);
-            });
+            }, true);
             c.CreateFunction("DATEDIFF", (object p, object a, object b) =>
             {
                 if (Nulo(a) || Nulo(b)) return null;
@@ -219,14 +249,42 @@ namespace SqlServerStandIn
                     case "millisecond": return (long)Math.Round((Trunc(y, TimeSpan.TicksPerMillisecond) - Trunc(x, TimeSpan.TicksPerMillisecond)).TotalMilliseconds);
                     default: throw new ErrorSql(155, "'" + p + "' is not a recognized datediff option.");
                 }
-            });
+            }, true);
             c.CreateFunction("OBJECT_ID", (object[] a) =>
             {
                 if (Nulo(a[0])) return null;
                 string n = Regex.Replace(TipoSql.ATexto(a[0]), @"[\[\]]", "");
                 if (n.StartsWith("dbo.", StringComparison.OrdinalIgnoreCase)) n = n.Substring(4);
                 return m.Existe(c, n) ? (object)(long)(StringComparer.OrdinalIgnoreCase.GetHashCode(n) & 0x7FFFFFFF) : null;
-            });
+            }, true);
+        }
+
+        /// <summary>LIKE as SQL Server's case-insensitive collation compares: % _ [abc] [^a-z], ESCAPE.</summary>
+        private static object Like(object patron, object valor, object escape)
+        {
+            if (Nulo(patron) || Nulo(valor)) return null;
+            string p = TipoSql.ATexto(patron), v = TipoSql.ATexto(valor);
+            char? esc = Nulo(escape) ? (char?)null : TipoSql.ATexto(escape)[0];
+            var re = new StringBuilder("^");
+            for (int i = 0; i < p.Length; i++)
+            {
+                char ch = p[i];
+                if (esc.HasValue && ch == esc.Value && i + 1 < p.Length) { re.Append(Regex.Escape(p[++i].ToString())); continue; }
+                if (ch == '%') re.Append(".*");
+                else if (ch == '_') re.Append('.');
+                else if (ch == '[')
+                {
+                    int f = p.IndexOf(']', i + 1);
+                    if (f < 0) { re.Append(Regex.Escape("[")); continue; }
+                    string conjunto = p.Substring(i + 1, f - i - 1);
+                    re.Append('[').Append(conjunto.StartsWith("^") ? "^" + conjunto.Substring(1).Replace("\\", "\\\\") : conjunto.Replace("\\", "\\\\")).Append(']');
+                    i = f;
+                }
+                else re.Append(Regex.Escape(ch.ToString()));
+            }
+            re.Append('$');
+            var opciones = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant | RegexOptions.Singleline;
+            return Regex.IsMatch(v, re.ToString(), opciones) || Regex.IsMatch(v.TrimEnd(' '), re.ToString(), opciones) ? 1L : 0L;
         }
 
         private static string Izq(string s, int n) => s.Substring(0, Math.Max(0, Math.Min(n, s.Length)));

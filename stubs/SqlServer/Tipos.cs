@@ -14,6 +14,7 @@ namespace SqlServerStandIn
         public int Precision = 18, Escala = 0;
 
         public static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+        [ThreadStatic] public static string OrdenFecha;
         public const string FormatoFecha = "yyyy-MM-dd HH:mm:ss.fff";
 
         public static TipoSql Leer(string decl)
@@ -57,6 +58,26 @@ namespace SqlServerStandIn
         }
 
         /// <summary>A parameter or literal value as SQLite keeps it.</summary>
+        /// <summary>A parameter's value as SQL Server keeps it in its declared type (datetime in
+        /// 1/300 s, decimal at its scale), as SQLite keeps it.</summary>
+        public static object ASqlite(object v, string tipo)
+        {
+            var t = tipo == null ? null : Leer(tipo);
+            if (t != null && v is DateTime f)
+            {
+                if (t.Nombre == "datetime")
+                {
+                    long tics300 = (long)Math.Round(f.TimeOfDay.TotalMilliseconds * 0.3);
+                    v = f.Date.AddMilliseconds(Math.Round(tics300 / 0.3));
+                }
+                else if (t.Nombre == "smalldatetime") v = f.Date.AddMinutes(Math.Round(f.TimeOfDay.TotalMinutes));
+                else if (t.Nombre == "date") v = f.Date;
+            }
+            if (t != null && t.Nombre == "decimal" && v is decimal d) v = Math.Round(d, t.Escala, MidpointRounding.AwayFromZero);
+            if (t != null && t.Nombre.EndsWith("money") && v is decimal m) v = Math.Round(m, 4, MidpointRounding.AwayFromZero);
+            return ASqlite(v);
+        }
+
         public static object ASqlite(object v)
         {
             switch (v)
@@ -79,8 +100,9 @@ namespace SqlServerStandIn
             string[] formatos = { FormatoFecha, "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss.fff", "yyyy-MM-ddTHH:mm:ss", "yyyyMMdd", "yyyyMMdd HH:mm:ss", "HH:mm:ss.fff", "HH:mm:ss", "HH:mm", "yyyy-MM-dd HH:mm:ss.fffffff", "HH:mm:ss.fffffff" };
             if (DateTime.TryParseExact(s, formatos, Inv, DateTimeStyles.NoCurrentDateDefault, out f))
                 return f.Year == 1 && f.Month == 1 && f.Day == 1 && s.Length <= 16 && s.Contains(':') ? new DateTime(1900, 1, 1) + f.TimeOfDay : f;
-            // DATEFORMAT DMY, as the program's sessions set it
-            if (DateTime.TryParse(s, new CultureInfo("es-ES"), DateTimeStyles.None, out f)) return f;
+            // the session's SET DATEFORMAT (the program's sessions set DMY)
+            var cultura = OrdenFecha == "dmy" ? new CultureInfo("es-ES") : OrdenFecha == "mdy" ? new CultureInfo("en-US") : Inv;
+            if (DateTime.TryParse(s, cultura, DateTimeStyles.None, out f)) return f;
             return DateTime.Parse(s, Inv);
         }
 

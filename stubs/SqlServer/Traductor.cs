@@ -32,6 +32,11 @@ namespace SqlServerStandIn
 
     public static class Traductor
     {
+        /// <summary>The session's SET DATEFIRST, for @@DATEFIRST.</summary>
+        [ThreadStatic] public static int DateFirst;
+        /// <summary>The definitions of the functions made with CREATE FUNCTION.</summary>
+        [ThreadStatic] public static Func<string, string> DefinicionFuncion;
+
         public static List<Token> Tokens(string sql)
         {
             var r = new List<Token>();
@@ -110,7 +115,7 @@ namespace SqlServerStandIn
             return sb.ToString();
         }
 
-        static readonly string[] Inicios = { "INSERT", "UPDATE", "DELETE", "SET", "DECLARE", "CREATE", "ALTER", "DROP", "EXEC", "EXECUTE", "BEGIN", "COMMIT", "ROLLBACK", "USE", "PRINT", "TRUNCATE", "SELECT", "IF", "GRANT" };
+        static readonly string[] Inicios = { "INSERT", "UPDATE", "DELETE", "SET", "DECLARE", "CREATE", "ALTER", "DROP", "EXEC", "EXECUTE", "BEGIN", "COMMIT", "ROLLBACK", "USE", "PRINT", "TRUNCATE", "SELECT", "IF", "GRANT", "BACKUP" };
 
         /// <summary>Splits a batch into statements (by ';' and by the keywords that begin one).</summary>
         public static List<List<Token>> Sentencias(List<Token> ts)
@@ -138,7 +143,11 @@ namespace SqlServerStandIn
         {
             Token prev = act[act.Count - 1];
             Token primero = act[0];
-            if (prev.Es("ON") || prev.Es("AS") || prev.Es("UNION") || prev.Es("ALL") || prev.Es("EXCEPT") || prev.Es("INTERSECT") || prev.EsSim("(") || prev.Es("FOR")) return false;
+            if (prev.Es("ON") && (t.Es("DELETE") || t.Es("UPDATE"))) return false;
+            if (primero.Es("WITH") && (t.Es("SELECT") || t.Es("INSERT") || t.Es("UPDATE") || t.Es("DELETE")) && CuerpoCte(act)) return false;
+            if (primero.Es("SET") && act.Count == 2 && (t.Es("DATEFORMAT") || t.Es("LANGUAGE"))) return false;
+            if (prev.Es("AS") || prev.Es("UNION") || prev.Es("ALL") || prev.Es("EXCEPT") || prev.Es("INTERSECT") || prev.EsSim("(") || prev.Es("FOR")) return false;
+            if (primero.Es("ALTER") && act.Count > 1 && act[1].Es("TABLE") && (t.Es("ALTER") || t.Es("DROP"))) return false;
             if (primero.Es("BEGIN") && act.Count == 1) return !(t.Es("TRAN") || t.Es("TRANSACTION"));
             if (t.Es("SET") && (primero.Es("UPDATE") || (primero.Es("ALTER") && act.Any(x => x.Es("DATABASE"))))) return false;
             if (t.Es("SELECT") && primero.Es("INSERT") && !act.Any(x => x.Es("VALUES") || x.Es("SELECT"))) return false;
@@ -147,6 +156,19 @@ namespace SqlServerStandIn
             if ((t.Es("INSERT") || t.Es("UPDATE") || t.Es("DELETE")) && primero.Es("GRANT")) return false;
             if (t.Es("DELETE") || t.Es("UPDATE")) return !(prev.Es("ON") || prev.Es("FOR") || prev.EsSim(","));
             return true;
+        }
+
+        /// <summary>WITH a AS (...) [, b AS (...)]: the statement the CTEs are for has not begun yet.</summary>
+        private static bool CuerpoCte(List<Token> act)
+        {
+            int p = 0; bool principal = false;
+            foreach (var x in act)
+            {
+                if (x.EsSim("(")) p++;
+                else if (x.EsSim(")")) p--;
+                else if (p == 0 && (x.Es("SELECT") || x.Es("INSERT") || x.Es("UPDATE") || x.Es("DELETE"))) principal = true;
+            }
+            return !principal;
         }
 
         public static int Cierre(List<Token> ts, int abre)
@@ -164,6 +186,7 @@ namespace SqlServerStandIn
         public static List<Token> Traducir(List<Token> ts, Func<Token, bool> esTexto)
         {
             ts = QuitarEsquema(ts);
+            ts = ExpandirFunciones(ts, 0);
             ts = Top(ts);
             ts = Cast(ts);
             var r = new List<Token>();
@@ -194,6 +217,7 @@ namespace SqlServerStandIn
                     }
                     if (f == "SCOPE_IDENTITY") { r.Add(new Token(TipoToken.Palabra, "last_insert_rowid", t.Espacio)); continue; }
                     if (f == "LEFT" || f == "RIGHT") { r.Add(new Token(TipoToken.Palabra, "TSQL_" + f, t.Espacio)); continue; }
+                    if (f == "ISNULL") { r.Add(new Token(TipoToken.Palabra, "ifnull", t.Espacio)); continue; }
                     if (f == "COUNT_BIG") { r.Add(new Token(TipoToken.Palabra, "COUNT", t.Espacio)); continue; }
                     if (f == "WITH" && i + 2 < ts.Count && (ts[i + 2].Es("NOLOCK") || ts[i + 2].Es("READUNCOMMITTED") || ts[i + 2].Es("ROWLOCK") || ts[i + 2].Es("UPDLOCK") || ts[i + 2].Es("HOLDLOCK") || ts[i + 2].Es("TABLOCK")))
                     { i = Cierre(ts, i + 1); continue; }
@@ -205,6 +229,7 @@ namespace SqlServerStandIn
                     if (v == "@@IDENTITY") { r.Add(new Token(TipoToken.Palabra, "last_insert_rowid()", t.Espacio)); continue; }
                     if (v == "@@ROWCOUNT") { r.Add(new Token(TipoToken.Palabra, "changes()", t.Espacio)); continue; }
                     if (v == "@@VERSION") { r.Add(new Token(TipoToken.Cadena, "Microsoft SQL Server stand-in (SQLite)", t.Espacio)); continue; }
+                    if (v == "@@DATEFIRST") { r.Add(new Token(TipoToken.Numero, DateFirst.ToString(), t.Espacio)); continue; }
                     if (v == "@@SPID") { r.Add(new Token(TipoToken.Numero, "51", t.Espacio)); continue; }
                 }
                 if ((t.Es("sys") || t.Es("INFORMATION_SCHEMA")) && sig != null && sig.EsSim(".") && i + 2 < ts.Count)
@@ -222,6 +247,8 @@ namespace SqlServerStandIn
             return r;
         }
 
+        static readonly HashSet<string> FuncionesTexto = new HashSet<string> { "REPLACE", "STR", "LTRIM", "RTRIM", "UPPER", "LOWER", "SUBSTRING", "TSQL_LEFT", "TSQL_RIGHT", "REPLICATE", "SPACE", "DATENAME" };
+
         private static bool EsTextoExpr(List<Token> r, int i, Func<Token, bool> esTexto)
         {
             var t = r[i];
@@ -232,10 +259,82 @@ namespace SqlServerStandIn
                 for (int j = i; j >= 0; j--)
                 {
                     if (r[j].EsSim(")")) p++;
-                    if (r[j].EsSim("(")) { p--; if (p == 0) { return j > 0 && r[j - 1].Es("CONVERT") && j + 1 < r.Count && r[j + 1].Tipo == TipoToken.Cadena && r[j + 1].Texto.ToLowerInvariant().Contains("char"); } }
+                    if (r[j].EsSim("("))
+                    {
+                        p--;
+                        if (p == 0)
+                        {
+                            if (j > 0 && r[j - 1].Tipo == TipoToken.Palabra && FuncionesTexto.Contains(r[j - 1].Texto.ToUpperInvariant())) return true;
+                            if (j > 0 && r[j - 1].Es("CONVERT")) return j + 1 < r.Count && r[j + 1].Tipo == TipoToken.Cadena && r[j + 1].Texto.ToLowerInvariant().Contains("char");
+                            // a parenthesis that concatenates, or holds a text value alone
+                            return r.Skip(j + 1).Take(i - j - 1).Any(x => x.EsSim("||")) || (i - j == 2 && (r[j + 1].Tipo == TipoToken.Cadena || esTexto(r[j + 1])));
+                        }
+                    }
                 }
             }
             return false;
+        }
+
+        /// <summary>A call of a function made with CREATE FUNCTION becomes its body with the
+        /// arguments in place of the parameters: an inline table-valued function (RETURNS TABLE AS
+        /// RETURN (SELECT ...)) a subquery, a scalar one (RETURNS type AS BEGIN RETURN expr END)
+        /// its expression converted to its type.</summary>
+        private static List<Token> ExpandirFunciones(List<Token> ts, int nivel)
+        {
+            if (DefinicionFuncion == null || nivel > 8) return ts;
+            var r = new List<Token>();
+            for (int i = 0; i < ts.Count; i++)
+            {
+                var t = ts[i];
+                string def = (t.Tipo == TipoToken.Palabra || t.Tipo == TipoToken.Id) && i + 1 < ts.Count && ts[i + 1].EsSim("(") && !(i > 0 && ts[i - 1].EsSim("."))
+                    ? DefinicionFuncion(t.Texto) : null;
+                if (def == null) { r.Add(t); continue; }
+                int c = Cierre(ts, i + 1);
+                var args = new List<List<Token>>();
+                var act = new List<Token>(); int p = 0;
+                for (int j = i + 2; j < c; j++)
+                {
+                    if (ts[j].EsSim("(")) p++;
+                    if (ts[j].EsSim(")")) p--;
+                    if (p == 0 && ts[j].EsSim(",")) { args.Add(act); act = new List<Token>(); continue; }
+                    act.Add(ts[j]);
+                }
+                if (act.Count > 0) args.Add(act);
+                var d = Tokens(def);
+                int devuelve = d.FindIndex(x => x.Es("RETURNS"));
+                var parametros = d.Take(devuelve).Where(x => x.Tipo == TipoToken.Variable).Select(x => x.Texto).ToList();
+                int como = d.FindIndex(devuelve, x => x.Es("AS"));
+                var cuerpo = d.Skip(como + 1).ToList();
+                if (cuerpo.Count > 0 && cuerpo[0].Es("BEGIN")) cuerpo = cuerpo.Skip(1).Take(cuerpo.Count - 2).ToList();
+                if (cuerpo.Count > 0 && cuerpo[0].Es("RETURN")) cuerpo = cuerpo.Skip(1).ToList();
+                while (cuerpo.Count > 2 && cuerpo[0].EsSim("(") && Cierre(cuerpo, 0) == cuerpo.Count - 1) cuerpo = cuerpo.Skip(1).Take(cuerpo.Count - 2).ToList();
+                var sustituido = new List<Token>();
+                foreach (var x in cuerpo)
+                {
+                    int k = x.Tipo == TipoToken.Variable ? parametros.FindIndex(n => n.Equals(x.Texto, StringComparison.OrdinalIgnoreCase)) : -1;
+                    if (k < 0) { sustituido.Add(x); continue; }
+                    sustituido.Add(new Token(TipoToken.Simbolo, "(", x.Espacio));
+                    sustituido.AddRange(k < args.Count ? args[k] : new List<Token> { new Token(TipoToken.Palabra, "NULL") });
+                    sustituido.Add(new Token(TipoToken.Simbolo, ")", ""));
+                }
+                sustituido = ExpandirFunciones(QuitarEsquema(sustituido), nivel + 1);
+                r.Add(new Token(TipoToken.Simbolo, "(", t.Espacio));
+                if (d[devuelve + 1].Es("TABLE")) r.AddRange(sustituido);
+                else
+                {
+                    r.Add(new Token(TipoToken.Palabra, "CONVERT"));
+                    r.Add(new Token(TipoToken.Simbolo, "(", ""));
+                    r.AddRange(d.Skip(devuelve + 1).Take(como - devuelve - 1));
+                    r.Add(new Token(TipoToken.Simbolo, ",", ""));
+                    r.Add(new Token(TipoToken.Simbolo, "("));
+                    r.AddRange(sustituido);
+                    r.Add(new Token(TipoToken.Simbolo, ")", ""));
+                    r.Add(new Token(TipoToken.Simbolo, ")", ""));
+                }
+                r.Add(new Token(TipoToken.Simbolo, ")", ""));
+                i = c;
+            }
+            return r;
         }
 
         /// <summary>[dbo].[X] → [X]; [db].[dbo].[X] → [X].</summary>
@@ -352,7 +451,13 @@ namespace SqlServerStandIn
         private static string TipoItem(List<Token> item, Func<string, string> tipoColumna, Func<string, string> tipoParametro)
         {
             if (item.Count == 0) return null;
-            int como = item.FindLastIndex(t => t.Es("AS"));
+            int como = -1, pc = 0;
+            for (int j = 0; j < item.Count; j++)
+            {
+                if (item[j].EsSim("(")) pc++;
+                else if (item[j].EsSim(")")) pc--;
+                else if (pc == 0 && item[j].Es("AS")) como = j;
+            }
             if (como > 0) item = item.Take(como).ToList();
             while (item.Count > 2 && item[0].EsSim("(") && Cierre(item, 0) == item.Count - 1) item = item.Skip(1).Take(item.Count - 2).ToList();
             if (item.Count == 0) return null;
@@ -373,9 +478,9 @@ namespace SqlServerStandIn
                         int p = 0; var tipo = new List<Token>();
                         for (int j = 2; j < item.Count; j++)
                         {
+                            if (p == 0 && (item[j].EsSim(",") || item[j].EsSim(")"))) break;
                             if (item[j].EsSim("(")) p++;
                             if (item[j].EsSim(")")) p--;
-                            if (p <= 0 && (item[j].EsSim(",") || item[j].EsSim(")"))) break;
                             tipo.Add(item[j]);
                         }
                         return Texto(tipo).Replace(" ", "");

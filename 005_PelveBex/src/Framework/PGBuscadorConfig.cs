@@ -14,7 +14,7 @@ namespace PelveBex
     /// rows come from.
     /// </summary>
     [XmlInclude(typeof(PGConfigBuscadorSQL))]
-    public abstract class PGConfigBuscador : PGObjetoSerializableXML
+    public abstract partial class PGConfigBuscador : PGObjetoSerializableXML
     {
         public enum TipoBusquedaListaIntermedia { NoMostrarLista, BuscarAlSeleccionar, BusquedaCompleta, Abierta, NoConFiltroActivo, Trabajador }
 
@@ -50,7 +50,8 @@ namespace PelveBex
         public bool PermitirSeleccionMultiple { get; set; }
         public int? LimiteResultados { get; set; }
         public TipoBusquedaListaIntermedia BusquedaListaIntermedia { get; set; }
-        public List<ParCombo> ContenidoListaIntermedia { get; set; }
+        /// <summary>The elements chosen in the intermediate list, separated by ';'.</summary>
+        public string ContenidoListaIntermedia { get; set; }
         public AccesoInfoPersonalizada InformacionPersonalizada { get; set; }
 
         /// <summary>The filters in use, one "Title: value" per line, for report headers.</summary>
@@ -61,20 +62,20 @@ namespace PelveBex
             {
                 return string.Join("\n", CamposBusqueda
                     .Where(c => c.Valores != null && c.Valores.Any(v => v != null && v.ToString() != ""))
-                    .Select(c => c.Titulo + ": " + string.Join(", ", c.Valores.Where(v => v != null).Select(v => v is PGRangoFecha ? ((PGRangoFecha)v).FechaInicio + " - " + ((PGRangoFecha)v).FechaFin : v.ToString()))));
+                    .Select(c => c.Titulo + ": " + string.Join(", ", c.Valores.Where(v => v != null).Select(v => v is PGRangoFecha ? ((PGRangoFecha)v).Desde + " - " + ((PGRangoFecha)v).Hasta : v.ToString()))));
             }
         }
     }
 
     /// <summary>A search over a SQL view (VistaSQL).</summary>
-    public class PGConfigBuscadorSQL : PGConfigBuscador
+    public partial class PGConfigBuscadorSQL : PGConfigBuscador
     {
         public string VistaSQL { get; set; }
         public string SQLCondicionPorCamposPersonalizados { get; set; }
     }
 
     /// <summary>A search whose rows a delegate fills into a table.</summary>
-    public class PGConfigBuscadorDataTableDelegate : PGConfigBuscador
+    public partial class PGConfigBuscadorDataTableDelegate : PGConfigBuscador
     {
         public delegate DataTable Delegate_RellenarDataTable(object sender, DataTable tabla);
 
@@ -84,8 +85,37 @@ namespace PelveBex
 
         public DataTable LeerDataTable()
         {
-            DataTable tabla = new DataTable(NombreTabla ?? "Tabla");
+            DataTable tabla = TablaVacia();
             return RellenarDataTable != null ? RellenarDataTable(this, tabla) : tabla;
+        }
+
+        protected virtual DataTable TablaVacia()
+        {
+            return new DataTable(NombreTabla ?? "Tabla");
+        }
+    }
+
+    /// <summary>
+    /// A time-clock search: the delegate fills a copy of Tabla (its columns) for the session's
+    /// workers; Sesion is the main window's session unless one is given.
+    /// </summary>
+    public class PGConfigBuscadorDataTablePresencia : PGConfigBuscadorDataTableDelegate
+    {
+        private PGSesion _Sesion;
+
+        [XmlIgnore]
+        public DataTable Tabla { get; set; }
+
+        [XmlIgnore]
+        public PGSesion Sesion
+        {
+            get { return _Sesion ?? (PGFContenedorCliente.IContenedorCliente == null ? null : PGFContenedorCliente.IContenedorCliente.Sesion); }
+            set { _Sesion = value; }
+        }
+
+        protected override DataTable TablaVacia()
+        {
+            return Tabla == null ? base.TablaVacia() : Tabla.Clone();
         }
     }
 

@@ -15,6 +15,11 @@ namespace PelveBex
     {
         public enum TipoConfiguracion { Nucleo, Modulo, Servicio }
 
+        /// <summary>Throws, with the reason, when a value cannot be used; each configuration checks its own.</summary>
+        public virtual void Validar()
+        {
+        }
+
         public object Clone()
         {
             return Deserializar(GetType(), Serializar());
@@ -38,6 +43,19 @@ namespace PelveBex
         public bool EsMulticentro { get; set; }
         public string NombreCentro { get; set; }
         public ConjuntoRecursos ConjuntoRecursosAUtilizar { get; set; } = ConjuntoRecursos.Nuevos;
+        public string SisinenURL { get; set; }
+        public int SisinenPuerto { get; set; }
+        public string SisinenToken { get; set; }
+
+        public override void Validar()
+        {
+            if (DireccionServidor.Puerto <= 0 || DireccionServidor.Puerto > 65535)
+                throw new Exception("El puerto del servidor debe estar entre 1 y 65535");
+            if (TSegundosComprobacionConexion < 0)
+                throw new Exception("El tiempo de comprobación de la conexión no puede ser negativo");
+            if (MaxResultadosBuscador <= 0)
+                throw new Exception("El número máximo de resultados del buscador debe ser mayor que 0");
+        }
 
         /// <summary>The centre's logo for reports, stored as PNG.</summary>
         [XmlIgnore]

@@ -71,7 +71,11 @@ namespace PelveBex
                 case PGFormatoFecha.HorasYminutos: return "HH:mm";
                 case PGFormatoFecha.Horas: return "HH";
                 case PGFormatoFecha.Mes: return "MMMM";
-                case PGFormatoFecha.Mes_A: return "MMMM yyyy";
+                case PGFormatoFecha.Mes_Año: return "MMMM yyyy";
+                case PGFormatoFecha.Año: return "yyyy";
+                case PGFormatoFecha.FechaHTML5: return "yyyy-MM-ddTHH:mm";
+                case PGFormatoFecha.fechaConMinutosYSegundos: return "dd/MM/yyyy mm:ss";
+                case PGFormatoFecha.FechaHoraCompleto: return "dd/MM/yyyy HH:mm:ss";
                 case PGFormatoFecha.Dia_Mes: return "dd/MM";
                 case PGFormatoFecha.DiaSemana: return "dddd";
                 case PGFormatoFecha.NombreDiaSemanaDdMm: return "dddd dd/MM";
@@ -86,6 +90,17 @@ namespace PelveBex
                 case PGFormatoFecha.Todo: return "dd/MM/yyyy HH:mm:ss.fff";
                 default: return "dd/MM/yyyy";
             }
+        }
+
+        /// <summary>A context-menu item with text, image, tag and, when given, its click handler (the menu does not show the description).</summary>
+        public static ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem CrearMenuItem(string texto, string descripcion, Image imagen, object tag, EventHandler click = null)
+        {
+            ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem item = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem(texto);
+            item.Image = imagen;
+            item.Tag = tag;
+            if (click != null)
+                item.Click += click;
+            return item;
         }
 
         /// <summary>Seconds since 1970-01-01 (the date taken as UTC).</summary>
@@ -184,10 +199,10 @@ namespace PelveBex
             return false;
         }
 
-        /// <summary>True for six hexadecimal pairs joined by the separator (none when it is empty).</summary>
-        public static bool ValidarDireccionMAC(string texto, string separador)
+        /// <summary>True for six hexadecimal pairs joined by the separator.</summary>
+        public static bool ValidarDireccionMAC(string texto, char separador)
         {
-            string sep = Regex.Escape(separador ?? "");
+            string sep = Regex.Escape(separador.ToString());
             return Regex.IsMatch(texto ?? "", "^[0-9A-Fa-f]{2}(" + sep + "[0-9A-Fa-f]{2}){5}$");
         }
 
