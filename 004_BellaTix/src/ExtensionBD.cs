@@ -19,8 +19,6 @@ using BellaTix.SistemaAvisos;
 using BellaTix.TarificacionTelefonica;
 using BellaTix.Zonas;
 using PelveBex;
-using PelveBex.Clases.Areas.PGBuscador;
-using PelveBex.Clases.Areas.PGConfigInforme;
 
 namespace BellaTix
 {

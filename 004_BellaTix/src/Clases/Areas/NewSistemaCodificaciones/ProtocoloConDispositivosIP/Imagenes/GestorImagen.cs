@@ -19,6 +19,9 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
             ARGB1555 = 3,
             JPEG = 4,
             EscalaGrisesFondoNegro = 5,
+            // The reason images name these two as well; TransformarImagen has no conversion for them.
+            BMP = 6,
+            Nativo = 7,
         }
 
         /// <summary>

@@ -1,10 +1,7 @@
 using BellaTix.Clases.NewSistemaCodificaciones.Presencia;
 using BellaTix.SistemaAvisos;
 using BellaTix.ServicioAlarmas;
-using PelveBex.Extensiones.String;
 
-using PelveBex.PGExcepciones;
-using PelveBex.Extensiones.Date;
 using PelveBex;
 using System;
 using BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivosIP.GestionAvisos;
