@@ -86,7 +86,9 @@ namespace BellaTix.Tests
                 using (var dc = new BDDataContext(servidor.CadenaConexion))
                 {
                     var configuracion = new Dispositivo_RFID { CodigoRFID = "0123456789" };
-                    Assert.ThrowsAny<Exception>(() => Recursos.CreacionRecursos.CrearRecurso(dc, "0123456789", "0123456789", -2, configuracion, -1));
+                    var ex = Assert.ThrowsAny<Exception>(() => Recursos.CreacionRecursos.CrearRecurso(dc, "0123456789", "0123456789", -2, configuracion, -1));
+                    Assert.Contains("licencia", ex.Message);
+                    Assert.Empty(dc.GetChangeSet().Inserts);
                 }
             }
         }
