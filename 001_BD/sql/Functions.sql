@@ -15,3 +15,21 @@ RETURN
     SELECT IDZona FROM Hijas
 )
 GO
+-- DarListaGruposTrabajador: the names of the worker's groups (workers' search).
+CREATE FUNCTION [dbo].[DarListaGruposTrabajador] (@idTrabajador int)
+RETURNS nvarchar(1024)
+AS
+BEGIN
+    RETURN (SELECT STRING_AGG(fg.[Nombre], ', ') FROM [dbo].[PREA_Grupo_Trabajador] fgt
+            INNER JOIN [dbo].[PREA_Grupo] fg ON fg.[ID] = fgt.[IDGrupo] WHERE fgt.[IDTrabajador] = @idTrabajador)
+END
+GO
+-- VIS_LeerPersonasEnVisita: the names of the people of the visit (visits' search).
+CREATE FUNCTION [dbo].[VIS_LeerPersonasEnVisita] (@idVisita int)
+RETURNS nvarchar(1024)
+AS
+BEGIN
+    RETURN (SELECT STRING_AGG(fp.[NombreCompleto], ', ') FROM [dbo].[VIS_VisitaPersona] fvp
+            INNER JOIN [dbo].[PAC_Persona] fp ON fp.[ID] = fvp.[IDPersona] WHERE fvp.[IDVisita] = @idVisita)
+END
+GO

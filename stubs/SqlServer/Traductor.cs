@@ -217,6 +217,7 @@ namespace SqlServerStandIn
                     }
                     if (f == "SCOPE_IDENTITY") { r.Add(new Token(TipoToken.Palabra, "last_insert_rowid", t.Espacio)); continue; }
                     if (f == "LEFT" || f == "RIGHT") { r.Add(new Token(TipoToken.Palabra, "TSQL_" + f, t.Espacio)); continue; }
+                    if (f == "STRING_AGG") { r.Add(new Token(TipoToken.Palabra, "group_concat", t.Espacio)); continue; }
                     if (f == "ISNULL") { r.Add(new Token(TipoToken.Palabra, "ifnull", t.Espacio)); continue; }
                     if (f == "COUNT_BIG") { r.Add(new Token(TipoToken.Palabra, "COUNT", t.Espacio)); continue; }
                     if (f == "WITH" && i + 2 < ts.Count && (ts[i + 2].Es("NOLOCK") || ts[i + 2].Es("READUNCOMMITTED") || ts[i + 2].Es("ROWLOCK") || ts[i + 2].Es("UPDLOCK") || ts[i + 2].Es("HOLDLOCK") || ts[i + 2].Es("TABLOCK")))
