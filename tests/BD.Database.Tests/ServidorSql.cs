@@ -48,19 +48,28 @@ namespace BD.Database.Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             });
-            _proceso.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.Error.WriteLine(e.Data); };
-            _proceso.BeginErrorReadLine();
-            string linea;
-            while ((linea = _proceso.StandardOutput.ReadLine()) != null && !linea.Contains("listening")) { }
-            Assert.False(linea == null, "the SQL Server stand-in did not start");
+            try
+            {
+                _proceso.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.Error.WriteLine(e.Data); };
+                _proceso.BeginErrorReadLine();
+                string linea;
+                while ((linea = _proceso.StandardOutput.ReadLine()) != null && !linea.Contains("listening")) { }
+                Assert.False(linea == null, "the SQL Server stand-in did not start");
 
-            // The setting as app.config gives it (connectionStrings, as .NET's settings provider
-            // reads it; Mono's does not within the test domain), with the port of this run.
-            var cadena = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["BD.Properties.Settings.ConexionBD"].ConnectionString);
-            Assert.StartsWith("127.0.0.1", cadena.DataSource);
-            cadena.DataSource = "127.0.0.1," + Puerto;
-            string cargada = BD.Properties.Settings.Default.ConexionBD;
-            BD.Properties.Settings.Default.PropertyValues["ConexionBD"].PropertyValue = cadena.ConnectionString;
+                // The setting as app.config gives it (connectionStrings, as .NET's settings
+                // provider reads it; Mono's does not within the test domain), with the port of
+                // this run.
+                var cadena = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["BD.Properties.Settings.ConexionBD"].ConnectionString);
+                Assert.StartsWith("127.0.0.1", cadena.DataSource);
+                cadena.DataSource = "127.0.0.1," + Puerto;
+                string cargada = BD.Properties.Settings.Default.ConexionBD;
+                BD.Properties.Settings.Default.PropertyValues["ConexionBD"].PropertyValue = cadena.ConnectionString;
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         public void Dispose()
