@@ -133,6 +133,8 @@ namespace SqlServerStandIn
         {
             if (string.IsNullOrEmpty(decl)) return null;
             if (decl.Equals("INTEGER", StringComparison.OrdinalIgnoreCase)) return "int";
+            if (decl.Equals("REAL", StringComparison.OrdinalIgnoreCase)) return "float";
+            if (decl.Equals("REAL_4", StringComparison.OrdinalIgnoreCase)) return "real";
             var p = decl.Split('_');
             if (p.Length == 1) return p[0].ToLowerInvariant();
             return p[0].ToLowerInvariant() + "(" + string.Join(",", p.Skip(1)) + ")";
@@ -144,6 +146,8 @@ namespace SqlServerStandIn
             if (t == null) return "TEXT";
             string n = t.Nombre.ToUpperInvariant();
             if (t.Nombre == "decimal") return n + "_" + t.Precision + "_" + t.Escala;
+            // REAL alone is what SQLite names an expression's floating value (float)
+            if (t.Nombre == "real") return "REAL_4";
             if (t.Largo != 0) return n + "_" + (t.Largo < 0 ? "MAX" : t.Largo.ToString());
             if ((t.Nombre == "datetime2" || t.Nombre == "time") && t.Escala != 7) return n + "_" + t.Escala;
             return n;
@@ -241,7 +245,7 @@ namespace SqlServerStandIn
                     case "year": return (object)(long)(y.Year - x.Year);
                     case "quarter": return (long)((y.Year * 4 + (y.Month - 1) / 3) - (x.Year * 4 + (x.Month - 1) / 3));
                     case "month": return (long)((y.Year * 12 + y.Month) - (x.Year * 12 + x.Month));
-                    case "week": return (long)(((y.Date - y.Date.AddDays(-(int)y.DayOfWeek)) == TimeSpan.Zero ? 0 : 0) + (y.Date.AddDays(-(int)y.DayOfWeek) - x.Date.AddDays(-(int)x.DayOfWeek)).Days / 7);
+                    case "week": return (long)((y.Date.AddDays(-(int)y.DayOfWeek) - x.Date.AddDays(-(int)x.DayOfWeek)).Days / 7);
                     case "day": case "dayofyear": case "weekday": return (long)(y.Date - x.Date).Days;
                     case "hour": return (long)Math.Floor((Trunc(y, TimeSpan.TicksPerHour) - Trunc(x, TimeSpan.TicksPerHour)).TotalHours + 0.5);
                     case "minute": return (long)Math.Round((Trunc(y, TimeSpan.TicksPerMinute) - Trunc(x, TimeSpan.TicksPerMinute)).TotalMinutes);

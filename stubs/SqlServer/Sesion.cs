@@ -289,7 +289,6 @@ namespace SqlServerStandIn
                     r.Done(0x11, k == "INSERT" ? 0xC3 : k == "UPDATE" ? 0xC5 : k == "DELETE" ? 0xC4 : 0xC1, Math.Max(0, filas), done);
                 }
             }
-            if (k == "UPDATE" || k == "INSERT" || k == "DELETE") { }
         }
 
         private string TipoParametro(string nombre)

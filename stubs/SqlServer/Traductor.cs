@@ -239,7 +239,6 @@ namespace SqlServerStandIn
                 }
                 if (t.EsSim("+") && r.Count > 0 && sig != null && (EsTextoExpr(r, r.Count - 1, esTexto) || esTexto(sig) || sig.Tipo == TipoToken.Cadena))
                 { r.Add(new Token(TipoToken.Simbolo, "||", t.Espacio)); continue; }
-                if (t.EsSim("+=") || t.EsSim("-=")) { r.Add(t); continue; }
                 r.Add(t);
             }
             // DELETE [X] WHERE ... / INSERT [X] (...)
