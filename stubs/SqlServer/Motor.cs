@@ -134,6 +134,7 @@ namespace SqlServerStandIn
             if (string.IsNullOrEmpty(decl)) return null;
             if (decl.Equals("INTEGER", StringComparison.OrdinalIgnoreCase)) return "int";
             if (decl.Equals("REAL", StringComparison.OrdinalIgnoreCase)) return "float";
+            if (decl.Equals("SQL_VARIANT", StringComparison.OrdinalIgnoreCase)) return "sql_variant";
             if (decl.Equals("REAL_4", StringComparison.OrdinalIgnoreCase)) return "real";
             var p = decl.Split('_');
             if (p.Length == 1) return p[0].ToLowerInvariant();

@@ -194,7 +194,12 @@ namespace SqlServerStandIn
             if (Nombre == "rowversion" || Nombre == "binary" || Nombre == "varbinary" || Nombre == "image")
                 datos = v as byte[] ?? Encoding.UTF8.GetBytes(Convert.ToString(v, Inv));
             else
-                datos = Encoding.Unicode.GetBytes(ATexto(v));
+            {
+                string texto = ATexto(v);
+                // char(n)/nchar(n) keep their length, padded with spaces
+                if ((Nombre == "char" || Nombre == "nchar") && Largo > 0 && texto.Length < Largo) texto = texto.PadRight(Largo);
+                datos = Encoding.Unicode.GetBytes(texto);
+            }
             if (Plp)
             {
                 r.I64(datos.Length);
