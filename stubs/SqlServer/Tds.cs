@@ -16,6 +16,7 @@ namespace SqlServerStandIn
         private Sesion _sesion;
         private int _tamPaquete = 4096;
         private string _bd = "master";
+        private bool _reinicioPendiente;
 
         public ConexionTds(TcpClient cliente, Motor motor)
         {
@@ -34,7 +35,7 @@ namespace SqlServerStandIn
                     byte tipo; byte estado;
                     byte[] msg = LeerMensaje(out tipo, out estado);
                     if (msg == null) break;
-                    if ((estado & 0x08) != 0) _sesion.Reiniciar();
+                    if ((estado & 0x08) != 0) { _sesion.Reiniciar(); _reinicioPendiente = true; }
                     switch (tipo)
                     {
                         case 0x12: Enviar(RespuestaPrelogin()); break;
@@ -90,6 +91,16 @@ namespace SqlServerStandIn
         /// <summary>Sends a whole response as type-4 packets of the negotiated size.</summary>
         public void Enviar(byte[] datos, byte tipo = 0x04)
         {
+            if (_reinicioPendiente)
+            {
+                // ENVCHANGE 18: the connection was reset, as the request's header asked
+                byte[] ack = { 0xE3, 3, 0, 18, 0, 0 };
+                byte[] todo = new byte[ack.Length + datos.Length];
+                Buffer.BlockCopy(ack, 0, todo, 0, ack.Length);
+                Buffer.BlockCopy(datos, 0, todo, ack.Length, datos.Length);
+                datos = todo;
+                _reinicioPendiente = false;
+            }
             int max = _tamPaquete - 8;
             int pos = 0; byte id = 1;
             do
