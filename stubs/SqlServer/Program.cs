@@ -3,10 +3,12 @@
 // run unchanged. The data is kept in SQLite (Microsoft.Data.Sqlite); the T-SQL that is sent is
 // translated (Traductor.cs). Every result comes from the data.
 //
-//   dotnet run --project stubs/SqlServer -- --port 14330 --db /tmp/x.db --schema 001_BD/sql/Schema.sql
-//       [--schema 001_BD/sql/Functions.sql] [--seed 001_BD/sql/Seed.sql]
+//   dotnet run --project stubs/SqlServer -- --port 14330 --db /tmp/carehome.db
+//       --schema 001_BD/sql/Schema.sql --schema 001_BD/sql/SchemaExtra.sql
+//       --schema 001_BD/sql/Functions.sql --seed 001_BD/sql/Seed.sql
 //
 // The schema scripts (in their order), then the seed script, run when the database file is new.
+// Any user name and password are accepted. SQLSTANDIN_TRAZA=1 in the environment logs what is sent.
 using System;
 using System.IO;
 using System.Net;
@@ -44,8 +46,8 @@ namespace SqlServerStandIn
                     {
                         foreach (string lote in Sesion.PartirLotes(File.ReadAllText(script)))
                             sesion.EjecutarLote(lote, null, new Respuesta(null));
+                        Console.WriteLine("ran " + script + (sesion.Errores > 0 ? " (" + sesion.Errores + " batches failed, see above)" : ""));
                     }
-                    Console.WriteLine("ran " + script);
                 }
             }
 

@@ -17,6 +17,8 @@ namespace SqlServerStandIn
         private static long _siguienteTransaccion = 1;
         private bool _fmtOnly, _navegacion;
         public int DateFirst = 7;
+        /// <summary>How many batches of this session ended in an error.</summary>
+        public int Errores;
         private string _ordenFecha = "mdy";
         private Dictionary<string, KeyValuePair<object, string>> _parametros = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, KeyValuePair<object, string>> _variables = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
@@ -139,6 +141,7 @@ namespace SqlServerStandIn
             catch (Exception e)
             {
                 var err = Traducir(e);
+                Errores++;
                 Console.Error.WriteLine("error " + err.Numero + ": " + err.Message + "\n  in: " + sql);
                 r.Error(err.Numero, err.Message, 16);
                 if (enProc) { r.EstadoRetorno(0); r.Done(0x02, 0, 0, 0xFE); }
