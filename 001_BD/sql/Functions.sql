@@ -33,3 +33,15 @@ BEGIN
             INNER JOIN [dbo].[PAC_Persona] fp ON fp.[ID] = fvp.[IDPersona] WHERE fvp.[IDVisita] = @idVisita)
 END
 GO
+-- PAC_TipoPersona: what the person is, as the accesses' last-zone report filters it (LIKE
+-- 'Trabajador', 'Cliente', 'Visita'): worker, client, or a person of a visit.
+CREATE FUNCTION [dbo].[PAC_TipoPersona] (@idPersona int)
+RETURNS varchar(255)
+AS
+BEGIN
+    RETURN (SELECT CASE WHEN EXISTS (SELECT 1 FROM [dbo].[TRA_Trabajador] ft WHERE ft.[IDPersona] = @idPersona) THEN 'Trabajador'
+                        WHEN EXISTS (SELECT 1 FROM [dbo].[CLI_Cliente] fc WHERE fc.[IDPersona] = @idPersona) THEN 'Cliente'
+                        WHEN EXISTS (SELECT 1 FROM [dbo].[VIS_VisitaPersona] fv WHERE fv.[IDPersona] = @idPersona) THEN 'Visita'
+                   END)
+END
+GO
