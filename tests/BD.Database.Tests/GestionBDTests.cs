@@ -1,3 +1,10 @@
+using System.Collections.Generic;
+using System.Data.Linq;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using BD;
 using System.Data.SqlClient;
 using InterfazBD;
 using Xunit;
@@ -18,6 +25,39 @@ namespace BD.Database.Tests
             Assert.Equal(GestionBD.GetVersionDesdeString("39.8.8"),
                          GestionBD.LeerVersionBD(cadena.DataSource, cadena.InitialCatalog, cadena.UserID, cadena.Password));
             Assert.Equal("FENBENIA_RETAIL", GestionBD.LeerTipoBD());
+        }
+
+        [Fact]
+        public void ActualizarBD_DaIconoYTamanyoALasImagenesQueNoLosTienen()
+        {
+            byte[] png;
+            using (var bmp = new Bitmap(64, 48))
+            using (var ms = new MemoryStream())
+            {
+                bmp.Save(ms, ImageFormat.Png);
+                png = ms.ToArray();
+            }
+            int id;
+            using (var bd = new BDDataContext())
+            {
+                var imagen = new PAC_Imagen { Nombre = "plano", Formato = "png", Imagen = new Binary(png) };
+                bd.PAC_Imagens.InsertOnSubmit(imagen);
+                bd.SubmitChanges();
+                id = imagen.ID;
+            }
+
+            var cadena = new SqlConnectionStringBuilder(BD.Properties.Settings.Default.ConexionBD);
+            Dictionary<int, List<string>> mensajes;
+            Assert.True(GestionBD.ActualizarBD(cadena.DataSource, cadena.InitialCatalog, cadena.UserID, cadena.Password, out mensajes),
+                        string.Join(" / ", mensajes[-1]));
+
+            using (var bd = new BDDataContext())
+            {
+                var imagen = bd.PAC_Imagens.Single(i => i.ID == id);
+                Assert.NotNull(imagen.Icono32);
+                Assert.Equal(64, imagen.TamX);
+                Assert.Equal(48, imagen.TamY);
+            }
         }
     }
 }
