@@ -7,7 +7,6 @@ using BD;
 using log4net.Core;
 using System.Collections;
 using System.Data;
-using System.Deployment.Application;
 using System.Data.Linq.Mapping;
 using System.Collections.Concurrent;
 using System.Drawing;

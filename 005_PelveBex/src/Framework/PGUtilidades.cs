@@ -45,6 +45,9 @@ namespace PelveBex
         {
             if (imagen == null) return null;
             Bitmap bmp = new Bitmap(tamaño.Width, tamaño.Height);
+            // The copy keeps the image's resolution (96 dpi when it has none), so icons drawn on it
+            // at that resolution come out pixel for pixel.
+            bmp.SetResolution(imagen.HorizontalResolution > 0 ? imagen.HorizontalResolution : 96, imagen.VerticalResolution > 0 ? imagen.VerticalResolution : 96);
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
