@@ -20,6 +20,15 @@ namespace PelveBex
         {
         }
 
+        /// <summary>
+        /// Adjusts the editor that shows this configuration (e.g. hides the fields that do not
+        /// apply, on the server or on a client); true when it can be edited there.
+        /// </summary>
+        public virtual bool InicializarConfiguracion(GestorClase gc, bool contextoServidor)
+        {
+            return true;
+        }
+
         public object Clone()
         {
             return Deserializar(GetType(), Serializar());

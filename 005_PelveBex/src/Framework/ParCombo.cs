@@ -24,20 +24,4 @@ namespace PelveBex
             return Texto;
         }
     }
-
-    /// <summary>A device parameter and its value, as stored in resource configurations.</summary>
-    [Serializable]
-    public class ParConfig
-    {
-        public ParConfig() { }
-
-        public ParConfig(int idParametro, string valor)
-        {
-            IDParametro = idParametro;
-            Valor = valor;
-        }
-
-        public int IDParametro { get; set; }
-        public string Valor { get; set; }
-    }
 }
