@@ -1,7 +1,6 @@
 using BD;
 using PelveBex;
 using PelveBex.SCN;
-using PlugIns;
 
 namespace BellaTix.Zonas
 {

@@ -1,7 +1,6 @@
 using BD;
 using PelveBex;
 using PelveBex.SCN;
-using PlugIns;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -6,7 +6,6 @@ using BD;
 using System.Drawing;
 using System.Xml.Linq;
 using PelveBex;
-using PelveBex.ExtensionesGDI;
 using PelveBex.SCN;
 
 namespace BellaTix.Zonas
@@ -107,7 +106,7 @@ namespace BellaTix.Zonas
 
     }
 
-    public class PAVisorPlano : SCN.SCNVisor
+    public class PAVisorPlano : SCNVisor
     {
         List<BD.PLA_Zona> _BDZonas;
 
