@@ -23,6 +23,7 @@ namespace SqlServerStandIn
         public readonly string Ruta;
         private Dictionary<string, string> _tiposColumna;
         private HashSet<string> _tablas;
+        private Dictionary<string, string> _funciones;
         private readonly object _cerrojo = new object();
 
         public Motor(string ruta)
@@ -62,11 +63,14 @@ namespace SqlServerStandIn
             var c = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = Ruta, DefaultTimeout = 60, Pooling = false }.ToString());
             c.Open();
             Ejecutar(c, "PRAGMA busy_timeout=60000");
+            // SQL Server's case-insensitive collation: also for letters beyond ASCII (É = é), and
+            // trailing spaces do not count
+            c.CreateCollation("NOCASE", (a, b) => string.Compare(a.TrimEnd(' '), b.TrimEnd(' '), CultureInfo.InvariantCulture, CompareOptions.IgnoreCase));
             Funciones.Registrar(c, sesion, this);
             return c;
         }
 
-        public void Invalidar() { lock (_cerrojo) { _tiposColumna = null; _tablas = null; } }
+        public void Invalidar() { lock (_cerrojo) { _tiposColumna = null; _tablas = null; _funciones = null; } }
 
         private void Cargar(SqliteConnection c)
         {
@@ -81,10 +85,15 @@ namespace SqlServerStandIn
                     tipos[rd.GetString(0) + "." + rd.GetString(1)] = t;
                     if (!tipos.ContainsKey(rd.GetString(1))) tipos[rd.GetString(1)] = t;
                 }
-            using (var cmd = new SqliteCommand("SELECT nombre FROM __tsql_objeto", c))
+            var funciones = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            using (var cmd = new SqliteCommand("SELECT nombre, tipo, definicion FROM __tsql_objeto", c))
             using (var rd = cmd.ExecuteReader())
-                while (rd.Read()) tablas.Add(rd.GetString(0));
-            _tiposColumna = tipos; _tablas = tablas;
+                while (rd.Read())
+                {
+                    tablas.Add(rd.GetString(0));
+                    if (rd.GetString(1) == "FUNCTION") funciones[rd.GetString(0)] = rd.GetString(2);
+                }
+            _tiposColumna = tipos; _tablas = tablas; _funciones = funciones;
         }
 
         /// <summary>T-SQL type of a column (by name, or table.name), from the declared types.</summary>
@@ -96,6 +105,17 @@ namespace SqlServerStandIn
                 string t;
                 if (!_tiposColumna.TryGetValue(nombre, out t)) return null;
                 return TipoDeclarado(t);
+            }
+        }
+
+        /// <summary>The definition (after its name) of a function made with CREATE FUNCTION.</summary>
+        public string Funcion(SqliteConnection c, string nombre)
+        {
+            lock (_cerrojo)
+            {
+                if (_funciones == null) Cargar(c);
+                string d;
+                return _funciones.TryGetValue(nombre, out d) ? d : null;
             }
         }
 
@@ -146,6 +166,8 @@ namespace SqlServerStandIn
                 string t = Math.Round(Convert.ToDouble(a[0] is string ? TipoSql.ADecimal(a[0]) : a[0], Inv), dec, MidpointRounding.AwayFromZero).ToString("F" + dec, Inv);
                 return t.Length > largo ? new string('*', largo) : t.PadLeft(largo);
             }, true);
+            c.CreateFunction("like", (object p, object v) => Like(p, v, null), true);
+            c.CreateFunction("like", (object p, object v, object e) => Like(p, v, e), true);
             c.CreateFunction("GETDATE", () => DateTime.Now.ToString(TipoSql.FormatoFecha, Inv), true);
             c.CreateFunction("SYSDATETIME", () => DateTime.Now.ToString(TipoSql.FormatoFecha, Inv), true);
             c.CreateFunction("GETUTCDATE", () => DateTime.UtcNow.ToString(TipoSql.FormatoFecha, Inv), true);
@@ -235,6 +257,34 @@ namespace SqlServerStandIn
                 if (n.StartsWith("dbo.", StringComparison.OrdinalIgnoreCase)) n = n.Substring(4);
                 return m.Existe(c, n) ? (object)(long)(StringComparer.OrdinalIgnoreCase.GetHashCode(n) & 0x7FFFFFFF) : null;
             }, true);
+        }
+
+        /// <summary>LIKE as SQL Server's case-insensitive collation compares: % _ [abc] [^a-z], ESCAPE.</summary>
+        private static object Like(object patron, object valor, object escape)
+        {
+            if (Nulo(patron) || Nulo(valor)) return null;
+            string p = TipoSql.ATexto(patron), v = TipoSql.ATexto(valor);
+            char? esc = Nulo(escape) ? (char?)null : TipoSql.ATexto(escape)[0];
+            var re = new StringBuilder("^");
+            for (int i = 0; i < p.Length; i++)
+            {
+                char ch = p[i];
+                if (esc.HasValue && ch == esc.Value && i + 1 < p.Length) { re.Append(Regex.Escape(p[++i].ToString())); continue; }
+                if (ch == '%') re.Append(".*");
+                else if (ch == '_') re.Append('.');
+                else if (ch == '[')
+                {
+                    int f = p.IndexOf(']', i + 1);
+                    if (f < 0) { re.Append(Regex.Escape("[")); continue; }
+                    string conjunto = p.Substring(i + 1, f - i - 1);
+                    re.Append('[').Append(conjunto.StartsWith("^") ? "^" + conjunto.Substring(1).Replace("\\", "\\\\") : conjunto.Replace("\\", "\\\\")).Append(']');
+                    i = f;
+                }
+                else re.Append(Regex.Escape(ch.ToString()));
+            }
+            re.Append('$');
+            var opciones = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant | RegexOptions.Singleline;
+            return Regex.IsMatch(v, re.ToString(), opciones) || Regex.IsMatch(v.TrimEnd(' '), re.ToString(), opciones) ? 1L : 0L;
         }
 
         private static string Izq(string s, int n) => s.Substring(0, Math.Max(0, Math.Min(n, s.Length)));
