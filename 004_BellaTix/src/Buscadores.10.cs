@@ -18,7 +18,7 @@ namespace BellaTix
                 /// only to pick the profile in force. They are not stored here, so subclasses that
                 /// need the period must set their own period fields.
                 /// </summary>
-                public ClasePresenciaBasica(BD.TRA_Trabajador trabajador, DateTime? fechaIni, DateTime? fechaFin)
+                public ClasePresenciaBasica(BD.TRA_Trabajador trabajador, DateTime? fechaIni = null, DateTime? fechaFin = null)
                 {
                     Trabajador = trabajador.NombreCompleto;
                     IDTrabajador = trabajador.IDPersona;

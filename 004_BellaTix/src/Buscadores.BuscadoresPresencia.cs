@@ -237,7 +237,7 @@ namespace BellaTix
 
             public static PelveBex.PGConfigBuscadorDataTablePresencia BuscadorBasicoPresencia(string titulo, string descripcion,
                 string nombreTabla, PGConfigBuscadorDataTableDelegate.Delegate_RellenarDataTable funcion,
-                string nombreCampoFecha, PGFormatoFecha formatoFecha)
+                string nombreCampoFecha, PGFormatoFecha formatoFecha = PGFormatoFecha.Fecha)
             {
                 PGConfigBuscadorDataTablePresencia buscador = new PGConfigBuscadorDataTablePresencia();
 

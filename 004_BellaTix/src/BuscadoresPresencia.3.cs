@@ -9,7 +9,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using static BD.BDDataContext;
-using static PelveBex.Clases.Areas.PGBuscador.PGConfigBuscadorDataTablePresencia;
+using static PelveBex.PGConfigBuscadorDataTablePresencia;
 using System.Data.Linq;
 using BellaTix.Properties;
 
