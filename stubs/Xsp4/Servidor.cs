@@ -65,7 +65,9 @@ namespace Xsp4
                 while (_Escucha.IsListening)
                 {
                     HttpListenerContext contexto = _Escucha.GetContext();
-                    ThreadPool.QueueUserWorkItem(_ => Atender(contexto));
+                    // One thread per request: Response.End aborts the request's thread, which
+                    // Mono does not reliably reset on a thread-pool thread.
+                    new Thread(() => Atender(contexto)) { IsBackground = true }.Start();
                 }
             }) { IsBackground = true }.Start();
         }

@@ -1,17 +1,50 @@
+using System.Data.SqlClient;
+using PelveBex;
+
 namespace InterfazWEB.Tests
 {
     /// <summary>
-    /// The user and report the tests use, in the stand-in database.
+    /// What the tests find in the stand-in database (tables from Esquema.sql): a user with the
+    /// administrator profile, a second user, and a report over the users filtered by login.
     /// </summary>
     public static class Datos
     {
         public const string Usuario = "web.prueba";
         public const string Password = "clave.prueba";
+        public const string OtroUsuario = "otra.persona";
         public const string Informe = "Informe web de prueba";
-        public const string FilaInforme = "web.prueba";
 
-        public static void Sembrar()
+        public static void Sembrar(string conexion)
         {
+            PGConfigBuscadorSQL vista = new PGConfigBuscadorSQL() { VistaSQL = "SELECT ID, Login, Nombre FROM PGT_Usuario", CampoID = "ID" };
+            vista.CamposResultado.Add(new PGCampoResultado("Login", "Usuario"));
+            vista.CamposResultado.Add(new PGCampoResultado("Nombre", "Nombre"));
+            vista.CamposBusqueda.Add(new PGCampoBusqueda_Cadena("Login", "Usuario"));
+
+            PGConfigInforme informe = new PGConfigInforme() { Titulo = Informe };
+            informe.CamposBusqueda.Add(new PGCampoBusquedaInforme("Login", PGCampoBusqueda.TipoOperadorCampoBusqueda.Contiene, "web", true) { Titulo = "Usuario" });
+            informe.CamposResultado.Add(new PGCampoResultadoInforme() { Campo = "Login", Mostrar = true, Posicion = 0 });
+            informe.CamposResultado.Add(new PGCampoResultadoInforme() { Campo = "Nombre", Mostrar = true, Posicion = 1 });
+
+            Ejecutar(conexion, "INSERT INTO PGT_Seccion (ID, Nombre) VALUES (1, N'Presencia')");
+            Ejecutar(conexion, "INSERT INTO PGT_Modulo (ID, Nombre, IDSeccion) VALUES (11000, N'Presencia', 1)");
+            Ejecutar(conexion, "INSERT INTO PGT_Perfil (ID, Nombre) VALUES (-1, N'Administrador')");
+            Ejecutar(conexion, "INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Usuario web')", Usuario, PGContraseña.Encriptar(Password));
+            Ejecutar(conexion, "INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Otra persona')", OtroUsuario, PGContraseña.Encriptar(Password));
+            Ejecutar(conexion, "INSERT INTO PGT_Usuario_Perfil (IDUsuario, IDPerfil) SELECT ID, -1 FROM PGT_Usuario WHERE Login = @p0", Usuario);
+            Ejecutar(conexion, "INSERT INTO PGT_Vista (ID, Nombre, IDModulo, Configuracion) VALUES (1, N'Usuarios', 11000, @p0)", vista.Serializar());
+            Ejecutar(conexion, "INSERT INTO PGT_Informe (Nombre, Descripcion, IDVista, Configuracion) VALUES (@p0, N'', 1, @p1)", Informe, informe.Serializar());
+        }
+
+        static void Ejecutar(string conexion, string sql, params object[] valores)
+        {
+            using (SqlConnection c = new SqlConnection(conexion))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valores[i]);
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
         }
     }
 }

@@ -36,15 +36,13 @@ namespace InterfazWEB.Tests
             _Temporal = Path.Combine(Path.GetTempPath(), "InterfazWEB.Tests." + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_Temporal);
 
-            // SQL Server stand-in with the schema that ships with 001_BD
+            // SQL Server stand-in with the portal's tables (Esquema.sql) and the tests' data
             int puertoBD = PuertoLibre();
             string standin = Path.Combine(Raiz, "stubs", "SqlServer", "bin", configuracion, "net10.0", "SqlServer.dll");
-            string sql = Path.Combine(Raiz, "001_BD", "sql");
-            string semilla = Path.Combine(sql, "Seed.sql");
-            _BD = Arrancar("dotnet", $"\"{standin}\" --port {puertoBD} --db \"{Path.Combine(_Temporal, "bd.db")}\" --schema \"{Path.Combine(sql, "Schema.sql")}\""
-                + (File.Exists(semilla) ? $" --seed \"{semilla}\"" : ""));
+            _BD = Arrancar("dotnet", $"\"{standin}\" --port {puertoBD} --db \"{Path.Combine(_Temporal, "bd.db")}\" --schema \"{Path.Combine(salida, "Esquema.sql")}\"");
             Esperar(() => { using (TcpClient c = new TcpClient()) { c.Connect(IPAddress.Loopback, puertoBD); } }, _BD);
             Conexion = $"Data Source=127.0.0.1,{puertoBD};Initial Catalog=BellaTix;User ID=sa;Password=sa";
+            Datos.Sembrar(Conexion);
 
             // The site root, its web.config pointing at that database
             string web = Path.Combine(Raiz, "003_InterfazWEB", "web");

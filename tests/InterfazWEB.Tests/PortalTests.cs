@@ -16,7 +16,6 @@ namespace InterfazWEB.Tests
         public PortalTests(Portal portal)
         {
             _Portal = portal;
-            Datos.Sembrar();
         }
 
         [Fact]
@@ -84,7 +83,9 @@ namespace InterfazWEB.Tests
 
             Assert.Equal("/Forms/FormInformes.aspx", n.Pagina);
             Assert.Contains(Datos.Informe, n.Html);
-            Assert.Contains(Datos.FilaInforme, n.Html);
+            // the report's filter (login containing "web") is applied to the rows of its view
+            Assert.Matches("<td[^>]*>" + Datos.Usuario + "</td>", n.Html);
+            Assert.DoesNotContain(Datos.OtroUsuario, n.Html);
         }
     }
 }
