@@ -4,8 +4,9 @@ using PelveBex;
 namespace InterfazWEB.Tests
 {
     /// <summary>
-    /// What the tests find in the stand-in database (tables from Esquema.sql): a user with the
-    /// administrator profile, a second user, and a report over the users filtered by login.
+    /// What the tests find in the stand-in database (001_BD/sql, whose seed holds the
+    /// administrators' profile -1): a user with that profile, a second user without a profile,
+    /// and a report over the users filtered by login.
     /// </summary>
     public static class Datos
     {
@@ -28,7 +29,6 @@ namespace InterfazWEB.Tests
 
             Ejecutar(conexion, "INSERT INTO PGT_Seccion (ID, Nombre) VALUES (1, N'Presencia')");
             Ejecutar(conexion, "INSERT INTO PGT_Modulo (ID, Nombre, IDSeccion) VALUES (11000, N'Presencia', 1)");
-            Ejecutar(conexion, "INSERT INTO PGT_Perfil (ID, Nombre) VALUES (-1, N'Administrador')");
             Ejecutar(conexion, "INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Usuario web')", Usuario, PGContraseña.Encriptar(Password));
             Ejecutar(conexion, "INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Otra persona')", OtroUsuario, PGContraseña.Encriptar(Password));
             Ejecutar(conexion, "INSERT INTO PGT_Usuario_Perfil (IDUsuario, IDPerfil) SELECT ID, -1 FROM PGT_Usuario WHERE Login = @p0", Usuario);

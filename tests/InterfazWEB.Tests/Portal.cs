@@ -36,10 +36,11 @@ namespace InterfazWEB.Tests
             _Temporal = Path.Combine(Path.GetTempPath(), "InterfazWEB.Tests." + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_Temporal);
 
-            // SQL Server stand-in with the portal's tables (Esquema.sql) and the tests' data
+            // SQL Server stand-in with 001_BD's schema and seed, and the tests' data
             int puertoBD = PuertoLibre();
             string standin = Path.Combine(Raiz, "stubs", "SqlServer", "bin", configuracion, "net10.0", "SqlServer.dll");
-            _BD = Arrancar("dotnet", $"\"{standin}\" --port {puertoBD} --db \"{Path.Combine(_Temporal, "bd.db")}\" --schema \"{Path.Combine(salida, "Esquema.sql")}\"");
+            string sql = Path.Combine(Raiz, "001_BD", "sql");
+            _BD = Arrancar("dotnet", $"\"{standin}\" --port {puertoBD} --db \"{Path.Combine(_Temporal, "bd.db")}\" --schema \"{Path.Combine(sql, "Schema.sql")}\" --seed \"{Path.Combine(sql, "Seed.sql")}\"");
             Esperar(() => { using (TcpClient c = new TcpClient()) { c.Connect(IPAddress.Loopback, puertoBD); } }, _BD);
             Conexion = $"Data Source=127.0.0.1,{puertoBD};Initial Catalog=BellaTix;User ID=sa;Password=sa";
             Datos.Sembrar(Conexion);
