@@ -6,13 +6,14 @@ namespace InterfazWEB.Tests
     /// <summary>
     /// What the tests find in the stand-in database (001_BD/sql, whose seed holds the
     /// administrators' profile -1): a user with that profile, a second user without a profile,
-    /// and a report over the users filtered by login.
+    /// one whose password a test changes, and a report over the users filtered by login.
     /// </summary>
     public static class Datos
     {
         public const string Usuario = "web.prueba";
         public const string Password = "clave.prueba";
         public const string OtroUsuario = "otra.persona";
+        public const string UsuarioCambioPassword = "cambio.clave";
         public const string Informe = "Informe web de prueba";
 
         public static void Sembrar(string conexion)
@@ -31,6 +32,7 @@ namespace InterfazWEB.Tests
             Ejecutar(conexion, "INSERT INTO PGT_Modulo (ID, Nombre, IDSeccion) VALUES (11000, N'Presencia', 1)");
             Ejecutar(conexion, "INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Usuario web')", Usuario, PGContraseña.Encriptar(Password));
             Ejecutar(conexion, "INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Otra persona')", OtroUsuario, PGContraseña.Encriptar(Password));
+            Ejecutar(conexion, "INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Cambio de clave')", UsuarioCambioPassword, PGContraseña.Encriptar(Password));
             Ejecutar(conexion, "INSERT INTO PGT_Usuario_Perfil (IDUsuario, IDPerfil) SELECT ID, -1 FROM PGT_Usuario WHERE Login = @p0", Usuario);
             Ejecutar(conexion, "INSERT INTO PGT_Vista (ID, Nombre, IDModulo, Configuracion) VALUES (1, N'Usuarios', 11000, @p0)", vista.Serializar());
             Ejecutar(conexion, "INSERT INTO PGT_Informe (Nombre, Descripcion, IDVista, Configuracion) VALUES (@p0, N'', 1, @p1)", Informe, informe.Serializar());

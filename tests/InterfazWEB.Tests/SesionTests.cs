@@ -58,5 +58,17 @@ namespace InterfazWEB.Tests
 
             Assert.Empty(acceso.ListaInformes);
         }
+
+        [Fact]
+        public void ElPasswordCambiadoEsElQueEntraDespues()
+        {
+            AccesoDatos acceso = NuevoAcceso();
+            acceso.OnIniciarSesion(Datos.UsuarioCambioPassword, Datos.Password);
+
+            Assert.Equal("Cambio realizado correctamente.", acceso.OnCambiarPassword("clave.nueva"));
+
+            Assert.Throws<Exception>(() => NuevoAcceso().OnIniciarSesion(Datos.UsuarioCambioPassword, Datos.Password));
+            NuevoAcceso().OnIniciarSesion(Datos.UsuarioCambioPassword, "clave.nueva");
+        }
     }
 }
