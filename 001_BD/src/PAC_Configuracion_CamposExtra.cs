@@ -24,7 +24,15 @@ namespace BD
 		    Fecha,
 		    FechaHora,
 		    ListaValores,
-		    Texto
+		    Texto,
+		    // Names of the same types in BellaTix's editors (later versions of this enum).
+		    eBooleano = Booleano, Bool = Booleano, SiNo = Booleano,
+		    eDecimal = Decimal,
+		    eEntero = Entero, Numero = Entero,
+		    eFecha = Fecha,
+		    eFechaHora = FechaHora,
+		    eLista = ListaValores, Lista = ListaValores, Combo = ListaValores,
+		    eTexto = Texto, Telefono = Texto, Itinerario = Texto, TipoBateria = Texto
 		}
 
 		/// <summary>

@@ -15,7 +15,7 @@ namespace BD
 	/// PGT_Perfil, not on the group itself.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TRA_GrupoTrabajador")]
-	public class TRA_GrupoTrabajador : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class TRA_GrupoTrabajador : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		public enum EnumTipoSistema
 		{
