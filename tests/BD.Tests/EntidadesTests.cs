@@ -96,5 +96,29 @@ namespace BD.Tests
                 }
             }
         }
+
+        // SAAviso sends notices to the supervisors of the worker type of its destinations: a
+        // worker's type is that of its group, and GetListaTrabajadores(true) leaves out workers
+        // whose person is no longer active.
+        [Fact]
+        public void TipoDelTrabajadorPorSuGrupoYSoloTrabajadoresActivos()
+        {
+            var enfermera = new SBA_TipoTrabajador { ID = (int)SBA_TipoTrabajador.EnumTipoSistema.Enfermera };
+            var perfil = new PGT_Perfil { ID = 7 };
+            var grupo = new TRA_GrupoTrabajador { PGT_Perfil = perfil, SBA_TipoTrabajador = enfermera };
+            var activo = Trabajador(1, perfil, true);
+            Trabajador(2, perfil, false);
+
+            Assert.Same(enfermera, activo.GetTipoTrabajador());
+            Assert.Equal(new[] { 1, 2 }, grupo.GetListaTrabajadores());
+            Assert.Equal(new[] { 1 }, grupo.GetListaTrabajadores(true));
+        }
+
+        private static TRA_Trabajador Trabajador(int id, PGT_Perfil perfil, bool activo)
+        {
+            var usuario = new PGT_Usuario { ID = id };
+            usuario.PGT_Usuario_Perfils.Add(new PGT_Usuario_Perfil { PGT_Perfil = perfil });
+            return new TRA_Trabajador { PAC_Persona = new PAC_Persona { ID = id, Activo = activo }, PGT_Usuario = usuario };
+        }
     }
 }
