@@ -964,6 +964,7 @@ CREATE TABLE [dbo].[PAC_Persona] (
     [NSS] NVarChar(50) NULL,
     [PIN] NChar(4) NULL,
     [Apellidos] AS (case when [Apellido2] IS NULL then [Apellido1] else ([Apellido1]+' ')+[Apellido2] end),
+    [Activo] Bit NOT NULL,
     CONSTRAINT [PK_PAC_Persona] PRIMARY KEY ([ID])
 )
 GO
@@ -981,6 +982,46 @@ CREATE TABLE [dbo].[PAC_ReglaCalendario] (
     [IDTipoDia] Int NULL,
     [Observaciones] NVarChar(50) NULL,
     CONSTRAINT [PK_PAC_ReglaCalendario] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[PAC_TelefonosCentro] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [Nombre] NVarChar(100) NOT NULL,
+    [Telefono] NVarChar(50) NOT NULL,
+    [FavoritoParaClientes] Bit NOT NULL,
+    [VisibleParaClientes] Bit NOT NULL,
+    CONSTRAINT [PK_PAC_TelefonosCentro] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[PAC_TelefonosCentro_Cliente] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDTelefonoCentro] Int NOT NULL,
+    [IDCliente] Int NOT NULL,
+    [Visible] Bit NOT NULL,
+    [Favorito] Bit NOT NULL,
+    CONSTRAINT [PK_PAC_TelefonosCentro_Cliente] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[PAC_TelefonosCentro_TipoTrabajador] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDTelefonoCentro] Int NOT NULL,
+    [IDTipoTrabajador] Int NOT NULL,
+    [Visible] Bit NOT NULL,
+    [Favorito] Bit NOT NULL,
+    CONSTRAINT [PK_PAC_TelefonosCentro_TipoTrabajador] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[PAC_TelefonosContactosCliente] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDCliente] Int NOT NULL,
+    [IDContacto] Int NOT NULL,
+    [Nombre] NVarChar(100) NOT NULL,
+    [Telefono] NVarChar(50) NOT NULL,
+    [Alias] NVarChar(100) NULL,
+    [TipoTelefono] Int NOT NULL,
+    [Visible] Bit NOT NULL,
+    [Favorito] Bit NOT NULL,
+    CONSTRAINT [PK_PAC_TelefonosContactosCliente] PRIMARY KEY ([ID])
 )
 GO
 CREATE TABLE [dbo].[PAC_TipoDia] (
@@ -1988,6 +2029,19 @@ CREATE TABLE [dbo].[SBA_AccionRealizada] (
     CONSTRAINT [PK_SBA_AccionRealizada] PRIMARY KEY ([ID])
 )
 GO
+CREATE TABLE [dbo].[SBA_Actividad] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDPresencia] Int NULL,
+    CONSTRAINT [PK_SBA_Actividad] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[SBA_Actividad_DisparoAviso] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDActividad] Int NOT NULL,
+    [IDDisparoAviso] Int NOT NULL,
+    CONSTRAINT [PK_SBA_Actividad_DisparoAviso] PRIMARY KEY ([ID])
+)
+GO
 CREATE TABLE [dbo].[SBA_Aviso] (
     [ID] Int IDENTITY(1,1) NOT NULL,
     [Vivo] Bit NOT NULL,
@@ -2006,7 +2060,17 @@ CREATE TABLE [dbo].[SBA_Aviso] (
     [HoraFinEsperada] Time(7) NULL,
     [Prioridad] Int NULL,
     [TextoExtra] NText NULL,
+    [UUIDInterno] UniqueIdentifier NULL,
+    [IDTipoMotivoAccion] Int NULL,
     CONSTRAINT [PK_SBA_Aviso] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[SBA_Consola_TipoPermiso_TipoTrabajador] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDTipoTrabajador] Int NOT NULL,
+    [IDTipoPermisoConsola] Int NOT NULL,
+    [Permiso] Bit NOT NULL,
+    CONSTRAINT [PK_SBA_Consola_TipoPermiso_TipoTrabajador] PRIMARY KEY ([ID])
 )
 GO
 CREATE TABLE [dbo].[SBA_DisparoAviso] (
@@ -2017,6 +2081,22 @@ CREATE TABLE [dbo].[SBA_DisparoAviso] (
     CONSTRAINT [PK_SBA_DisparoAviso] PRIMARY KEY ([ID])
 )
 GO
+CREATE TABLE [dbo].[SBA_PantallaTactilPermiso_TipoTrabajador] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDTipoTrabajador] Int NOT NULL,
+    [IDTipoPermisoPantallaTactil] Int NOT NULL,
+    [Activo] Bit NOT NULL,
+    CONSTRAINT [PK_SBA_PantallaTactilPermiso_TipoTrabajador] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[SBA_PantallaTactil_PosicionMenu] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDTipoTrabajador] Int NOT NULL,
+    [IDPantallaTactilTipoPermiso] Int NOT NULL,
+    [Posicion] Int NULL,
+    CONSTRAINT [PK_SBA_PantallaTactil_PosicionMenu] PRIMARY KEY ([ID])
+)
+GO
 CREATE TABLE [dbo].[SBA_PersonalEnHabitacion] (
     [ID] Int IDENTITY(1,1) NOT NULL,
     [IDDisparoAviso] Int NOT NULL,
@@ -2025,6 +2105,17 @@ CREATE TABLE [dbo].[SBA_PersonalEnHabitacion] (
     [IDTipoActor] Int NOT NULL,
     [IDActor] Int NOT NULL,
     CONSTRAINT [PK_SBA_PersonalEnHabitacion] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[SBA_Presencia] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [UUIDPresencia] UniqueIdentifier NULL,
+    [IDPersonal] Int NULL,
+    [IDZona] Int NULL,
+    [IDZonaTerminal] Int NULL,
+    [FechaInicio] DateTime NOT NULL,
+    [FechaFin] DateTime NULL,
+    CONSTRAINT [PK_SBA_Presencia] PRIMARY KEY ([ID])
 )
 GO
 CREATE TABLE [dbo].[SBA_TipoAccion] (
@@ -2069,7 +2160,72 @@ CREATE TABLE [dbo].[SBA_TipoMotivoAccion] (
     [Nombre] NVarChar(50) NOT NULL,
     [Descripcion] NText NULL,
     [IDPadre] Int NULL,
+    [Activo] Bit NULL,
+    [RealizarEnHabitacion] Bit NULL,
+    [Prioridad] Int NULL,
+    [IDImagen] Int NULL,
+    [CodigoImagen] Int NULL,
     CONSTRAINT [PK_SBA_TipoMotivoAccion] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[SBA_TipoMotivoAccionParam] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDTipoMotivoAccion] Int NOT NULL,
+    [IDTipoParametro] Int NOT NULL,
+    [Nombre] NVarChar(100) NOT NULL,
+    [Descripcion] NVarChar(MAX) NULL,
+    [Prioridad] Int NULL,
+    [Obligatorio] Bit NULL,
+    [Activo] Bit NULL,
+    [ValorPorDefecto] NVarChar(MAX) NULL,
+    [KeyResiplus] NVarChar(100) NULL,
+    [Configuracion] Xml NULL,
+    CONSTRAINT [PK_SBA_TipoMotivoAccionParam] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[SBA_TipoMotivoAccionParam_ListaValore] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDParametro] Int NOT NULL,
+    [Texto] NVarChar(200) NOT NULL,
+    [Prioridad] Int NOT NULL,
+    [Eliminado] Bit NOT NULL,
+    CONSTRAINT [PK_SBA_TipoMotivoAccionParam_ListaValore] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[SBA_TipoMotivoAccionParam_ValorAviso] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDParametro] Int NOT NULL,
+    [IDAviso] Int NOT NULL,
+    [Valor] NVarChar(MAX) NULL,
+    CONSTRAINT [PK_SBA_TipoMotivoAccionParam_ValorAviso] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[SBA_TipoMotivoAccionParam_ValorCodificacion] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDParametro] Int NOT NULL,
+    [IDDisparoAviso] Int NOT NULL,
+    [Valor] NVarChar(MAX) NULL,
+    CONSTRAINT [PK_SBA_TipoMotivoAccionParam_ValorCodificacion] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[SBA_TipoMotivoAccionTipoParam] (
+    [ID] Int NOT NULL,
+    CONSTRAINT [PK_SBA_TipoMotivoAccionTipoParam] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[SBA_TipoMotivoAccion_TipoTrabajador] (
+    [ID] Int IDENTITY(1,1) NOT NULL,
+    [IDTipoMotivoAccion] Int NOT NULL,
+    [IDTipoTrabajador] Int NULL,
+    [IDTipoAccion] Int NOT NULL,
+    CONSTRAINT [PK_SBA_TipoMotivoAccion_TipoTrabajador] PRIMARY KEY ([ID])
+)
+GO
+CREATE TABLE [dbo].[SBA_TipoTrabajador] (
+    [ID] Int NOT NULL,
+    [Nombre] NVarChar(50) NOT NULL,
+    [TiempoTimeoutEnTerminal] Int NOT NULL,
+    CONSTRAINT [PK_SBA_TipoTrabajador] PRIMARY KEY ([ID])
 )
 GO
 CREATE TABLE [dbo].[SNX_Modulo] (
@@ -2241,6 +2397,9 @@ CREATE TABLE [dbo].[TRA_GrupoTrabajador] (
     [Nombre] NVarChar(50) NOT NULL,
     [Descripcion] NVarChar(MAX) NULL,
     [IDPerfil] Int NOT NULL,
+    [IDTipoTrabajador] Int NULL,
+    [EsSupervisorGlobal] Bit NULL,
+    [EsSupervisorLocal] Bit NULL,
     CONSTRAINT [PK_TRA_GrupoTrabajador] PRIMARY KEY ([ID])
 )
 GO
@@ -2253,6 +2412,7 @@ GO
 CREATE TABLE [dbo].[TRA_Trabajador] (
     [IDPersona] Int NOT NULL,
     [IDUsuario] Int NOT NULL,
+    [CentroId] NVarChar(50) NULL,
     CONSTRAINT [PK_TRA_Trabajador] PRIMARY KEY ([IDPersona])
 )
 GO
