@@ -310,7 +310,7 @@ namespace BD
         /// whole range. Example: 1–31 Mar with no history gives one entry, 1 Mar–31 Mar, profile
         /// -1.
         /// </summary>
-        public List<PREA_Perfil_Trabajador_Historico> DaListaAsignacionPerfiles(DateTime fechaIni, DateTime fechaFin, bool crearRegistroSiListaVacia)
+        public List<PREA_Perfil_Trabajador_Historico> DaListaAsignacionPerfiles(DateTime fechaIni, DateTime fechaFin, bool crearRegistroSiListaVacia = false)
         {
             List<PREA_Perfil_Trabajador_Historico> _l_Tmp = this.PREA_Perfil_Trabajador_Historicos.Where(x => (x.FechaInicio.Date <= fechaFin.Date && (!x.FechaFin.HasValue || x.FechaFin.Value.Date >= fechaIni.Date))).OrderBy(x => x.FechaInicio).ToList();
 
