@@ -45,6 +45,7 @@ namespace PelveBex
         {
             if (imagen == null) return null;
             Bitmap bmp = new Bitmap(tamaño.Width, tamaño.Height);
+            bmp.SetResolution(96, 96); // the screen's, as Windows gives it (Mono leaves 0, which SetResolution refuses)
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
