@@ -91,6 +91,8 @@ namespace PelveBex
             if (_TheadEscucha.IsAlive == true)
             {
                 _TheadEscucha.Abort();
+            }
+            // the clients are let go whether or not the listening thread had ended by itself
                 lock (this)
                 {
                     foreach (KeyValuePair<PGDireccionTCP, TcpClient> par in _ClientesConectados)
@@ -100,7 +102,6 @@ namespace PelveBex
                     }
                     _ClientesConectados.Clear();
                 }
-            }
             _ServidorTCP.Stop();
             _Finalizar = false;
             _Iniciado = false;
