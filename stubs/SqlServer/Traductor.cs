@@ -121,6 +121,12 @@ namespace SqlServerStandIn
         public static List<List<Token>> Sentencias(List<Token> ts)
         {
             var r = new List<List<Token>>();
+            // CREATE/ALTER PROCEDURE, FUNCTION, TRIGGER or VIEW is the whole batch
+            if (ts.Count > 2 && (ts[0].Es("CREATE") || ts[0].Es("ALTER")) && (ts[1].Es("PROCEDURE") || ts[1].Es("PROC") || ts[1].Es("FUNCTION") || ts[1].Es("TRIGGER") || ts[1].Es("VIEW")))
+            {
+                r.Add(ts.Where(t => !(t.EsSim(";") && t == ts[ts.Count - 1])).ToList());
+                return r;
+            }
             var act = new List<Token>();
             int prof = 0;
             for (int i = 0; i < ts.Count; i++)
