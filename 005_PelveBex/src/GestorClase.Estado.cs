@@ -304,6 +304,8 @@ namespace PelveBex
                 _SuspenderRepintado = suspendido;
             }
             ActualizarPosicionCampos();
+            if (Objeto != null || (_OrigenDatos is OrigenDatos_DataTable && (_OrigenDatos as OrigenDatos_DataTable).Fila != null))
+                EscribirDatosEnControles();
         }
 
         /// <summary>Shows the data source's values in the fields' controls.</summary>
@@ -411,6 +413,8 @@ namespace PelveBex
             }
             _TLPanel.ResumeLayout();
             _TLPanel.PerformLayout();
+            // The control is as tall as its fields, so a dialog or panel that holds it shows them all.
+            Height = (MostrarCabecera ? _HCabecera.Height : 0) + _LSeparacion.Height + _TLPanel.GetPreferredSize(new Size(Width, 0)).Height + Padding.Vertical;
         }
 
         #endregion
