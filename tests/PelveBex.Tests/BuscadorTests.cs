@@ -4,6 +4,8 @@ using Xunit;
 
 namespace PelveBex.Tests
 {
+    // The connection string is the process\'s: the tests that use the database run one at a time.
+    [Collection("ServidorSql")]
     public class BuscadorTests
     {
         // A search over a SQL view: the fields with a value filter (as parameters), the order is
