@@ -2,7 +2,7 @@ using Xunit;
 
 namespace PelveBex.Tests
 {
-    // The connection string is the process\'s: the tests that use the database run one at a time.
+    // The connection string is the process's: the tests that use the database run one at a time.
     [Collection("ServidorSql")]
     public class SesionTests
     {
