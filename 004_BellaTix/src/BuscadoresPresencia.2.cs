@@ -38,7 +38,7 @@ namespace BellaTix
             /// Period view with one column per counter and hour type, plus incidents. It opens a
             /// database context on each build.
             /// </summary>
-            static private PGConfigBuscadorDataTablePresencia BuscadorBasicoFichajesPeriodo(string titulo, string descripcion, string nombreTabla, PGConfigBuscadorDataTableDelegate.Delegate_RellenarDataTable funcion, string nombreCampoFecha, PGFormatoFecha formatoFecha)
+            static private PGConfigBuscadorDataTablePresencia BuscadorBasicoFichajesPeriodo(string titulo, string descripcion, string nombreTabla, PGConfigBuscadorDataTableDelegate.Delegate_RellenarDataTable funcion, string nombreCampoFecha, PGFormatoFecha formatoFecha = PGFormatoFecha.Fecha)
             {
                 PGConfigBuscadorDataTablePresencia buscador = BuscadorBasicoFichajesPeriodoSinContadores(titulo, descripcion, nombreTabla, funcion, nombreCampoFecha, formatoFecha);
                 // The hour type and counter filters match by equality. They only keep rows where
