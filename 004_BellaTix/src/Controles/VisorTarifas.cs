@@ -353,9 +353,9 @@ namespace BellaTix.Controles
                     // The base cost comes first and the marked-up cost follows in brackets. For
                     // example, 0.10 with IncrementoPrecio 21 gives "0.10 (0.1210)", formatted in
                     // the current culture. A markup of zero or less shows only the base cost.
-                    fila.Cells["Col_Segundo"].Value = string.Format("{0} ({1})", r.CosteSegundo, r.CosteSegundo * (1 + (IncrementoPrecio / 100)));
-                    fila.Cells["Col_Minuto"].Value = string.Format("{0} ({1})", r.CosteMinuto, r.CosteMinuto * (1 + (IncrementoPrecio / 100)));
-                    fila.Cells["Col_Establecimiento"].Value = string.Format("{0} ({1})", r.CosteEstablecimiento, r.CosteEstablecimiento * (1 + (IncrementoPrecio / 100)));
+                    fila.Cells["Col_Segundo"].Value = string.Format("{0} ({1})", r.CosteSegundo, (decimal)r.CosteSegundo * (1 + (IncrementoPrecio / 100)));
+                    fila.Cells["Col_Minuto"].Value = string.Format("{0} ({1})", r.CosteMinuto, (decimal)r.CosteMinuto * (1 + (IncrementoPrecio / 100)));
+                    fila.Cells["Col_Establecimiento"].Value = string.Format("{0} ({1})", r.CosteEstablecimiento, (decimal)r.CosteEstablecimiento * (1 + (IncrementoPrecio / 100)));
                 }
                 else
                 {
