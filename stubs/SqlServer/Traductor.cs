@@ -121,6 +121,12 @@ namespace SqlServerStandIn
         public static List<List<Token>> Sentencias(List<Token> ts)
         {
             var r = new List<List<Token>>();
+            // CREATE/ALTER PROCEDURE, FUNCTION, TRIGGER or VIEW is the whole batch
+            if (ts.Count > 2 && (ts[0].Es("CREATE") || ts[0].Es("ALTER")) && (ts[1].Es("PROCEDURE") || ts[1].Es("PROC") || ts[1].Es("FUNCTION") || ts[1].Es("TRIGGER") || ts[1].Es("VIEW")))
+            {
+                r.Add(ts.Where(t => !(t.EsSim(";") && t == ts[ts.Count - 1])).ToList());
+                return r;
+            }
             var act = new List<Token>();
             int prof = 0;
             for (int i = 0; i < ts.Count; i++)
@@ -217,6 +223,7 @@ namespace SqlServerStandIn
                     }
                     if (f == "SCOPE_IDENTITY") { r.Add(new Token(TipoToken.Palabra, "last_insert_rowid", t.Espacio)); continue; }
                     if (f == "LEFT" || f == "RIGHT") { r.Add(new Token(TipoToken.Palabra, "TSQL_" + f, t.Espacio)); continue; }
+                    if (f == "STRING_AGG") { r.Add(new Token(TipoToken.Palabra, "group_concat", t.Espacio)); continue; }
                     if (f == "ISNULL") { r.Add(new Token(TipoToken.Palabra, "ifnull", t.Espacio)); continue; }
                     if (f == "COUNT_BIG") { r.Add(new Token(TipoToken.Palabra, "COUNT", t.Espacio)); continue; }
                     if (f == "WITH" && i + 2 < ts.Count && (ts[i + 2].Es("NOLOCK") || ts[i + 2].Es("READUNCOMMITTED") || ts[i + 2].Es("ROWLOCK") || ts[i + 2].Es("UPDLOCK") || ts[i + 2].Es("HOLDLOCK") || ts[i + 2].Es("TABLOCK")))
@@ -238,7 +245,6 @@ namespace SqlServerStandIn
                 }
                 if (t.EsSim("+") && r.Count > 0 && sig != null && (EsTextoExpr(r, r.Count - 1, esTexto) || esTexto(sig) || sig.Tipo == TipoToken.Cadena))
                 { r.Add(new Token(TipoToken.Simbolo, "||", t.Espacio)); continue; }
-                if (t.EsSim("+=") || t.EsSim("-=")) { r.Add(t); continue; }
                 r.Add(t);
             }
             // DELETE [X] WHERE ... / INSERT [X] (...)
