@@ -196,9 +196,7 @@ namespace PelveBex {
                     // The server is asked for the connection string only when the database is
                     // unreachable and the application was installed through ClickOnce. The host is
                     // taken from the activation address, or from a fixed default name when there
-                    // is none. Mono's System.Deployment holds no ClickOnce types: the check is a delegate of its
-                    // own, compiled only when the database is unreachable (it then throws, and is logged below).
-                    if (!rc) ((Action)delegate {
+                    // is none.
                     if (!rc && System.Deployment.Application.ApplicationDeployment.IsNetworkDeployed)
                     {
                         PGLog.LogInfo("Aplicación instalada a través de clickonce");
@@ -213,7 +211,6 @@ namespace PelveBex {
                             serverURI = "FENBENIA";
                         }
                     }
-                    })();
 
                     // When no reply arrives, the stored connection string stays unchanged and
                     // ConectarConBD below asks the user as usual.
