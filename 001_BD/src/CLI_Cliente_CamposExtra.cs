@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Data.Linq;
-using System.Data.Linq.Mapping;
 
 namespace BD
 {
