@@ -1,10 +1,5 @@
 using BD;
 using PelveBex;
-using PelveBex.Clases.Areas.PGBuscador;
-using PelveBex.Funciones;
-using ProcesadorFichajesLib.Estructura;
-using ProtocoloTerminal.Clases;
-using ProtocoloTerminal.Estructura;
 using System;
 using System.Data;
 using System.Linq;

@@ -1,8 +1,8 @@
-using Lector_RFID_NX0125;
+using static BellaTix.ConfiguracionRecursosXML.Lector_RFID_NX0125;
 using BD;
 using BellaTix.Properties;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

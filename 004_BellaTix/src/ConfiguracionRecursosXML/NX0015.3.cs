@@ -10,9 +10,8 @@ namespace BellaTix.ConfiguracionRecursosXML
     using Protocolo.Configuracion;
     using BD;
     using Protocolo;
-    using PelveBex.GestorClase;
+    using static PelveBex.GestorClase;
     
-    using Protocolo.NX_CCrono;
 
     public partial class NX0015 : Dispositivo_IP
     {

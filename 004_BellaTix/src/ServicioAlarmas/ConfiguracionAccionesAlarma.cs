@@ -1,6 +1,6 @@
 using BellaTix.Properties;
 using PelveBex;
-using PelveBex.GestorClase;
+using static PelveBex.GestorClase;
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -11,7 +11,6 @@ using BellaTix.Clases.Areas.Servicios.Servicio_AlarmasResidenciales.Clases;
 using System.Linq;
 using BellaTix.Clases.Areas.Servicios.Servicio_AlarmasResidenciales.ConfiguracionServicio;
 using System.ComponentModel;
-using NX0418;
 using static PelveBex.TA;
 
 namespace BellaTix.ServicioAlarmas
