@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
+using System.Data.SqlClient;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using BD;
+using BD.Database.Tests;
 using BellaTix.Clases;
 using BellaTix.ConfiguracionRecursosXML;
 using PelveBex;
@@ -13,42 +11,42 @@ using Xunit;
 
 namespace BellaTix.Tests
 {
+    [Collection("ServidorSql")]
     public class Tests_Devices
     {
+        public Tests_Devices(ServidorSql servidor) { }
+
         // A device configuration made by CrearRecurso: an NX0015 without an IP is refused, and
         // once filled in it is stored in REC_Recurso.Configuracion as XML and read back.
         [Fact]
         public void NX0015_CrearRecurso_ValidaYGuardaLaConfiguracionComoXML()
         {
-            using (var servidor = new ServidorSql())
+            var configuracion = (NX0015)PGObjetoSerializableXML.CrearInstancia("NX0015");
+            int id;
+            using (var dc = new BDDataContext())
             {
-                var configuracion = (NX0015)PGObjetoSerializableXML.CrearInstancia("NX0015");
-                int id;
-                using (var dc = new BDDataContext(servidor.CadenaConexion))
-                {
-                    REC_Recurso recurso = Recursos.CreacionRecursos.CrearRecurso(dc, "NX0015-101", "Habitación 101", -44, configuracion, -1);
+                REC_Recurso recurso = Recursos.CreacionRecursos.CrearRecurso(dc, "NX0015-101", "Habitación 101", -44, configuracion, -1);
 
-                    Assert.Equal(-44, recurso.IDTipoRecurso);
-                    Assert.Equal(-1, recurso.REC_HistoricoEstadoRecursos.Single().IDTipoEstadoRecurso);
-                    var ex = Assert.ThrowsAny<Exception>(() => recurso.LeerConfiguracion().ValidarConfiguracion());
-                    Assert.Equal(Properties.Resources.ConfiguracionRecursoXML_LaDireccionIPIntroducidaEstaVaciaONoTieneForma_Etc, ex.Message);
+                Assert.Equal(-44, recurso.IDTipoRecurso);
+                Assert.Equal(-1, recurso.REC_HistoricoEstadoRecursos.Single().IDTipoEstadoRecurso);
+                var ex = Assert.ThrowsAny<Exception>(() => recurso.LeerConfiguracion().ValidarConfiguracion());
+                Assert.Equal(Properties.Resources.ConfiguracionRecursoXML_LaDireccionIPIntroducidaEstaVaciaONoTieneForma_Etc, ex.Message);
 
-                    configuracion.IP = "192.168.1.40";
-                    configuracion.Mac = "00.1A.2B.3C.4D.5E";
-                    configuracion.ValidarConfiguracion();
-                    recurso.EscribirConfiguracion(configuracion);
-                    recurso.Nombre = "NX0015-101";
-                    dc.REC_Recursos.InsertOnSubmit(recurso);
-                    dc.SubmitChanges();
-                    id = recurso.ID;
-                }
-                using (var dc = new BDDataContext(servidor.CadenaConexion))
-                {
-                    var leida = (NX0015)dc.REC_Recursos.Single(x => x.ID == id).LeerConfiguracion();
-                    Assert.Equal("192.168.1.40", leida.IP);
-                    Assert.Equal("00:1A:2B:3C:4D:5E", leida.Mac);
-                    leida.ValidarConfiguracion();
-                }
+                configuracion.IP = "192.168.1.40";
+                configuracion.Mac = "00.1A.2B.3C.4D.5E";
+                configuracion.ValidarConfiguracion();
+                recurso.EscribirConfiguracion(configuracion);
+                recurso.Nombre = "NX0015-101";
+                dc.REC_Recursos.InsertOnSubmit(recurso);
+                dc.SubmitChanges();
+                id = recurso.ID;
+            }
+            using (var dc = new BDDataContext())
+            {
+                var leida = (NX0015)dc.REC_Recursos.Single(x => x.ID == id).LeerConfiguracion();
+                Assert.Equal("192.168.1.40", leida.IP);
+                Assert.Equal("00:1A:2B:3C:4D:5E", leida.Mac);
+                leida.ValidarConfiguracion();
             }
         }
 
@@ -76,77 +74,27 @@ namespace BellaTix.Tests
         [Fact]
         public void Tarjeta_SinLicencia_CrearRecursoLaRechaza()
         {
-            using (var servidor = new ServidorSql())
+            Ejecutar("SET IDENTITY_INSERT REC_TipoRecurso ON; " +
+                "INSERT INTO REC_TipoRecurso (ID, Nombre, AsignableATrabajador, AsignableACliente, Gestionable, SoloLectura, ClaseXML, IDImagen, Instalable, " +
+                "AsignableAContacto, AsignableAVehiculo, AsignableAContrata, LectorHuella, Referencia, TagLocalizacion, DispositivoIP) " +
+                "VALUES (-2, 'Tarjeta RFID', 1, 1, 1, 0, 'Dispositivo_RFID', 0, 0, 0, 0, 0, 0, 'Tarjeta RFID', 0, 0); " +
+                "SET IDENTITY_INSERT REC_TipoRecurso OFF");
+            using (var dc = new BDDataContext())
             {
-                servidor.Ejecutar("SET IDENTITY_INSERT REC_TipoRecurso ON; " +
-                    "INSERT INTO REC_TipoRecurso (ID, Nombre, AsignableATrabajador, AsignableACliente, Gestionable, SoloLectura, ClaseXML, IDImagen, Instalable, " +
-                    "AsignableAContacto, AsignableAVehiculo, AsignableAContrata, LectorHuella, Referencia, TagLocalizacion, DispositivoIP) " +
-                    "VALUES (-2, 'Tarjeta RFID', 1, 1, 1, 0, 'Dispositivo_RFID', 0, 0, 0, 0, 0, 0, 'Tarjeta RFID', 0, 0); " +
-                    "SET IDENTITY_INSERT REC_TipoRecurso OFF");
-                using (var dc = new BDDataContext(servidor.CadenaConexion))
-                {
-                    var configuracion = new Dispositivo_RFID { CodigoRFID = "0123456789" };
-                    var ex = Assert.ThrowsAny<Exception>(() => Recursos.CreacionRecursos.CrearRecurso(dc, "0123456789", "0123456789", -2, configuracion, -1));
-                    Assert.Contains("licencia", ex.Message);
-                    Assert.Empty(dc.GetChangeSet().Inserts);
-                }
+                var configuracion = new Dispositivo_RFID { CodigoRFID = "0123456789" };
+                var ex = Assert.ThrowsAny<Exception>(() => Recursos.CreacionRecursos.CrearRecurso(dc, "0123456789", "0123456789", -2, configuracion, -1));
+                Assert.Contains("licencia", ex.Message);
+                Assert.Empty(dc.GetChangeSet().Inserts);
             }
         }
 
-        /// <summary>
-        /// The SQL Server stand-in (stubs/SqlServer) on 127.0.0.1 with 001_BD's schema and seed in a
-        /// database of its own; the application's connection string points at it.
-        /// </summary>
-        private sealed class ServidorSql : IDisposable
+        private static void Ejecutar(string sql)
         {
-            private readonly Process _Proceso;
-            private readonly string _Fichero;
-
-            public string CadenaConexion { get; }
-
-            public ServidorSql()
+            using (var c = new SqlConnection(BD.Properties.Settings.Default.ConexionBD))
+            using (var cmd = new SqlCommand(sql, c))
             {
-                string raiz = AppDomain.CurrentDomain.BaseDirectory;
-                while (!File.Exists(Path.Combine(raiz, "CareHome.sln")))
-                    raiz = Path.GetDirectoryName(raiz.TrimEnd(Path.DirectorySeparatorChar));
-                string dll = Path.Combine(raiz, "stubs", "SqlServer", "bin", "Debug", "net10.0", "SqlServer.dll");
-
-                TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-                l.Start();
-                int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
-                l.Stop();
-
-                _Fichero = Path.Combine(Path.GetTempPath(), "bellatix-devices-" + Guid.NewGuid().ToString("N") + ".db");
-                string argumentos = "\"" + dll + "\" --port " + puerto + " --db \"" + _Fichero + "\"" +
-                    " --schema \"" + Path.Combine(raiz, "001_BD", "sql", "Schema.sql") + "\" --seed \"" + Path.Combine(raiz, "001_BD", "sql", "Seed.sql") + "\"";
-                _Proceso = Process.Start(new ProcessStartInfo("dotnet", argumentos) { UseShellExecute = false, RedirectStandardOutput = true });
-                string linea;
-                while ((linea = _Proceso.StandardOutput.ReadLine()) != null && !linea.Contains("listening")) { }
-                if (linea == null)
-                {
-                    Dispose();
-                    throw new InvalidOperationException("el servidor SQL de prueba no arrancó");
-                }
-
-                CadenaConexion = "Data Source=127.0.0.1," + puerto + ";Initial Catalog=BellaTixTests;User ID=sa;Password=prueba;";
-                BD.Properties.Settings.Default["ConexionBD"] = CadenaConexion;
-            }
-
-            public void Ejecutar(string sql)
-            {
-                using (var c = new System.Data.SqlClient.SqlConnection(CadenaConexion))
-                using (var cmd = new System.Data.SqlClient.SqlCommand(sql, c))
-                {
-                    c.Open();
-                    cmd.ExecuteNonQuery();
-                }
-            }
-
-            public void Dispose()
-            {
-                try { _Proceso.Kill(); } catch { }
-                _Proceso.Dispose();
-                try { File.Delete(_Fichero); } catch { }
+                c.Open();
+                cmd.ExecuteNonQuery();
             }
         }
     }
