@@ -8,9 +8,13 @@ using BD;
 using BellaTix.Clases;
 using Xunit;
 
+// The database tests point the application's one connection string at their own stand-in: they
+// must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace BellaTix.Tests
 {
-    public class Tests_UI : IClassFixture<Tests_UI.BaseDatos>
+    public partial class Tests_UI : IClassFixture<Tests_UI.BaseDatos>
     {
         /// <summary>
         /// The SQL Server stand-in (stubs/SqlServer) on 127.0.0.1 with a fresh database made from the
