@@ -12,17 +12,18 @@ namespace BellaTix.Tests
         [Fact]
         public void BuscadorDeZonas_DevuelveLasZonasYFiltraPorNombre()
         {
-            _BD.Ejecutar("INSERT INTO PLA_TipoZona (Nombre, TienePlano, TienePosicionEnPlano, Color) VALUES ('Planta', 0, 0, 'FF00FF00')");
-            _BD.Ejecutar("INSERT INTO PLA_Zona (Nombre, EsPlano, EsObjetoDePlano, Posicion, IDTipoZona) VALUES ('Planta 2', 0, 0, 1, (SELECT ID FROM PLA_TipoZona WHERE Nombre = 'Planta'))");
-            _BD.Ejecutar("INSERT INTO PLA_Zona (Nombre, EsPlano, EsObjetoDePlano, Posicion, IDTipoZona) VALUES ('Planta 1', 0, 0, 0, (SELECT ID FROM PLA_TipoZona WHERE Nombre = 'Planta'))");
+            Ejecutar("INSERT INTO PLA_TipoZona (Nombre, TienePlano, TienePosicionEnPlano, Color) VALUES ('Tipo zona UI', 0, 0, 'FF00FF00')");
+            Ejecutar("INSERT INTO PLA_Zona (Nombre, EsPlano, EsObjetoDePlano, Posicion, IDTipoZona) VALUES ('Zona UI 2', 0, 0, 1, (SELECT ID FROM PLA_TipoZona WHERE Nombre = 'Tipo zona UI'))");
+            Ejecutar("INSERT INTO PLA_Zona (Nombre, EsPlano, EsObjetoDePlano, Posicion, IDTipoZona) VALUES ('Zona UI 1', 0, 0, 0, (SELECT ID FROM PLA_TipoZona WHERE Nombre = 'Tipo zona UI'))");
 
             PGConfigBuscador buscador = Buscadores.DeZonas();
-            DataTable todas = buscador.Buscar(null);
-            Assert.Equal(new[] { "Planta 1", "Planta 2" }, todas.Rows.Cast<DataRow>().Select(r => (string)r["Zona"]));
-            Assert.All(todas.Rows.Cast<DataRow>(), r => Assert.Equal("Planta", r["Tipo"]));
+            buscador.CamposBusqueda.Single(c => c.Campo == "Zona").Valor = "Zona UI";
+            DataTable zonas = buscador.Buscar(null);
+            Assert.Equal(new[] { "Zona UI 1", "Zona UI 2" }, zonas.Rows.Cast<DataRow>().Select(r => (string)r["Zona"]));
+            Assert.All(zonas.Rows.Cast<DataRow>(), r => Assert.Equal("Tipo zona UI", r["Tipo"]));
 
-            buscador.CamposBusqueda.Single(c => c.Campo == "Zona").Valor = "2";
-            Assert.Equal("Planta 2", (string)Assert.Single(buscador.Buscar(null).Rows.Cast<DataRow>())["Zona"]);
+            buscador.CamposBusqueda.Single(c => c.Campo == "Zona").Valor = "UI 2";
+            Assert.Equal("Zona UI 2", (string)Assert.Single(buscador.Buscar(null).Rows.Cast<DataRow>())["Zona"]);
         }
     }
 }

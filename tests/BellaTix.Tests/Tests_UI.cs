@@ -1,84 +1,24 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using BD;
+using BD.Database.Tests;
 using BellaTix.Clases;
 using Xunit;
 
-// The database tests point the application's one connection string at their own stand-in: they
-// must not run side by side.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace BellaTix.Tests
 {
-    public partial class Tests_UI : IClassFixture<Tests_UI.BaseDatos>
+    /// <summary>
+    /// The time clock and the search definitions over the SQL Server stand-in (ServidorSql).
+    /// </summary>
+    [Collection("ServidorSql")]
+    public partial class Tests_UI
     {
-        /// <summary>
-        /// The SQL Server stand-in (stubs/SqlServer) on 127.0.0.1 with a fresh database made from the
-        /// schema that ships with 001_BD, and the application's connection string pointing at it.
-        /// </summary>
-        public sealed class BaseDatos : IDisposable
+        public Tests_UI(ServidorSql servidor) { }
+
+        private static void Ejecutar(string sql)
         {
-            private readonly Process _Proceso;
-            private readonly string _Fichero;
-            public readonly string CadenaConexion;
-
-            public BaseDatos()
-            {
-                string raiz = AppDomain.CurrentDomain.BaseDirectory;
-                while (!File.Exists(Path.Combine(raiz, "CareHome.sln")))
-                    raiz = Path.GetDirectoryName(raiz.TrimEnd(Path.DirectorySeparatorChar));
-                string dll = Path.Combine(raiz, "stubs", "SqlServer", "bin", "Debug", "net10.0", "SqlServer.dll");
-                string esquema = Path.Combine(raiz, "001_BD", "sql", "Schema.sql");
-
-                TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-                l.Start();
-                int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
-                l.Stop();
-
-                _Fichero = Path.Combine(Path.GetTempPath(), "bellatix-ui-tests-" + Guid.NewGuid().ToString("N") + ".db");
-                _Proceso = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + puerto + " --db \"" + _Fichero + "\" --schema \"" + esquema + "\"")
-                {
-                    UseShellExecute = false,
-                    RedirectStandardOutput = true,
-                });
-                string linea;
-                while ((linea = _Proceso.StandardOutput.ReadLine()) != null && !linea.Contains("listening")) { }
-                if (linea == null)
-                {
-                    Dispose();
-                    throw new InvalidOperationException("el servidor SQL de prueba no arrancó");
-                }
-                CadenaConexion = "Data Source=127.0.0.1," + puerto + ";Initial Catalog=BellaTixTests;User ID=sa;Password=prueba;";
-                BD.Properties.Settings.Default["ConexionBD"] = CadenaConexion;
-            }
-
-            public void Ejecutar(string sql)
-            {
-                using (var c = new System.Data.SqlClient.SqlConnection(CadenaConexion))
-                using (var cmd = new System.Data.SqlClient.SqlCommand(sql, c))
-                {
-                    c.Open();
-                    cmd.ExecuteNonQuery();
-                }
-            }
-
-            public void Dispose()
-            {
-                try { _Proceso.Kill(); } catch { }
-                _Proceso.Dispose();
-                try { File.Delete(_Fichero); } catch { }
-            }
-        }
-
-        private readonly BaseDatos _BD;
-
-        public Tests_UI(BaseDatos bd)
-        {
-            _BD = bd;
+            using (BDDataContext dc = new BDDataContext())
+                dc.ExecuteCommand(sql);
         }
 
         // A worker whose calendar gives a shift 8:00-15:00 on Monday 2 March 2026 clocks in at 8:10
@@ -88,9 +28,10 @@ namespace BellaTix.Tests
         public void ProcesarFichajes_TrabajadorConCalendario_DaPeriodoYRetrasoCalculadosAMano()
         {
             DateTime dia = new DateTime(2026, 3, 2);
-            _BD.Ejecutar("INSERT INTO PREA_TipoHora (ID, Nombre, Color, Codigo, FactorCorreccion, Eliminable, Modificable) VALUES (-1, 'Normal', 'FF00FF00', 'N', 1, 0, 0)");
-            _BD.Ejecutar("INSERT INTO PREA_TipoHora (ID, Nombre, Color, Codigo, FactorCorreccion, Eliminable, Modificable) VALUES (-2, 'Error', 'FFFF0000', 'E', 1, 0, 0)");
+            Ejecutar("INSERT INTO PREA_TipoHora (ID, Nombre, Color, Codigo, FactorCorreccion, Eliminable, Modificable) SELECT -1, 'Normal', 'FF00FF00', 'N', 1, 0, 0 WHERE NOT EXISTS (SELECT 1 FROM PREA_TipoHora WHERE ID = -1)");
+            Ejecutar("INSERT INTO PREA_TipoHora (ID, Nombre, Color, Codigo, FactorCorreccion, Eliminable, Modificable) SELECT -2, 'Error', 'FFFF0000', 'E', 1, 0, 0 WHERE NOT EXISTS (SELECT 1 FROM PREA_TipoHora WHERE ID = -2)");
 
+            int idTrabajador;
             using (BDDataContext dc = new BDDataContext())
             {
                 PREA_TipoHora normal = dc.PREA_TipoHoras.Single(x => x.ID == -1);
@@ -115,11 +56,12 @@ namespace BellaTix.Tests
                 dc.PREA_Fichajes.InsertOnSubmit(new PREA_Fichaje { TRA_Trabajador = trabajador, Fecha = dia.AddHours(8).AddMinutes(10), IDTipoIdentificacion = 0 });
                 dc.PREA_Fichajes.InsertOnSubmit(new PREA_Fichaje { TRA_Trabajador = trabajador, Fecha = dia.AddHours(15), IDTipoIdentificacion = 0 });
                 dc.SubmitChanges();
+                idTrabajador = trabajador.IDPersona;
             }
 
             using (BDDataContext dc = new BDDataContext())
             {
-                TRA_Trabajador trabajador = dc.TRA_Trabajadors.Single();
+                TRA_Trabajador trabajador = dc.TRA_Trabajadors.Single(x => x.IDPersona == idTrabajador);
                 ProcesamientoFichajes.ProcesarFichajes(dc, trabajador, dia, dia, false, dia.AddDays(1), out var periodos, out var fichajes);
 
                 var periodo = Assert.Single(periodos.Where(x => x.FechaReferencia.Date == dia));
