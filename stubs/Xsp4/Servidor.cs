@@ -209,5 +209,8 @@ namespace Xsp4
         public override void FlushResponse(bool finalFlush) { _Salida.OutputStream.Flush(); }
 
         public override void EndOfRequest() { Terminada.Set(); }
+
+        // ASP.NET ends a request that fails before it runs (e.g. the application does not start) here
+        public override void CloseConnection() { Terminada.Set(); }
     }
 }
