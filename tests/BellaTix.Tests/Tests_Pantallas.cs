@@ -100,5 +100,76 @@ namespace BellaTix.Tests
                 Assert.Equal(idProvincia, d.IDProvincia);
             }
         }
+    
+
+        // ControlListaPermisos: a profile's permissions on two sections, read from
+        // PGT_Permiso_Perfil_Apartado (rows go in from the highest ID down, so the parent has the
+        // higher one); a click on the Modificar box of the child section clears it,
+        // a click on the parent's Ver box sets Ver for the child too (the cascade), and, written
+        // back as a module window writes it, the table holds the change.
+        [Fact]
+        public void ControlListaPermisos_ClickEnPermiso_TablaPermisoPerfilApartadoLoGuarda()
+        {
+            int idPerfil;
+            using (BDDataContext dc = new BDDataContext())
+            {
+                dc.PGT_TipoPermisos.InsertAllOnSubmit(new[] { new PGT_TipoPermiso { ID = 101, Nombre = "Ver" }, new PGT_TipoPermiso { ID = 102, Nombre = "Modificar" } });
+                dc.PGT_Apartados.InsertAllOnSubmit(new[] { new PGT_Apartado { ID = 902, Nombre = "Residentes", IDModulo = 1 }, new PGT_Apartado { ID = 901, Nombre = "Historial", IDModulo = 1 } });
+                PGT_Perfil perfil = new PGT_Perfil { Nombre = "Enfermería" };
+                dc.PGT_Perfils.InsertOnSubmit(perfil);
+                dc.SubmitChanges();
+                idPerfil = perfil.ID;
+                dc.PGT_Permiso_Perfil_Apartados.InsertOnSubmit(new PGT_Permiso_Perfil_Apartado { IDPerfil = idPerfil, IDApartado = 901, IDTipoPermiso = 102 });
+                dc.SubmitChanges();
+            }
+
+            var cambios = new List<int>();
+            using (BDDataContext dc = new BDDataContext())
+            {
+                List<PGT_TipoPermiso> tipos = dc.PGT_TipoPermisos.Where(x => x.ID > 100).OrderBy(x => x.ID).ToList();
+                List<PGT_Permiso_Perfil_Apartado> permisos = dc.PGT_Permiso_Perfil_Apartados.Where(x => x.IDPerfil == idPerfil).ToList();
+                ControlListaPermisos control = new ControlListaPermisos();
+                control.ListaPermisosAValidar = tipos.Select(x => x.Nombre).ToList();
+                control.ListaItems = dc.PGT_Apartados.Where(x => x.ID > 900).ToList().Select(a => new ElementoConPermisos
+                {
+                    IDElemento = a.ID,
+                    Nombre = a.Nombre,
+                    IDElementoPadre = a.ID == 901 ? (int?)902 : null,
+                    Estilo = new EstiloElementoPermiso { Expandido = true },
+                    ListaPermisos = tipos.Select(t => new Permiso { NombrePermiso = t.Nombre, Permitido = permisos.Any(p => p.IDApartado == a.ID && p.IDTipoPermiso == t.ID) }).ToList(),
+                }).ToList();
+                control.CambioEnPermiso += (s, id, nuevo) => cambios.Add(id);
+                using (Form f = EnFormulario(control))
+                {
+                    control.EscribirDatosEnControles();
+                    DataGridView dgv = Hijo<DataGridView>(control);
+                    int filaResidentes = dgv.Rows.Cast<DataGridViewRow>().Single(r => ((ElementoConPermisos)r.Tag).IDElemento == 902).Index;
+                    int filaHistorial = dgv.Rows.Cast<DataGridViewRow>().Single(r => ((ElementoConPermisos)r.Tag).IDElemento == 901).Index;
+                    Click(dgv, filaHistorial, dgv.Columns["Modificar"].Index);
+                    Click(dgv, filaResidentes, dgv.Columns["Ver"].Index);
+                    control.LeerDatosDeControles();
+                }
+
+                foreach (ElementoConPermisos el in control.ListaItems)
+                    foreach (Permiso p in el.ListaPermisos)
+                    {
+                        int idTipo = tipos.Single(t => t.Nombre == p.NombrePermiso).ID;
+                        PGT_Permiso_Perfil_Apartado fila = permisos.SingleOrDefault(x => x.IDApartado == el.IDElemento && x.IDTipoPermiso == idTipo);
+                        if (p.Permitido && fila == null)
+                            dc.PGT_Permiso_Perfil_Apartados.InsertOnSubmit(new PGT_Permiso_Perfil_Apartado { IDPerfil = idPerfil, IDApartado = el.IDElemento, IDTipoPermiso = idTipo });
+                        else if (!p.Permitido && fila != null)
+                            dc.PGT_Permiso_Perfil_Apartados.DeleteOnSubmit(fila);
+                    }
+                dc.SubmitChanges();
+            }
+
+            Assert.Contains(901, cambios);
+            Assert.Contains(902, cambios);
+            using (BDDataContext dc = new BDDataContext())
+            {
+                var guardados = dc.PGT_Permiso_Perfil_Apartados.Where(x => x.IDPerfil == idPerfil).ToList().OrderBy(x => x.IDApartado).Select(x => x.IDApartado + ":" + x.IDTipoPermiso).ToList();
+                Assert.Equal(new[] { "901:101", "902:101" }, guardados);
+            }
+        }
     }
 }
