@@ -22,6 +22,13 @@ namespace ComponentFactory.Krypton.Toolkit
             BackgroundColor = SystemColors.Window;
             BorderStyle = BorderStyle.None;
         }
+        // The grid draws each cell itself first; its owner's CellPainting handler then draws over it.
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            e.Paint(e.ClipBounds, e.PaintParts);
+            base.OnCellPainting(e);
+            e.Handled = true;
+        }
         public DataGridViewStyles GridStyles { get; } = new DataGridViewStyles();
         public bool HideOuterBorders { get; set; }
         public PaletteState StateCommon
