@@ -14,3 +14,7 @@ GO
 INSERT INTO [dbo].[PGT_Usuario_Perfil] ([IDUsuario], [IDPerfil])
 SELECT u.[ID], p.[ID] FROM [dbo].[PGT_Usuario] u, [dbo].[PGT_Perfil] p WHERE u.[Login] = N'admin' AND p.[Nombre] = N'Administrador'
 GO
+-- The nucleus' module (PGConfiguracionNucleo.IDModuloNucleo = 1): its Configuracion (NULL: the
+-- defaults, server 127.0.0.1:59999) is what the application's configuration window saves.
+INSERT INTO [dbo].[PGT_Modulo] ([ID], [Nombre], [IDSeccion]) VALUES (1, N'Núcleo', 1)
+GO
