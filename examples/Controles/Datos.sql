@@ -1,0 +1,57 @@
+-- Example data for examples/Controles (run by ejecutar.sh after 001_BD's schema and seed).
+INSERT INTO [dbo].[PAC_Pais] ([Nombre]) VALUES (N'España')
+GO
+INSERT INTO [dbo].[PAC_Pais] ([Nombre]) VALUES (N'Portugal')
+GO
+INSERT INTO [dbo].[PAC_Provincia] ([Nombre], [IDPais]) VALUES (N'Cantabria', 1)
+GO
+INSERT INTO [dbo].[PAC_Provincia] ([Nombre], [IDPais]) VALUES (N'Asturias', 1)
+GO
+INSERT INTO [dbo].[PAC_Provincia] ([Nombre], [IDPais]) VALUES (N'Oporto', 2)
+GO
+INSERT INTO [dbo].[PAC_Direccion] ([IDProvincia], [Ciudad], [CodigoPostal], [Calle], [Numero], [Piso], [Letra], [Observaciones]) VALUES (2, N'Oviedo', N'33001', N'Calle Uría', 12, N'3', N'B', N'')
+GO
+INSERT INTO [dbo].[PGT_TipoPermiso] ([ID], [Nombre]) VALUES (1, N'Ver')
+GO
+INSERT INTO [dbo].[PGT_TipoPermiso] ([ID], [Nombre]) VALUES (2, N'Modificar')
+GO
+INSERT INTO [dbo].[PGT_Apartado] ([ID], [Nombre], [IDModulo]) VALUES (20, N'Residentes', 1)
+GO
+INSERT INTO [dbo].[PGT_Apartado] ([ID], [Nombre], [IDModulo]) VALUES (11, N'Historial', 1)
+GO
+INSERT INTO [dbo].[PGT_Apartado] ([ID], [Nombre], [IDModulo]) VALUES (10, N'Medicación', 1)
+GO
+INSERT INTO [dbo].[PGT_Perfil] ([Nombre]) VALUES (N'Enfermería')
+GO
+INSERT INTO [dbo].[PGT_Permiso_Perfil_Apartado] ([IDApartado], [IDPerfil], [IDTipoPermiso]) SELECT 20, [ID], 1 FROM [dbo].[PGT_Perfil] WHERE [Nombre] = N'Enfermería'
+GO
+INSERT INTO [dbo].[PREA_TipoHora] ([Nombre], [Color], [Codigo], [FactorCorreccion], [Eliminable], [Modificable]) VALUES (N'Normal', 'FF00FF00', N'N', 1, 0, 0)
+GO
+INSERT INTO [dbo].[PREA_TipoIncidencia] ([Nombre], [Color], [IDTipoHora], [IDTipoAccion], [ActivarSalida], [Modificable], [Eliminable], [IncidenciaOptativa]) VALUES (N'Entrada', 'FF00FF00', 1, 0, 0, 0, 0, 0)
+GO
+INSERT INTO [dbo].[PREA_TipoIncidencia] ([Nombre], [Color], [IDTipoHora], [IDTipoAccion], [ActivarSalida], [Modificable], [Eliminable], [IncidenciaOptativa]) VALUES (N'Salida', 'FFFF0000', 1, 4, 0, 0, 0, 0)
+GO
+INSERT INTO [dbo].[PREA_TipoJornada] ([Nombre], [Color], [Codigo], [DiaCompleto], [Modificable], [Eliminable], [JornadaLaboral], [JornadaRemunerada]) VALUES (N'Mañana', 'FF87CEFA', N'M', 0, 1, 1, 1, 1)
+GO
+INSERT INTO [dbo].[PREA_TipoJornada] ([Nombre], [Color], [Codigo], [DiaCompleto], [Modificable], [Eliminable], [JornadaLaboral], [JornadaRemunerada]) VALUES (N'Tarde', 'FFFFA500', N'T', 0, 1, 1, 1, 1)
+GO
+INSERT INTO [dbo].[PREA_GrupoMarcaPeriodoTipoJornada] ([Nombre], [IDTipoJornada], [Principal]) VALUES (N'Principal', 1, 1)
+GO
+INSERT INTO [dbo].[PREA_GrupoMarcaPeriodoTipoJornada] ([Nombre], [IDTipoJornada], [Principal]) VALUES (N'Principal', 2, 1)
+GO
+INSERT INTO [dbo].[PREA_MarcaPeriodoTipoJornada] ([Minutos], [IDTipoIncidencia], [IDTipoHora], [MinutosAsignacionPRE], [MinutosAsignacionPOST], [IDGrupoMarca]) VALUES (480, 1, 1, 30, 30, 1)
+GO
+INSERT INTO [dbo].[PREA_MarcaPeriodoTipoJornada] ([Minutos], [IDTipoIncidencia], [IDTipoHora], [MinutosAsignacionPRE], [MinutosAsignacionPOST], [IDGrupoMarca]) VALUES (900, 2, 1, 30, 30, 1)
+GO
+INSERT INTO [dbo].[PREA_MarcaPeriodoTipoJornada] ([Minutos], [IDTipoIncidencia], [IDTipoHora], [MinutosAsignacionPRE], [MinutosAsignacionPOST], [IDGrupoMarca]) VALUES (900, 1, 1, 30, 30, 2)
+GO
+INSERT INTO [dbo].[PREA_MarcaPeriodoTipoJornada] ([Minutos], [IDTipoIncidencia], [IDTipoHora], [MinutosAsignacionPRE], [MinutosAsignacionPOST], [IDGrupoMarca]) VALUES (1320, 2, 1, 30, 30, 2)
+GO
+INSERT INTO [dbo].[PREA_Calendario] ([Descripcion]) VALUES (N'Planta 1')
+GO
+INSERT INTO [dbo].[PREA_DiasCalendario] ([IDCalendario], [Fecha], [IDTipoJornada], [Texto]) VALUES (1, '2026-03-02', 1, N'')
+GO
+INSERT INTO [dbo].[PREA_DiasCalendario] ([IDCalendario], [Fecha], [IDTipoJornada], [Texto]) VALUES (1, '2026-03-03', 1, N'')
+GO
+INSERT INTO [dbo].[PREA_DiasCalendario] ([IDCalendario], [Fecha], [IDTipoJornada], [Texto]) VALUES (1, '2026-03-04', 2, N'')
+GO

@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using BD;
+using BellaTix;
+using BellaTix.Clases;
+using BellaTix.Clases.Controles;
+using BellaTix.Controles;
+using BellaTix.Controles.ControlPermisos;
+
+namespace Ejemplos
+{
+    /// <summary>
+    /// BellaTix's controls for module windows, each in a tab, bound to what it reads from the
+    /// database (app.config: BD.Properties.Settings.ConexionBD), as a module window binds them.
+    /// Argument: the tab to show first (0-based).
+    /// </summary>
+    static class Program
+    {
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Form f = new Form { Text = "BellaTix: controles", Width = 1000, Height = 720, StartPosition = FormStartPosition.Manual, Location = new Point(0, 0) };
+            TabControl pestañas = new TabControl { Dock = DockStyle.Fill };
+            f.Controls.Add(pestañas);
+            Pestaña(pestañas, "ControlDireccion", Direccion);
+            Pestaña(pestañas, "ControlListaPermisos", Permisos);
+            Pestaña(pestañas, "PACalendario", Calendario);
+            Pestaña(pestañas, "Rangos horarios", Rangos);
+            if (args.Length > 0) pestañas.SelectedIndex = int.Parse(args[0]);
+            Application.Run(f);
+        }
+
+        static void Pestaña(TabControl pestañas, string titulo, Func<Control> crear)
+        {
+            TabPage p = new TabPage(titulo);
+            Control c = crear();
+            c.Dock = DockStyle.Fill;
+            p.Controls.Add(c);
+            pestañas.TabPages.Add(p);
+        }
+
+        static Panel ConBoton(Control control, string texto, Action alPulsar, out Label estado)
+        {
+            Panel panel = new Panel();
+            FlowLayoutPanel barra = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34 };
+            Button b = new Button { Text = texto, AutoSize = true };
+            Label l = new Label { AutoSize = true, Padding = new Padding(0, 6, 0, 0) };
+            b.Click += (s, e) => alPulsar();
+            barra.Controls.Add(b);
+            barra.Controls.Add(l);
+            control.Dock = DockStyle.Fill;
+            panel.Controls.Add(control);
+            panel.Controls.Add(barra);
+            estado = l;
+            return panel;
+        }
+
+        // The first address: Guardar validates it (the code's messages on the empty required
+        // fields) and writes it back.
+        static Control Direccion()
+        {
+            BDDataContext dc = new BDDataContext();
+            ControlDireccion control = new ControlDireccion { MostrarCabecera = true, TextoCabecera = "Dirección" };
+            Label estado = null;
+            Panel panel = ConBoton(control, "Guardar", () =>
+            {
+                if (!control.Validar()) { estado.Text = "Hay campos incorrectos"; return; }
+                control.LeerDatosDeControles();
+                if (control.OrigenDatos != null && control.OrigenDatos.ID == 0) dc.PAC_Direccions.InsertOnSubmit(control.OrigenDatos);
+                dc.SubmitChanges();
+                estado.Text = "Guardada: " + control.OrigenDatos?.Calle;
+            }, out estado);
+            control.Load += (s, e) =>
+            {
+                control.ListaProvincias = dc.PAC_Provincias.ToList();
+                control.ListaPaises = dc.PAC_Pais.ToList();
+                control.OrigenDatos = dc.PAC_Direccions.FirstOrDefault();
+                control.EscribirDatosEnControles();
+            };
+            return panel;
+        }
+
+        // The first profile's permissions on the sections (PGT_Permiso_Perfil_Apartado); Guardar
+        // writes the boxes back.
+        static Control Permisos()
+        {
+            BDDataContext dc = new BDDataContext();
+            ControlListaPermisos control = new ControlListaPermisos();
+            PGT_Perfil perfil = dc.PGT_Perfils.Where(x => x.ID > 0).OrderBy(x => x.ID).FirstOrDefault();
+            List<PGT_TipoPermiso> tipos = dc.PGT_TipoPermisos.OrderBy(x => x.ID).ToList();
+            Label estado = null;
+            Panel panel = ConBoton(control, "Guardar", () =>
+            {
+                control.LeerDatosDeControles();
+                List<PGT_Permiso_Perfil_Apartado> permisos = dc.PGT_Permiso_Perfil_Apartados.Where(x => x.IDPerfil == perfil.ID).ToList();
+                foreach (ElementoConPermisos el in control.ListaItems)
+                    foreach (Permiso p in el.ListaPermisos)
+                    {
+                        int idTipo = tipos.Single(t => t.Nombre == p.NombrePermiso).ID;
+                        PGT_Permiso_Perfil_Apartado fila = permisos.SingleOrDefault(x => x.IDApartado == el.IDElemento && x.IDTipoPermiso == idTipo);
+                        if (p.Permitido && fila == null)
+                            dc.PGT_Permiso_Perfil_Apartados.InsertOnSubmit(new PGT_Permiso_Perfil_Apartado { IDPerfil = perfil.ID, IDApartado = el.IDElemento, IDTipoPermiso = idTipo });
+                        else if (!p.Permitido && fila != null)
+                            dc.PGT_Permiso_Perfil_Apartados.DeleteOnSubmit(fila);
+                    }
+                dc.SubmitChanges();
+                estado.Text = "Permisos de " + perfil.Nombre + " guardados";
+            }, out estado);
+            control.Load += (s, e) =>
+            {
+                if (perfil == null) return;
+                List<PGT_Permiso_Perfil_Apartado> permisos = dc.PGT_Permiso_Perfil_Apartados.Where(x => x.IDPerfil == perfil.ID).ToList();
+                List<PGT_Apartado> apartados = dc.PGT_Apartados.ToList();
+                control.ListaPermisosAValidar = tipos.Select(x => x.Nombre).ToList();
+                // The section with the highest ID holds the others (rows go in from the highest ID down).
+                int idPadre = apartados.Max(x => x.ID);
+                control.ListaItems = apartados.Select(a => new ElementoConPermisos
+                {
+                    IDElemento = a.ID,
+                    Nombre = a.Nombre,
+                    IDElementoPadre = a.ID == idPadre ? (int?)null : idPadre,
+                    Estilo = new EstiloElementoPermiso { Expandido = true, EnNegrita = a.ID == idPadre, NumeroIndexaciones = a.ID == idPadre ? 0 : 1 },
+                    ListaPermisos = tipos.Select(t => new Permiso { NombrePermiso = t.Nombre, Permitido = permisos.Any(p => p.IDApartado == a.ID && p.IDTipoPermiso == t.ID) }).ToList(),
+                }).ToList();
+                control.EscribirDatosEnControles();
+                estado.Text = "Perfil: " + perfil.Nombre;
+            };
+            return panel;
+        }
+
+        // The first shift calendar's days in its shift type's colour; a click shows the day's shift.
+        static Control Calendario()
+        {
+            BDDataContext dc = new BDDataContext();
+            PACalendario control = new PACalendario { Anchura = 3, Altura = 2, FechaInicio = new DateTime(2026, 1, 1) };
+            Label estado = null;
+            Panel panel = ConBoton(control, "Hoy", () => control.FechaSeleccionada = DateTime.Today, out estado);
+            List<PREA_DiasCalendario> dias = dc.PREA_DiasCalendarios.Where(x => x.IDCalendario == dc.PREA_Calendarios.Min(c => c.ID)).ToList();
+            control.DiasEspeciales = dias.Where(x => x.PREA_TipoJornada != null).Select(x => new PACalendario.PACalendarioDiaEspecial
+            {
+                Fecha = x.Fecha,
+                Nombre = x.PREA_TipoJornada.Nombre,
+                Formato = new PACalendario.PACalendarioFormatoCelda(Color.FromArgb(Convert.ToInt32(x.PREA_TipoJornada.Color, 16)), Color.Black, Color.DarkBlue, Color.White),
+            }).ToList();
+            control.ClickEnFecha += (s, fecha, der) =>
+                estado.Text = fecha.ToShortDateString() + ": " + (dias.FirstOrDefault(x => x.Fecha == fecha)?.PREA_TipoJornada?.Nombre ?? "sin turno");
+            return panel;
+        }
+
+        // The shift types' periods (entry and exit marks of their main group) as time ranges: in a
+        // LabelRangoHorario and in a grid column PADataGridViewColumn_RangosHorarios.
+        static Control Rangos()
+        {
+            BDDataContext dc = new BDDataContext();
+            SplitContainer sc = new SplitContainer { Orientation = Orientation.Horizontal, SplitterDistance = 120 };
+            FlowLayoutPanel etiquetas = new FlowLayoutPanel { Dock = DockStyle.Fill };
+            sc.Panel1.Controls.Add(etiquetas);
+            DataGridView dgv = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, RowHeadersVisible = false, AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells };
+            dgv.Columns.Add("Nombre", "Tipo de jornada");
+            dgv.Columns.Add(new PADataGridViewColumn_RangosHorarios { Name = "Rangos", HeaderText = "Rangos horarios", Width = 500 });
+            sc.Panel2.Controls.Add(dgv);
+            foreach (PREA_TipoJornada tj in dc.PREA_TipoJornadas.ToList())
+            {
+                List<int> minutos = tj.PREA_GrupoMarcaPeriodoTipoJornadas.Where(g => g.Principal)
+                    .SelectMany(g => g.PREA_MarcaPeriodoTipoJornadas).Select(m => m.Minutos).OrderBy(m => m).ToList();
+                var pares = Enumerable.Range(0, minutos.Count / 2).Select(i => new { Ini = minutos[2 * i], Fin = minutos[2 * i + 1] }).ToList();
+                etiquetas.Controls.Add(new LabelRangoHorario
+                {
+                    Titulo = tj.Nombre,
+                    Descripcion = tj.Codigo,
+                    RangoHoras = pares.Select(p => new LabelRangoHorario.RangoHora(p.Ini, p.Fin)).ToList(),
+                    Width = 300, Height = 60,
+                });
+                PARangosHorarios rangos = new PARangosHorarios(tj.Nombre, tj.Codigo);
+                rangos.RangosHorarios = pares.Select(p => (PARangosHorarios.RangoHorario)new PARangosHorarios.RangoHorarioFecha(DateTime.Today.AddMinutes(p.Ini), DateTime.Today.AddMinutes(p.Fin))).ToList();
+                dgv.Rows.Add(tj.Nombre, rangos);
+            }
+            return sc;
+        }
+    }
+}
