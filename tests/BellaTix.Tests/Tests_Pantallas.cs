@@ -171,5 +171,42 @@ namespace BellaTix.Tests
                 Assert.Equal(new[] { "901:101", "902:101" }, guardados);
             }
         }
+    
+
+        // PACalendario: months from March 2026, the shift days read from PREA_DiasCalendario shown
+        // as special days; a click on 4 March selects it and tells the window that date; the
+        // next-months arrow moves the whole page (Anchura x Altura months) and the selection.
+        [Fact]
+        public void PACalendario_ClickEnDia_DaLaFechaYFlechaAvanzaLaPagina()
+        {
+            DateTime dia = new DateTime(2026, 3, 4);
+            using (BDDataContext dc = new BDDataContext())
+            {
+                PREA_TipoJornada tarde = new PREA_TipoJornada { Nombre = "Tarde", Codigo = "T", Color = "FFFFA500", JornadaLaboral = true, JornadaRemunerada = true };
+                dc.PREA_DiasCalendarios.InsertOnSubmit(new PREA_DiasCalendario { PREA_Calendario = new PREA_Calendario { Descripcion = "Planta 2" }, Fecha = dia, PREA_TipoJornada = tarde });
+                dc.SubmitChanges();
+            }
+
+            var clicks = new List<DateTime>();
+            PACalendario control = new PACalendario { Anchura = 2, Altura = 1, FechaInicio = new DateTime(2026, 3, 1) };
+            using (BDDataContext dc = new BDDataContext())
+                control.DiasEspeciales = dc.PREA_DiasCalendarios.Where(x => x.PREA_Calendario.Descripcion == "Planta 2").ToList()
+                    .Select(x => new PACalendario.PACalendarioDiaEspecial { Fecha = x.Fecha, Nombre = x.PREA_TipoJornada.Nombre, Formato = new PACalendario.PACalendarioFormatoCelda() }).ToList();
+            control.ClickEnFecha += (s, fecha, der) => clicks.Add(fecha);
+            using (Form f = EnFormulario(control))
+            {
+                DataGridView marzo = control.Controls.OfType<DataGridView>().First();
+                DataGridViewCell celda = marzo.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Single(c => dia.Equals(c.Tag));
+                Assert.Contains("Tarde", celda.ToolTipText);
+                Click(marzo, celda.RowIndex, celda.ColumnIndex);
+                Assert.Equal(new[] { dia }, clicks);
+                Assert.Equal(dia, control.FechaSeleccionada);
+
+                control.Controls.OfType<Control>().Last(c => !(c is DataGridView)).Controls.OfType<Button>().Last().PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new DateTime(2026, 5, 1), control.FechaInicio);
+                Assert.Equal(dia.AddMonths(2), control.FechaSeleccionada);
+            }
+        }
     }
 }
