@@ -159,7 +159,7 @@ namespace Ejemplos
             SplitContainer sc = new SplitContainer { Orientation = Orientation.Horizontal, SplitterDistance = 120 };
             FlowLayoutPanel etiquetas = new FlowLayoutPanel { Dock = DockStyle.Fill };
             sc.Panel1.Controls.Add(etiquetas);
-            DataGridView dgv = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, RowHeadersVisible = false, AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells };
+            DataGridView dgv = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, RowHeadersVisible = false };
             dgv.Columns.Add("Nombre", "Tipo de jornada");
             dgv.Columns.Add(new PADataGridViewColumn_RangosHorarios { Name = "Rangos", HeaderText = "Rangos horarios", Width = 500 });
             sc.Panel2.Controls.Add(dgv);
@@ -176,9 +176,10 @@ namespace Ejemplos
                     Width = 300, Height = 60,
                 });
                 PARangosHorarios rangos = new PARangosHorarios(tj.Nombre, tj.Codigo);
-                rangos.RangosHorarios = pares.Select(p => (PARangosHorarios.RangoHorario)new PARangosHorarios.RangoHorarioFecha(DateTime.Today.AddMinutes(p.Ini), DateTime.Today.AddMinutes(p.Fin))).ToList();
+                rangos.RangosHorarios = pares.Select(p => (PARangosHorarios.RangoHorario)new PARangosHorarios.RangoHorarioFecha(DateTime.Today.AddMinutes(p.Ini), DateTime.Today.AddMinutes(p.Fin)) { DiaAMostrar = DateTime.Today }).ToList();
                 dgv.Rows.Add(tj.Nombre, rangos);
             }
+            dgv.AutoResizeRows();
             return sc;
         }
     }

@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using BD;
 using BD.Database.Tests;
+using BellaTix.Clases;
+using BellaTix.Clases.Controles;
 using BellaTix.Controles;
 using BellaTix.Controles.ControlPermisos;
 using PelveBex;
@@ -206,6 +208,81 @@ namespace BellaTix.Tests
                 Application.DoEvents();
                 Assert.Equal(new DateTime(2026, 5, 1), control.FechaInicio);
                 Assert.Equal(dia.AddMonths(2), control.FechaSeleccionada);
+            }
+        }
+    
+
+        private static bool EsRango(System.Drawing.Color c) { return c.R > 230 && c.G >= 150 && c.G <= 235 && c.B < 200; }
+
+        private static List<int> MinutosTurno(string nombre)
+        {
+            using (BDDataContext dc = new BDDataContext())
+            {
+                PREA_TipoHora normal = new PREA_TipoHora { Nombre = "Normal", Color = "FF00FF00", Codigo = "N", FactorCorreccion = 1 };
+                PREA_TipoIncidencia entrada = new PREA_TipoIncidencia { Nombre = "Entrada", Color = "FF00FF00", IDTipoAccion = 0, PREA_TipoHora = normal };
+                PREA_TipoIncidencia salida = new PREA_TipoIncidencia { Nombre = "Salida", Color = "FFFF0000", IDTipoAccion = 4, PREA_TipoHora = normal };
+                PREA_GrupoMarcaPeriodoTipoJornada grupo = new PREA_GrupoMarcaPeriodoTipoJornada { Nombre = "Principal", Principal = true, PREA_TipoJornada = new PREA_TipoJornada { Nombre = nombre, Codigo = "R", Color = "FF0000FF", JornadaLaboral = true, JornadaRemunerada = true } };
+                dc.PREA_MarcaPeriodoTipoJornadas.InsertOnSubmit(new PREA_MarcaPeriodoTipoJornada { Minutos = 480, PREA_TipoIncidencia = entrada, PREA_TipoHora = normal, PREA_GrupoMarcaPeriodoTipoJornada = grupo });
+                dc.PREA_MarcaPeriodoTipoJornadas.InsertOnSubmit(new PREA_MarcaPeriodoTipoJornada { Minutos = 900, PREA_TipoIncidencia = salida, PREA_TipoHora = normal, PREA_GrupoMarcaPeriodoTipoJornada = grupo });
+                dc.SubmitChanges();
+            }
+            using (BDDataContext dc = new BDDataContext())
+                return dc.PREA_MarcaPeriodoTipoJornadas.Where(m => m.PREA_GrupoMarcaPeriodoTipoJornada.PREA_TipoJornada.Nombre == nombre).Select(m => m.Minutos).OrderBy(m => m).ToList();
+        }
+
+        // LabelRangoHorario: a shift 8:00-15:00 read from its marks is drawn on the 24-hour bar:
+        // 11:30 falls in the orange range, 3:00 in the bare bar.
+        [Fact]
+        public void LabelRangoHorario_TurnoDeLaBD_PintaSuRangoEnLaBarra()
+        {
+            List<int> m = MinutosTurno("Refuerzo");
+            LabelRangoHorario label = new LabelRangoHorario { Titulo = "Refuerzo", RangoHoras = new List<LabelRangoHorario.RangoHora> { new LabelRangoHorario.RangoHora(m[0], m[1]) }, Width = 495, Height = 60 };
+            using (Form f = new Form())
+            {
+                f.Controls.Add(label);
+                f.Show();
+                using (var bmp = new System.Drawing.Bitmap(label.Width, label.Height))
+                {
+                    label.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, label.Width, label.Height));
+                    int ancho = label.Width - 15, y = 15 + 9;
+                    Assert.True(EsRango(bmp.GetPixel(5 + 690 * ancho / 1440, y)));
+                    Assert.Equal(System.Drawing.Color.FromArgb(175, 210, 255).ToArgb(), bmp.GetPixel(5 + 180 * ancho / 1440, y).ToArgb());
+                }
+            }
+        }
+
+        // PADataGridViewColumn_RangosHorarios: a cell holding a shift's time ranges draws them; a
+        // cell of a shift with no ranges draws none.
+        [Fact]
+        public void PADataGridViewColumn_RangosHorarios_CeldaPintaLosRangos()
+        {
+            List<int> m = MinutosTurno("Noche");
+            DataGridView dgv = new DataGridView { AllowUserToAddRows = false, RowHeadersVisible = false, ColumnHeadersVisible = false, AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells, Width = 520, Height = 200 };
+            dgv.Columns.Add(new PADataGridViewColumn_RangosHorarios { Width = 500 });
+            PARangosHorarios conRango = new PARangosHorarios("Noche");
+            conRango.RangosHorarios = new List<PARangosHorarios.RangoHorario> { new PARangosHorarios.RangoHorarioFecha(DateTime.Today.AddMinutes(m[0]), DateTime.Today.AddMinutes(m[1])) { DiaAMostrar = DateTime.Today } };
+            dgv.Rows.Add(conRango);
+            dgv.Rows.Add(new PARangosHorarios("Libre"));
+            using (Form f = new Form { Width = 600, Height = 300 })
+            {
+                f.Controls.Add(dgv);
+                f.Show();
+                dgv.AutoResizeRows();
+                Application.DoEvents();
+                using (var bmp = new System.Drawing.Bitmap(dgv.Width, dgv.Height))
+                {
+                    dgv.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, dgv.Width, dgv.Height));
+                    Func<int, bool> pintaRango = fila =>
+                    {
+                        System.Drawing.Rectangle r = dgv.GetCellDisplayRectangle(0, fila, false);
+                        for (int x = r.Left; x < r.Right; x++)
+                            for (int y = r.Top; y < r.Bottom; y++)
+                                if (EsRango(bmp.GetPixel(x, y))) return true;
+                        return false;
+                    };
+                    Assert.True(pintaRango(0));
+                    Assert.False(pintaRango(1));
+                }
             }
         }
     }
