@@ -900,13 +900,12 @@ namespace BellaTix
             {
                 foreach (TRA_GrupoTrabajador grupo in trabajador.ListaGruposTrabajadores)
                 {
-                    // Only the first SAT_GrupoTrabajador of each group is read; a group without
-                    // one is skipped.
-                    if (grupo.SAT_GrupoTrabajadors.Count > 0)
+                    // A group without a SAT_GrupoTrabajador is skipped.
+                    if (grupo.SAT_GrupoTrabajador != null)
                     {
                         // A null Configuracion makes LeerConfiguracion return null, so the next
                         // line throws and the catch returns false.
-                        ConfiguracionGrupoTrabajador configuracionGrupoTrabajador = grupo.SAT_GrupoTrabajadors.First().LeerConfiguracion();
+                        ConfiguracionGrupoTrabajador configuracionGrupoTrabajador = grupo.SAT_GrupoTrabajador.LeerConfiguracion();
                         if (configuracionGrupoTrabajador.PuedeAtenderAlarmas)
                             atiendeAlarmas |= deserializado;
                         if (configuracionGrupoTrabajador.PuedeAtenderAlarmasMedico)
@@ -915,7 +914,7 @@ namespace BellaTix
                             codificaTareas |= deserializado;
                         // Unlike the flags above, this one is overwritten rather than combined, so
                         // only the last configured group decides realizaTareas.
-                        realizaTareas = configuracionGrupoTrabajador.ModoRealizacionTareas != EModoRealizacion.No_Realiza;
+                        realizaTareas = configuracionGrupoTrabajador.ModoRealizacionTareas != ConfiguracionGrupoTrabajador.TModoRealizacionTareas.No_Realiza_Tareas;
                     }
                 }
                 return true;

@@ -98,6 +98,7 @@ namespace PelveBex
             MesAnterior = -6,
             AnyoActual = -7,
             AnyoAnterior = -8,
+            AnyosAtras = -9,
         }
 
         public PGConfigInforme()

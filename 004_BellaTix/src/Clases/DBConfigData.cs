@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using PelveBex;
+using static PelveBex.GestorClase;
 
 namespace BellaTix.Clases
 {

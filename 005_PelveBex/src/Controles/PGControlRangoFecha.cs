@@ -102,7 +102,7 @@ namespace PelveBex.Controles
             }
             set
             {
-                PGRangoFecha rango = value ?? new PGRangoFecha();
+                PGRangoFecha rango = value;
                 if (rango.Desde.HasValue) _Desde.Value = rango.Desde.Value;
                 if (_Desde.ShowCheckBox) _Desde.Checked = rango.Desde.HasValue;
                 if (rango.Hasta.HasValue) _Hasta.Value = rango.Hasta.Value;

@@ -83,6 +83,10 @@ namespace PelveBex
 
         public string NombreTabla { get; set; }
 
+        /// <summary>The columns of the result: the delegate fills a copy of it.</summary>
+        [XmlIgnore]
+        public DataTable Tabla { get; set; }
+
         public DataTable LeerDataTable()
         {
             DataTable tabla = TablaVacia();
@@ -91,7 +95,7 @@ namespace PelveBex
 
         protected virtual DataTable TablaVacia()
         {
-            return new DataTable(NombreTabla ?? "Tabla");
+            return Tabla == null ? new DataTable(NombreTabla ?? "Tabla") : Tabla.Clone();
         }
     }
 
@@ -104,19 +108,12 @@ namespace PelveBex
         private PGSesion _Sesion;
 
         [XmlIgnore]
-        public DataTable Tabla { get; set; }
-
-        [XmlIgnore]
         public PGSesion Sesion
         {
             get { return _Sesion ?? (PGFContenedorCliente.IContenedorCliente == null ? null : PGFContenedorCliente.IContenedorCliente.Sesion); }
             set { _Sesion = value; }
         }
 
-        protected override DataTable TablaVacia()
-        {
-            return Tabla == null ? base.TablaVacia() : Tabla.Clone();
-        }
     }
 
     /// <summary>A column of a search result.</summary>

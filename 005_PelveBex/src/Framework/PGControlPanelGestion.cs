@@ -104,29 +104,53 @@ namespace PelveBex
         public string BotonExtra2Tooltip { get { return _Ayuda.GetToolTip(_BExtra2); } set { _Ayuda.SetToolTip(_BExtra2, value); } }
     }
 
-    /// <summary>The text of a configuration: a title and its parts, one "title: value" per line.</summary>
+    /// <summary>The text of a configuration: a title, a description and its parts, one "title: value" per line.</summary>
     public class PGTextoCompuesto
     {
-        private readonly System.Collections.Generic.List<string[]> _Apartados = new System.Collections.Generic.List<string[]>();
+        public PGTextoCompuesto() { }
 
         public PGTextoCompuesto(string titulo)
         {
             Titulo = titulo;
         }
 
+        public PGTextoCompuesto(string titulo, string descripcion)
+        {
+            Titulo = titulo;
+            Descripcion = descripcion;
+        }
+
         public string Titulo { get; set; }
+        public string Descripcion { get; set; }
+        public System.Collections.Generic.List<Apartado> Apartados { get; } = new System.Collections.Generic.List<Apartado>();
 
         public void AñadirApartado(string clave, string titulo, string valor)
         {
-            _Apartados.Add(new[] { clave, titulo, valor });
+            Apartados.Add(new Apartado(titulo, valor) { Clave = clave });
         }
 
         public override string ToString()
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder(Titulo ?? "");
-            foreach (string[] a in _Apartados)
-                sb.Append("\n").Append(a[1]).Append(": ").Append(a[2]);
+            if (!string.IsNullOrEmpty(Descripcion))
+                sb.Append("\n").Append(Descripcion);
+            foreach (Apartado a in Apartados)
+                sb.Append("\n").Append(a.Titulo).Append(": ").Append(a.Valor);
             return sb.ToString();
+        }
+
+        /// <summary>One part of the text: a title and its value.</summary>
+        public class Apartado
+        {
+            public Apartado(string titulo, string valor)
+            {
+                Titulo = titulo;
+                Valor = valor;
+            }
+
+            public string Clave { get; set; }
+            public string Titulo { get; set; }
+            public string Valor { get; set; }
         }
     }
 }

@@ -45,7 +45,7 @@ namespace PelveBex
 
     /// <summary>A period between two dates, both included.</summary>
     [Serializable]
-    public class PGRangoFecha
+    public struct PGRangoFecha
     {
         public PGRangoFecha() { }
 
@@ -57,5 +57,6 @@ namespace PelveBex
 
         public DateTime? Desde { get; set; }
         public DateTime? Hasta { get; set; }
+        public bool EsNulo { get { return Desde == null && Hasta == null; } }
     }
 }

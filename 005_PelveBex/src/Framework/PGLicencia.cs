@@ -27,6 +27,14 @@ namespace PelveBex
         public const int RecursoNoLicenciable = int.MinValue;
         public const int IDLectorZKTeco_Presencia = -600;
 
+        /// <summary>
+        /// The resource types a licence limits (REC_TipoRecurso.ID), each with the limit it has
+        /// when the licence does not list it: none. These are the types the application counts
+        /// against a licence.
+        /// </summary>
+        public static readonly Dictionary<int, int> ListaTiposRecurso = new[] { -3, -5, -11, -14, -16, -17, -20, -23, -26, -33, -35, -36, -46, -47, -49, -67, -601, IDLectorZKTeco_Presencia }
+            .ToDictionary(x => x, x => TramoSinElementos);
+
         private static string FicheroValidacion
         {
             get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ValidacionLicencia.dat"); }
@@ -49,6 +57,16 @@ namespace PelveBex
 
         [XmlIgnore]
         public bool VersionHelpnexCompatible { get { return VersionFormato <= VersionFormatoActual; } }
+
+        /// <summary>
+        /// How many resources of the type the licence allows (TramoSinLimite: no limit); a type
+        /// it does not list has none. Installed and created resources share the one limit.
+        /// </summary>
+        public int GetLimiteTipoRecurso(int idTipoRecurso, bool instalados)
+        {
+            int limite;
+            return LimiteRecursos.TryGetValue(idTipoRecurso, out limite) ? limite : TramoSinElementos;
+        }
 
         /// <summary>Remembers when the licence was last validated.</summary>
         public static void GuardarFechaValidacion(bool validadaEnLinea)

@@ -87,7 +87,7 @@ namespace PelveBex
             if (campo is PGCampoBusqueda_RangoFecha)
             {
                 PGControlRangoFecha rango = new PGControlRangoFecha { FormatoFecha = ((PGCampoBusqueda_RangoFecha)campo).Formato, MostrarCheckDesde = true, MostrarCheckHasta = true };
-                rango.Rango = valor as PGRangoFecha;
+                rango.Rango = (valor as PGRangoFecha?).GetValueOrDefault();
                 return rango;
             }
             if (campo is PGCampoBusqueda_Fecha)
