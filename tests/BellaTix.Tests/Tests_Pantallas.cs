@@ -9,6 +9,7 @@ using BellaTix.Clases;
 using BellaTix.Clases.Controles;
 using BellaTix.Controles;
 using BellaTix.Controles.ControlPermisos;
+using BellaTix.Zonas;
 using PelveBex;
 using Xunit;
 
@@ -283,6 +284,51 @@ namespace BellaTix.Tests
                     Assert.True(pintaRango(0));
                     Assert.False(pintaRango(1));
                 }
+            }
+        }
+    
+
+        // PAVisorPlano: a floor plan (its image in PAC_Imagen) with a room placed on it for the
+        // first time; showing the room opens its plan, places the room in the middle quarter and
+        // stores that area in PLA_Zona.Configuracion; a click on the room selects it.
+        [Fact]
+        public void PAVisorPlano_MostrarZona_AbreSuPlanoGuardaSuAreaYSeleccionaAlPulsar()
+        {
+            using (BDDataContext dc = new BDDataContext())
+            {
+                PLA_TipoZona tipo = new PLA_TipoZona { Nombre = "Habitación", Color = "FF0000FF", TienePlano = true, TienePosicionEnPlano = true };
+                PAC_Imagen imagen = new PAC_Imagen();
+                imagen.EscribirImagen(new System.Drawing.Bitmap(400, 200), "planta1.png");
+                PLA_Zona planta = new PLA_Zona { Nombre = "Planta 1", EsPlano = true, PLA_TipoZona = tipo, PAC_Imagen = imagen };
+                dc.PLA_Zonas.InsertOnSubmit(new PLA_Zona { Nombre = "Habitación 101", EsObjetoDePlano = true, Posicion = 1, PLA_TipoZona = tipo, IDPadrePLA_Zona = planta });
+                dc.SubmitChanges();
+            }
+
+            var seleccionadas = new List<string>();
+            using (BDDataContext dc = new BDDataContext())
+            {
+                PAVisorPlano visor = new PAVisorPlano();
+                visor.OnZonaSeleccionadaCambiada += (s, zona) => seleccionadas.Add(zona?.Nombre);
+                using (Form f = EnFormulario(visor))
+                {
+                    visor.Iniciar(dc.PLA_Zonas.ToList());
+                    PLA_Zona habitacion = dc.PLA_Zonas.Single(x => x.Nombre == "Habitación 101");
+                    visor.MostrarPlano(habitacion);
+                    dc.SubmitChanges();
+                    Assert.Equal("Planta 1", visor.TituloVisor);
+
+                    visor.BDZonaSeleccionada = null;
+                    Control escena = visor.ControlEscena;
+                    typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(escena, new object[] { new MouseEventArgs(MouseButtons.Left, 1, escena.ClientSize.Width / 2, escena.ClientSize.Height / 2, 0) });
+                    Assert.Equal(new[] { "Habitación 101", null, "Habitación 101" }, seleccionadas);
+                }
+            }
+
+            using (BDDataContext dc = new BDDataContext())
+            {
+                PLAConfiguracionZona cfg = dc.PLA_Zonas.Single(x => x.Nombre == "Habitación 101").LeerConfiguracion();
+                Assert.Equal(new System.Drawing.RectangleF(100, 50, 200, 100), cfg.Area);
             }
         }
     }
