@@ -9,6 +9,7 @@ using BellaTix.Clases;
 using BellaTix.Clases.Controles;
 using BellaTix.Controles;
 using BellaTix.Controles.ControlPermisos;
+using BellaTix.Zonas;
 
 namespace Ejemplos
 {
@@ -30,6 +31,7 @@ namespace Ejemplos
             Pestaña(pestañas, "ControlListaPermisos", Permisos);
             Pestaña(pestañas, "PACalendario", Calendario);
             Pestaña(pestañas, "Rangos horarios", Rangos);
+            Pestaña(pestañas, "PAVisorPlano", Plano);
             if (args.Length > 0) pestañas.SelectedIndex = int.Parse(args[0]);
             Application.Run(f);
         }
@@ -181,6 +183,24 @@ namespace Ejemplos
             }
             dgv.AutoResizeRows();
             return sc;
+        }
+    
+
+        // The first plan with its zones; a click on a zone selects it, Guardar stores the zones'
+        // areas (a zone placed for the first time gets the middle quarter of its plan).
+        static Control Plano()
+        {
+            BDDataContext dc = new BDDataContext();
+            PAVisorPlano visor = new PAVisorPlano();
+            Label estado = null;
+            Panel panel = ConBoton(visor, "Guardar", () => { visor.LeerDatos(); dc.SubmitChanges(); estado.Text = "Zonas guardadas"; }, out estado);
+            visor.OnZonaSeleccionadaCambiada += (s, zona) => estado.Text = zona == null ? "" : zona.Nombre;
+            visor.Load += (s, e) =>
+            {
+                visor.Iniciar(dc.PLA_Zonas.ToList());
+                visor.MostrarPlano(visor.BDZonaPlanoRaiz);
+            };
+            return panel;
         }
     }
 }
