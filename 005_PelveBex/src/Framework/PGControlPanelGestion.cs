@@ -122,6 +122,8 @@ namespace PelveBex
 
         public string Titulo { get; set; }
         public string Descripcion { get; set; }
+        /// <summary>What the text describes, for its caller.</summary>
+        public object Tag { get; set; }
         public System.Collections.Generic.List<Apartado> Apartados { get; } = new System.Collections.Generic.List<Apartado>();
 
         public void AñadirApartado(string clave, string titulo, string valor)

@@ -19,7 +19,8 @@ namespace BellaTix.Clases.NewSistemaCodificaciones.MotivosCodificacion
             DefinicionDelMotivo,
             CreacionDeAviso,
             Codificacion,
-            DatosLeidosDelTerminal
+            DatosLeidosDelTerminal,
+            Crear, Actualizar, Borrar
         }
 
         public UsoDelTipo Uso { get; }

@@ -1,16 +1,11 @@
 using BD;
 using System;
-using BellaTix.Clases.Areas.Eventos;
 using System.Collections.Generic;
 using BellaTix.Clases.NewSistemaCodificaciones.Eventos;
 using BellaTix.Clases.Global;
-using BellaTix.Protocolos.TerminalesIntercall;
 using System.Linq;
 using BellaTix.Clases.Areas.Servicios.Servicio_AlarmasResidenciales.Eventos;
-using BD.Integraciones.GeneradorCSV;
-using BellaTix.Clases.Global.Persistencia;
 using BellaTix.Clases.Areas.Servicios.Servicio_AlarmasResidenciales;
-using BellaTix.Protocolos.TerminalesSantosMiracle;
 using BellaTix.ServicioTelefonia;
 using PelveBex;
 using static BD.SBA_TipoTrabajador;
