@@ -23,8 +23,8 @@ namespace InterfazWEB.Tests
         public readonly string Raiz;
         public readonly string Conexion;
         readonly string _Temporal;
-        readonly Process _BD;
-        readonly Process _Servidor;
+        Process _BD;
+        Process _Servidor;
 
         public Portal()
         {
@@ -36,28 +36,37 @@ namespace InterfazWEB.Tests
             _Temporal = Path.Combine(Path.GetTempPath(), "InterfazWEB.Tests." + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_Temporal);
 
-            // SQL Server stand-in with 001_BD's schema and seed, and the tests' data
-            int puertoBD = PuertoLibre();
-            string standin = Path.Combine(Raiz, "stubs", "SqlServer", "bin", configuracion, "net10.0", "SqlServer.dll");
-            string sql = Path.Combine(Raiz, "001_BD", "sql");
-            _BD = Arrancar("dotnet", $"\"{standin}\" --port {puertoBD} --db \"{Path.Combine(_Temporal, "bd.db")}\" --schema \"{Path.Combine(sql, "Schema.sql")}\" --seed \"{Path.Combine(sql, "Seed.sql")}\"");
-            Esperar(() => { using (TcpClient c = new TcpClient()) { c.Connect(IPAddress.Loopback, puertoBD); } }, _BD);
-            Conexion = $"Data Source=127.0.0.1,{puertoBD};Initial Catalog=BellaTix;User ID=sa;Password=sa";
-            Datos.Sembrar(Conexion);
+            try
+            {
+                // SQL Server stand-in with 001_BD's schema and seed, and the tests' data
+                int puertoBD = PuertoLibre();
+                string standin = Path.Combine(Raiz, "stubs", "SqlServer", "bin", configuracion, "net10.0", "SqlServer.dll");
+                string sql = Path.Combine(Raiz, "001_BD", "sql");
+                _BD = Arrancar("dotnet", $"\"{standin}\" --port {puertoBD} --db \"{Path.Combine(_Temporal, "bd.db")}\" --schema \"{Path.Combine(sql, "Schema.sql")}\" --seed \"{Path.Combine(sql, "Seed.sql")}\"");
+                Esperar(() => { using (TcpClient c = new TcpClient()) { c.Connect(IPAddress.Loopback, puertoBD); } }, _BD);
+                Conexion = $"Data Source=127.0.0.1,{puertoBD};Initial Catalog=BellaTix;User ID=sa;Password=sa";
+                Datos.Sembrar(Conexion);
 
-            // The site root, its web.config pointing at that database
-            string web = Path.Combine(Raiz, "003_InterfazWEB", "web");
-            string sitio = Path.Combine(_Temporal, "web");
-            Copiar(web, sitio);
-            File.WriteAllText(Path.Combine(sitio, "web.config"),
-                File.ReadAllText(Path.Combine(web, "web.config")).Replace("Data Source=127.0.0.1,14330", "Data Source=127.0.0.1," + puertoBD));
+                // The site root, its web.config pointing at that database
+                string web = Path.Combine(Raiz, "003_InterfazWEB", "web");
+                string sitio = Path.Combine(_Temporal, "web");
+                Copiar(web, sitio);
+                File.WriteAllText(Path.Combine(sitio, "web.config"),
+                    File.ReadAllText(Path.Combine(web, "web.config")).Replace("Data Source=127.0.0.1,14330", "Data Source=127.0.0.1," + puertoBD));
 
-            int puerto = PuertoLibre();
-            _Servidor = Arrancar("mono", $"\"{Path.Combine(salida, "Xsp4.exe")}\" --root \"{sitio}\" --address 127.0.0.1 --port {puerto}");
-            Base = $"http://127.0.0.1:{puerto}";
+                int puerto = PuertoLibre();
+                _Servidor = Arrancar("mono", $"\"{Path.Combine(salida, "Xsp4.exe")}\" --root \"{sitio}\" --address 127.0.0.1 --port {puerto}");
+                Base = $"http://127.0.0.1:{puerto}";
 
-            // The first request compiles the pages: wait for the login page to answer.
-            Esperar(() => { using (HttpClient c = new HttpClient() { Timeout = TimeSpan.FromSeconds(60) }) c.GetAsync(Base + "/Forms/FormInicioSesion.aspx").Wait(); }, _Servidor);
+                // The first request compiles the pages: wait for the login page to answer.
+                Esperar(() => { using (HttpClient c = new HttpClient() { Timeout = TimeSpan.FromSeconds(60) }) c.GetAsync(Base + "/Forms/FormInicioSesion.aspx").Wait(); }, _Servidor);
+            }
+            catch (Exception)
+            {
+                // a fixture that does not start is not disposed: stop what it started
+                Dispose();
+                throw;
+            }
         }
 
         public Navegador NuevoNavegador() { return new Navegador(Base); }
@@ -66,10 +75,11 @@ namespace InterfazWEB.Tests
         {
             foreach (Process p in new[] { _Servidor, _BD })
             {
-                if (!p.HasExited) p.Kill();
+                if (p == null) continue;
+                if (!p.HasExited) { p.Kill(); p.WaitForExit(10000); }
                 p.Dispose();
             }
-            try { Directory.Delete(_Temporal, true); } catch (IOException) { }
+            try { Directory.Delete(_Temporal, true); } catch (Exception) { }
         }
 
         static int PuertoLibre()
