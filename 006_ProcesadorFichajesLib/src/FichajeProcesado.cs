@@ -26,7 +26,8 @@ namespace ProcesadorFichajesLib
             NoRealizado,
             Pendiente,
             Incoherente,
-            Deshabilitado
+            Deshabilitado,
+            CumpleTeorico
         }
 
         public enum TipoNotificacion

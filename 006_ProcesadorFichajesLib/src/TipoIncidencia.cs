@@ -14,7 +14,8 @@ namespace ProcesadorFichajesLib
 			Salida,
 			CambioTipoHora,
 			FinPeriodo,
-			AccionPorDefecto
+			AccionPorDefecto,
+			ForzadoEntrada
 		}
 
 		#endregion
