@@ -24,6 +24,7 @@ namespace PelveBex
         /// </summary>
         public static Attribute DarAtributo(MemberInfo miembro, string nombre)
         {
+            if (miembro == null) return null;   // a DataTable column (GestorClase.CrearCampo(DataColumn)) has no member
             foreach (Attribute atributo in miembro.GetCustomAttributes(true).OfType<Attribute>())
             {
                 string nombreTipo = atributo.GetType().Name;
