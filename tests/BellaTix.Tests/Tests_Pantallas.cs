@@ -331,5 +331,70 @@ namespace BellaTix.Tests
                 Assert.Equal(new System.Drawing.RectangleF(100, 50, 200, 100), cfg.Area);
             }
         }
+    
+
+        // While a modal dialog or message box is up, hands it to 'accion' (on the UI thread).
+        private static void AlAbrirse(Action<Form> accion)
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
+                if (modal == null) return;
+                t.Stop();
+                t.Dispose();
+                accion(modal);
+            };
+            t.Start();
+        }
+
+        private static void Pulsar(object control, string campo)
+        {
+            ((Button)control.GetType().GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control)).PerformClick();
+        }
+
+        // ControlTipos: the module's type table (PGT_Modulo_TablaTipos) on its tab; a user adds a
+        // row in the edit dialog and saves; reopened, edits it and deletes another after saying
+        // yes, and saves: the table holds each change.
+        [Fact]
+        public void ControlTipos_NuevoEditarEliminar_LaTablaLoGuarda()
+        {
+            using (BDDataContext dc = new BDDataContext())
+            {
+                // ID is an identity column outside the key, which the stand-in does not number: given here.
+                dc.ExecuteCommand("SET IDENTITY_INSERT [dbo].[PGT_Modulo_TablaTipos] ON; INSERT INTO [dbo].[PGT_Modulo_TablaTipos] ([ID], [IDModulo], [Tabla], [Nombre]) VALUES ({0}, {1}, {2}, {3}); SET IDENTITY_INSERT [dbo].[PGT_Modulo_TablaTipos] OFF", 1, 1, "CLI_TipoRelacionContacto", "Relaciones");
+                dc.CLI_TipoRelacionContactos.InsertOnSubmit(new CLI_TipoRelacionContacto { Nombre = "Vecino" });
+                dc.SubmitChanges();
+            }
+            Func<List<string>> nombres = () => { using (BDDataContext dc = new BDDataContext()) return dc.CLI_TipoRelacionContactos.Select(x => x.Nombre).ToList().OrderBy(x => x).ToList(); };
+
+            ControlTipos control = new ControlTipos { IDModulo = 1, PermiteEliminar = true };
+            using (Form f = EnFormulario(control))
+            {
+                control.LeerDatosDeBD();
+                control.EscribirDatosEnControles();
+                PGControlPanelGestion panel = Hijo<PGControlPanelGestion>(control);
+                DataGridView dgv = Hijo<DataGridView>(panel);
+
+                AlAbrirse(d => { Hijo<GestorClase>(d)["Nombre"].Valor = "Hijo"; Pulsar(d, "_BAceptar"); });
+                Pulsar(panel, "_BNuevo");
+                Assert.True(control.GuardarDatosEnBD());
+                Assert.Equal(new[] { "Hijo", "Vecino" }, nombres());
+
+                // Opened again, as the window does: the new row's ID comes from the database.
+                control.LeerDatosDeBD();
+                control.EscribirDatosEnControles();
+                panel = Hijo<PGControlPanelGestion>(control);
+                dgv = Hijo<DataGridView>(panel);
+                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)((System.Data.DataRow)r.Tag)["Nombre"] == "Hijo").Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                AlAbrirse(d => { Hijo<GestorClase>(d)["Nombre"].Valor = "Hija"; Pulsar(d, "_BAceptar"); });
+                Pulsar(panel, "_BEditar");
+                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)((System.Data.DataRow)r.Tag)["Nombre"] == "Vecino").Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                AlAbrirse(d => d.DialogResult = DialogResult.Yes);   // the question: yes
+                Pulsar(panel, "_BEliminar");
+                Assert.True(control.GuardarDatosEnBD());
+            }
+            Assert.Equal(new[] { "Hija" }, nombres());
+        }
     }
 }
