@@ -318,9 +318,10 @@ namespace BellaTix.Tests
                     Assert.Equal("Planta 1", visor.TituloVisor);
 
                     visor.BDZonaSeleccionada = null;
-                    Control escena = visor.ControlEscena;
+                    // The room's middle, on the screen (the plan is shown at its own scale).
+                    System.Drawing.RectangleF area = visor.ObjetoDeBDZona(habitacion).AreaEnEscena;
                     typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(escena, new object[] { new MouseEventArgs(MouseButtons.Left, 1, escena.ClientSize.Width / 2, escena.ClientSize.Height / 2, 0) });
+                        .Invoke(visor.ControlEscena, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)(area.X + area.Width / 2), (int)(area.Y + area.Height / 2), 0) });
                     Assert.Equal(new[] { "Habitación 101", null, "Habitación 101" }, seleccionadas);
                 }
             }
