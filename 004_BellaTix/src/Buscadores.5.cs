@@ -102,14 +102,14 @@ namespace BellaTix
             string nombre = ((PGCampoBusqueda_Cadena)configBuscador.CamposBusqueda.FirstOrDefault(x => x.Campo == "Persona")).Valor == null ? null : ((PGCampoBusqueda_Cadena)configBuscador.CamposBusqueda.FirstOrDefault(x => x.Campo == "Persona")).Valor.ToString();
             // Defaults to the first day of the current month; if the FechaInicio field is absent
             // or unreadable, the exception is swallowed and the default stays.
-            DateTime fecha1 = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1); try { fecha1 = ((PGCampoBusqueda_Fecha)configBuscador.CamposBusqueda.FirstOrDefault(x => x.Campo == "FechaInicio")).Valor; }
+            DateTime fecha1 = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1); try { fecha1 = (DateTime)((PGCampoBusqueda_Fecha)configBuscador.CamposBusqueda.FirstOrDefault(x => x.Campo == "FechaInicio")).Valor; }
             catch { }
             DateTime fecha2 = DateTime.Today;
             // The mere presence of a FechaFin field makes the report daily, even if reading its
             // value fails and fin stays today.
             if (configBuscador.CamposBusqueda.Any(x => x.Campo == "FechaFin"))
             {
-                try { fecha2 = ((PGCampoBusqueda_Fecha)configBuscador.CamposBusqueda.FirstOrDefault(x => x.Campo == "FechaFin")).Valor; }
+                try { fecha2 = (DateTime)((PGCampoBusqueda_Fecha)configBuscador.CamposBusqueda.FirstOrDefault(x => x.Campo == "FechaFin")).Valor; }
                 catch { }
                 diario = true;
             }

@@ -168,6 +168,8 @@ namespace PelveBex
                 sql.Append(" WHERE ").Append(string.Join(" AND ", condiciones));
             if (!string.IsNullOrEmpty(CampoOrden))
                 sql.Append(" ORDER BY [").Append(CampoOrden.Replace("]", "]]")).Append(OrdenarAscendente ? "] ASC" : "] DESC");
+            if (OpcionBD_ConcactNullYieldsNull)
+                sql.Insert(0, "SET CONCAT_NULL_YIELDS_NULL ON; ");
 
             DataTable tabla = new DataTable(Titulo ?? "Resultados");
             using (BD.BDDataContext bd = new BD.BDDataContext())

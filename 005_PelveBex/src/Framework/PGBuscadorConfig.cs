@@ -53,6 +53,10 @@ namespace PelveBex
         /// <summary>The elements chosen in the intermediate list, separated by ';'.</summary>
         public string ContenidoListaIntermedia { get; set; }
         public AccesoInfoPersonalizada InformacionPersonalizada { get; set; }
+        /// <summary>Extra SQL condition over the entity's custom-information fields.</summary>
+        public string SQLCondicionPorCamposPersonalizados { get; set; }
+        /// <summary>Whether the user may change the search fields and columns.</summary>
+        public bool PermitirConfigurarBusqueda { get; set; }
 
         /// <summary>The filters in use, one "Title: value" per line, for report headers.</summary>
         [XmlIgnore]
@@ -70,8 +74,16 @@ namespace PelveBex
     /// <summary>A search over a SQL view (VistaSQL).</summary>
     public partial class PGConfigBuscadorSQL : PGConfigBuscador
     {
+        public PGConfigBuscadorSQL() { }
+
+        public PGConfigBuscadorSQL(string vistaSQL)
+        {
+            VistaSQL = vistaSQL;
+        }
+
         public string VistaSQL { get; set; }
-        public string SQLCondicionPorCamposPersonalizados { get; set; }
+        /// <summary>Runs the search with SET CONCAT_NULL_YIELDS_NULL ON: a concatenation with a null column gives null.</summary>
+        public bool OpcionBD_ConcactNullYieldsNull { get; set; }
     }
 
     /// <summary>A search whose rows a delegate fills into a table.</summary>
@@ -84,8 +96,14 @@ namespace PelveBex
         public string NombreTabla { get; set; }
 
         /// <summary>The columns of the result: the delegate fills a copy of it.</summary>
+        protected DataTable _Tabla;
+
         [XmlIgnore]
-        public DataTable Tabla { get; set; }
+        public DataTable Tabla
+        {
+            get { return _Tabla; }
+            set { _Tabla = value; }
+        }
 
         public DataTable LeerDataTable()
         {
@@ -116,29 +134,34 @@ namespace PelveBex
 
     }
 
+    /// <summary>A search over the access-control data: the delegate fills the rows.</summary>
+    public class PGConfigBuscadorDataTableAccesos : PGConfigBuscadorDataTableDelegate
+    {
+    }
+
     /// <summary>A column of a search result.</summary>
     public class PGCampoResultado
     {
-        public enum FormatoResultado { Nada, Dinero, Fecha, HoraYMinutos, MinutosYSegundos, ConsolidadaHoraMinutos, Horas, HorasDecimales, HoraCompleta, Real, NDD }
+        public enum FormatoResultado { Nada, Dinero, Fecha, HoraYMinutos, MinutosYSegundos, ConsolidadaHoraMinutos, Horas, HorasDecimales, HoraCompleta, Real, NDD, FIJO_0D, Real1, DecimalCon2Decimales }
         public enum AccionFooter { Nada, Ninguna, Contar, Sumar, Media, Total, SumarHorasMinutos, SumarDiferenciasDobles_HoraMinSeg }
 
         public PGCampoResultado() { }
 
         public PGCampoResultado(string campo, string titulo) : this(campo, titulo, true) { }
 
-        public PGCampoResultado(string campo, string titulo, bool mostrar)
+        public PGCampoResultado(string campo, string titulo, bool bVisible)
         {
             Campo = campo;
             Titulo = titulo;
-            Mostrar = mostrar;
+            Mostrar = bVisible;
         }
 
-        public PGCampoResultado(string campo, string titulo, bool mostrar, FormatoResultado formato) : this(campo, titulo, mostrar)
+        public PGCampoResultado(string campo, string titulo, bool bVisible, FormatoResultado formato) : this(campo, titulo, bVisible)
         {
             Formato = formato;
         }
 
-        public PGCampoResultado(string campo, string titulo, bool mostrar, FormatoResultado formato, AccionFooter accion) : this(campo, titulo, mostrar, formato)
+        public PGCampoResultado(string campo, string titulo, bool bVisible, FormatoResultado formato, AccionFooter accion) : this(campo, titulo, bVisible, formato)
         {
             Accion = accion;
         }
@@ -177,6 +200,12 @@ namespace PelveBex
             return campo;
         }
 
+        /// <summary>Sets the help text of this field and gives it back, for chained definitions.</summary>
+        public PGCampoBusqueda InsertarDescripcion(string descripcion)
+        {
+            return InsertarDescripcion(this, descripcion);
+        }
+
         public string Campo { get; set; }
         public string Titulo { get; set; }
         public string TextoAyuda { get; set; }
@@ -213,6 +242,10 @@ namespace PelveBex
         public PGCampoBusqueda_Fecha() { }
         public PGCampoBusqueda_Fecha(string campo, string titulo) : this(campo, titulo, null) { }
         public PGCampoBusqueda_Fecha(string campo, string titulo, DateTime? valor) : base(campo, titulo, valor, TipoOperadorCampoBusqueda.Igual) { }
+        public PGCampoBusqueda_Fecha(string campo, string titulo, DateTime? valor, TipoOperadorCampoBusqueda operador, PGFormatoFecha formato) : base(campo, titulo, valor, operador)
+        {
+            Formato = formato;
+        }
         public PGFormatoFecha Formato { get; set; } = PGFormatoFecha.Fecha;
     }
 
@@ -221,6 +254,10 @@ namespace PelveBex
         public PGCampoBusqueda_RangoFecha() { }
         public PGCampoBusqueda_RangoFecha(string campo, string titulo) : base(campo, titulo, null, TipoOperadorCampoBusqueda.Igual) { }
         public PGCampoBusqueda_RangoFecha(string campo, string titulo, PGConfigInforme.TipoRangoEspecial rango) : base(campo, titulo, PGConfigInforme.CalculaValorFecha(rango), TipoOperadorCampoBusqueda.Automatico) { }
+        public PGCampoBusqueda_RangoFecha(string campo, string titulo, PGRangoFecha? valor = null, TipoOperadorCampoBusqueda operador = TipoOperadorCampoBusqueda.Igual, PGFormatoFecha formatoFecha = PGFormatoFecha.Fecha) : base(campo, titulo, valor, operador)
+        {
+            Formato = formatoFecha;
+        }
         public PGFormatoFecha Formato { get; set; } = PGFormatoFecha.Fecha;
     }
 
@@ -228,7 +265,7 @@ namespace PelveBex
     {
         public PGCampoBusqueda_SiNo() { }
         public PGCampoBusqueda_SiNo(string campo, string titulo) : this(campo, titulo, null) { }
-        public PGCampoBusqueda_SiNo(string campo, string titulo, bool? valor) : base(campo, titulo, valor, TipoOperadorCampoBusqueda.Igual) { }
+        public PGCampoBusqueda_SiNo(string campo, string titulo, bool? valorDefecto) : base(campo, titulo, valorDefecto, TipoOperadorCampoBusqueda.Igual) { }
         /// <summary>With EsNull, "yes" means the column is not null when invertir is true.</summary>
         public PGCampoBusqueda_SiNo(string campo, string titulo, bool? valor, TipoOperadorCampoBusqueda operador, bool invertir) : base(campo, titulo, valor, operador)
         {
@@ -249,8 +286,8 @@ namespace PelveBex
 
         public PGCampoBusqueda_ComboBox() { }
 
-        public PGCampoBusqueda_ComboBox(string campo, string titulo, Type claseEntidad, string valueMember, string displayMember)
-            : this(campo, titulo, null, TipoOperadorCampoBusqueda.Igual, claseEntidad, valueMember, displayMember) { }
+        public PGCampoBusqueda_ComboBox(string campo, string titulo, Type tabla, string valueMember, string textMember)
+            : this(campo, titulo, null, TipoOperadorCampoBusqueda.Igual, tabla, valueMember, textMember) { }
 
         public PGCampoBusqueda_ComboBox(string campo, string titulo, object valor, TipoOperadorCampoBusqueda operador, string sql, string valueMember, string displayMember)
             : base(campo, titulo, valor, operador)

@@ -55,6 +55,9 @@ namespace PelveBex
         public string SisinenURL { get; set; }
         public int SisinenPuerto { get; set; }
         public string SisinenToken { get; set; }
+        public string CalvenorURL { get; set; }
+        public int CalvenorPuerto { get; set; }
+        public string CalvenorToken { get; set; }
 
         public override void Validar()
         {
