@@ -170,6 +170,12 @@ public partial class GestorClase
             ActualizarDataSource();
         }
 
+        /// <summary>A list shown as it is: each element is its own text and value.</summary>
+        public void SetDataSource(object dataSource)
+        {
+            SetDataSource(dataSource, null, null);
+        }
+
 
     }
 }

@@ -346,7 +346,7 @@ namespace PelveBex
         /// Builds the controls of every field: one table per column (a CampoSaltoColumna starts the
         /// next), each row a label, its control and, with MostrarColumnaChecks, a check box.
         /// </summary>
-        internal void ActualizarPosicionCampos()
+        public void ActualizarPosicionCampos()
         {
             if (_SuspenderRepintado || _TLPanel == null)
                 return;

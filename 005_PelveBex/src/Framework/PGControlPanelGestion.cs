@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -171,5 +172,45 @@ namespace PelveBex.Controles
             AllowUserToResizeRows = false;
             ReadOnly = true;
         }
+
+        private bool _SuspenderRepintado;
+
+        /// <summary>While true the grid is not painted; set back to false it repaints once.</summary>
+        [DefaultValue(false)]
+        public bool SuspenderRepintado
+        {
+            get { return _SuspenderRepintado; }
+            set
+            {
+                _SuspenderRepintado = value;
+                if (!value) Invalidate();
+            }
+        }
+
+        /// <summary>Raised when the selected row changes; SelectedObject is the row's Tag (null with no row).</summary>
+        public event EventHandler<GrupoEventArgs> OnGrupoSeleccionado;
+
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            base.OnSelectionChanged(e);
+            OnGrupoSeleccionado?.Invoke(this, new GrupoEventArgs(CurrentRow?.Tag));
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (!_SuspenderRepintado)
+                base.OnPaint(e);
+        }
+    }
+
+    /// <summary>The object of the row chosen in a PGDataGridEnPanel.</summary>
+    public class GrupoEventArgs : EventArgs
+    {
+        public GrupoEventArgs(object selectedObject)
+        {
+            SelectedObject = selectedObject;
+        }
+
+        public object SelectedObject { get; private set; }
     }
 }
