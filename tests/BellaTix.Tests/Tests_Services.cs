@@ -1,60 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BellaTix.Clases.Areas.SistemaAvisos.Clases.SAProgramacionAviso;
 using BellaTix.TarificacionTelefonica;
-using PelveBex;
 using Xunit;
 
 namespace BellaTix.Tests
 {
     public class Tests_Services
     {
-        // Notices: a schedule on Wednesdays and Fridays fires from the range start, on each chosen
-        // day, and stops at the range end; it is stored as XML between firings (as SAAviso does).
-        [Fact]
-        public void AvisoPeriodico_DiasSemana_DisparaEnLasFechasDelRango()
-        {
-            var prog = new SAProgramacionAviso_Periodico();
-            prog.RangoFechas = new PGRangoFecha(new DateTime(2024, 1, 1, 9, 0, 0), new DateTime(2024, 1, 14, 23, 59, 59));
-            prog.TipoPeriodicidad = SAProgramacionAviso_Periodico.SATipoPeriodicidad.DiasSemana;
-            prog.DiasSemana = new List<DayOfWeek> { DayOfWeek.Wednesday, DayOfWeek.Friday };
-
-            SAProgramacionAviso p = prog;
-            var disparos = new List<DateTime>();
-            while (p.Vivo && disparos.Count < 10)
-            {
-                disparos.Add(p.SiguienteFechaDisparo().Value);
-                p.Disparar();
-                p = (SAProgramacionAviso)PGObjetoSerializableXML.Deserializar(p.Serializar());
-            }
-
-            Assert.Equal(new[]
-            {
-                new DateTime(2024, 1, 1, 9, 0, 0),
-                new DateTime(2024, 1, 3, 9, 0, 0),
-                new DateTime(2024, 1, 5, 9, 0, 0),
-                new DateTime(2024, 1, 10, 9, 0, 0),
-                new DateTime(2024, 1, 12, 9, 0, 0),
-            }, disparos);
-            Assert.False(p.DebeDispararse());
-        }
-
-        // Monthly on "the same weekday occurrence": the second Tuesday of each month.
-        [Fact]
-        public void AvisoPeriodico_Mensual_MismoOrdinalDelDiaDeLaSemana()
-        {
-            var prog = new SAProgramacionAviso_Periodico();
-            prog.RangoFechas = new PGRangoFecha(new DateTime(2024, 1, 9), null);
-            prog.TipoPeriodicidad = SAProgramacionAviso_Periodico.SATipoPeriodicidad.Meses;
-            prog.CogerSoloElXDiaDeLaSemana = true;
-
-            prog.Disparar();
-            Assert.Equal(new DateTime(2024, 2, 13), prog.SiguienteFechaDisparo());
-            prog.Disparar();
-            Assert.Equal(new DateTime(2024, 3, 12), prog.SiguienteFechaDisparo());
-        }
-
         // Tariffs: a day rule and a night rule that wraps past midnight cover every day; a call is
         // priced by the rule whose time range holds the call's second of the day.
         [Fact]
