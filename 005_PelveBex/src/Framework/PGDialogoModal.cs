@@ -87,6 +87,8 @@ namespace PelveBex
             Control = control;
             if (control != null)
             {
+                // A form (FEditarCampo) is shown inside the dialog as a plain control.
+                if (control is Form) { ((Form)control).TopLevel = false; ((Form)control).FormBorderStyle = FormBorderStyle.None; control.Visible = true; }
                 control.Location = new Point(_Contenido.Padding.Left, _Contenido.Padding.Top);
                 _Contenido.Controls.Add(control);
                 Size tam = control.AutoSize ? control.GetPreferredSize(control.Size) : control.Size;
