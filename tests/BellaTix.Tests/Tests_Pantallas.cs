@@ -318,10 +318,10 @@ namespace BellaTix.Tests
                     Assert.Equal("Planta 1", visor.TituloVisor);
 
                     visor.BDZonaSeleccionada = null;
-                    // The room's middle, on the screen (the plan is shown at its own scale).
-                    System.Drawing.RectangleF area = visor.ObjetoDeBDZona(habitacion).AreaEnEscena;
+                    // The plan fills the viewer, so its middle (the room's) is the viewer's middle.
+                    Control escena = visor.ControlEscena;
                     typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(visor.ControlEscena, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)(area.X + area.Width / 2), (int)(area.Y + area.Height / 2), 0) });
+                        .Invoke(escena, new object[] { new MouseEventArgs(MouseButtons.Left, 1, escena.ClientSize.Width / 2, escena.ClientSize.Height / 2, 0) });
                     Assert.Equal(new[] { "Habitación 101", null, "Habitación 101" }, seleccionadas);
                 }
             }
@@ -396,6 +396,44 @@ namespace BellaTix.Tests
                 Assert.True(control.GuardarDatosEnBD());
             }
             Assert.Equal(new[] { "Hija" }, nombres());
+        }
+    
+
+        // GestorInfoPersonalizada: a user adds a custom text field (label, type, length) to the
+        // clients in FEditarCampo and saves: PAC_Configuracion_CamposExtra holds it and the
+        // column Campo_<ID> exists in CLI_Cliente_CamposExtra afterwards.
+        [Fact]
+        public void GestorInfoPersonalizada_NuevoCampo_LaColumnaExiste()
+        {
+            GestorInfoPersonalizada control = new GestorInfoPersonalizada { NombreEntidad = "CLI_Cliente" };
+            using (Form f = EnFormulario(control))
+            {
+                control.EscribirDatosEnControles();
+                AlAbrirse(d =>
+                {
+                    Control editor = ((PGDialogoModal)d).Control;
+                    GestorClase gc = (GestorClase)editor.GetType().GetField("_GCInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
+                    gc["Etiqueta"].Valor = "Alergias";
+                    gc["Tipo"].Valor = PAC_Configuracion_CamposExtra.DaCadenaEnum(PAC_Configuracion_CamposExtra.EnumTipoSistema.Texto);
+                    gc["Parametros"].Valor = "100";
+                    Pulsar(d, "_BAceptar");
+                });
+                Pulsar(Hijo<PGControlPanelGestion>(control), "_BNuevo");
+                Assert.True(control.GuardarCambios());
+            }
+
+            using (BDDataContext dc = new BDDataContext())
+            {
+                PAC_Configuracion_CamposExtra cce = dc.PAC_Configuracion_CamposExtras.Single(x => x.Tabla == "CLI_Cliente" && x.Etiqueta == "Alergias");
+                Assert.Equal("Campo_" + cce.ID, cce.NombreCampo);
+                using (var c = new System.Data.SqlClient.SqlConnection(dc.Connection.ConnectionString))
+                using (var cmd = new System.Data.SqlClient.SqlCommand("SELECT * FROM [dbo].[CLI_Cliente_CamposExtra]", c))
+                {
+                    c.Open();
+                    using (var r = cmd.ExecuteReader())
+                        Assert.Contains(cce.NombreCampo, Enumerable.Range(0, r.FieldCount).Select(r.GetName));
+                }
+            }
         }
     }
 }
