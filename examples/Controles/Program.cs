@@ -32,6 +32,8 @@ namespace Ejemplos
             Pestaña(pestañas, "PACalendario", Calendario);
             Pestaña(pestañas, "Rangos horarios", Rangos);
             Pestaña(pestañas, "PAVisorPlano", Plano);
+            Pestaña(pestañas, "ControlTipos", Tipos);
+            Pestaña(pestañas, "GestorInfoPersonalizada", InfoPersonalizada);
             if (args.Length > 0) pestañas.SelectedIndex = int.Parse(args[0]);
             Application.Run(f);
         }
@@ -200,6 +202,27 @@ namespace Ejemplos
                 visor.Iniciar(dc.PLA_Zonas.ToList());
                 visor.MostrarPlano(visor.BDZonaPlanoRaiz);
             };
+            return panel;
+        }
+    
+
+        // The core module's type tables (PGT_Modulo_TablaTipos); Guardar writes the changes.
+        static Control Tipos()
+        {
+            ControlTipos control = new ControlTipos { IDModulo = 1, PermiteEliminar = true };
+            Label estado = null;
+            Panel panel = ConBoton(control, "Guardar", () => estado.Text = control.GuardarDatosEnBD() ? "Guardado" : "", out estado);
+            control.Load += (s, e) => { control.LeerDatosDeBD(); control.EscribirDatosEnControles(); };
+            return panel;
+        }
+
+        // The clients' custom fields; Guardar adds or alters their columns.
+        static Control InfoPersonalizada()
+        {
+            GestorInfoPersonalizada control = new GestorInfoPersonalizada { NombreEntidad = "CLI_Cliente" };
+            Label estado = null;
+            Panel panel = ConBoton(control, "Guardar", () => estado.Text = control.GuardarCambios() ? "Guardado" : "", out estado);
+            control.Load += (s, e) => control.EscribirDatosEnControles();
             return panel;
         }
     }
