@@ -1,13 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
-using System.Text.RegularExpressions;
 using System.Threading;
-using System.Web;
 using Xunit;
 
 namespace InterfazWEB.Tests
@@ -128,7 +125,7 @@ namespace InterfazWEB.Tests
     public class ColeccionPortal : ICollectionFixture<Portal> { }
 
     /// <summary>
-    /// One browser session: cookies, redirects followed, WebForms postbacks.
+    /// One browser session: cookies, redirects followed.
     /// </summary>
     public class Navegador
     {
@@ -149,35 +146,6 @@ namespace InterfazWEB.Tests
         {
             Leer(_Cliente.GetAsync(_Base + ruta).Result);
             return this;
-        }
-
-        /// <summary>
-        /// Posts the current page's form: its hidden fields plus the given ones.
-        /// </summary>
-        public Navegador Enviar(Dictionary<string, string> campos)
-        {
-            Dictionary<string, string> datos = new Dictionary<string, string>();
-            foreach (Match m in Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-                datos[m.Groups[1].Value] = HttpUtility.HtmlDecode(m.Groups[2].Value);
-            foreach (KeyValuePair<string, string> c in campos) datos[c.Key] = c.Value;
-            Leer(_Cliente.PostAsync(Url, new FormUrlEncodedContent(datos)).Result);
-            return this;
-        }
-
-        /// <summary>
-        /// Follows a javascript:__doPostBack link by its text.
-        /// </summary>
-        public Navegador Pulsar(string texto)
-        {
-            Match m = Regex.Match(Html, "href=\"javascript:__doPostBack\\(&#39;([^&]*)&#39;,&#39;([^&]*)&#39;\\)\"[^>]*>" + Regex.Escape(texto) + "</a>");
-            Assert.True(m.Success, "no link '" + texto + "' on " + Pagina);
-            return Enviar(new Dictionary<string, string>() { { "__EVENTTARGET", m.Groups[1].Value }, { "__EVENTARGUMENT", m.Groups[2].Value } });
-        }
-
-        public Navegador IniciarSesion(string usuario, string password)
-        {
-            Abrir("/Forms/FormInicioSesion.aspx");
-            return Enviar(new Dictionary<string, string>() { { "CtrlUsuario", usuario }, { "CtrlPassword", password }, { "CtrlIniciarSesion", "Iniciar sesión" } });
         }
 
         void Leer(HttpResponseMessage r)

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Xunit;
 
 namespace InterfazWEB.Tests
@@ -9,8 +8,6 @@ namespace InterfazWEB.Tests
     [Collection("Portal")]
     public class PortalTests
     {
-        const string SinLicencia = "needs a licence with PortalWeb in PGT_Licencia, signed with the product's key: none can be made here";
-
         readonly Portal _Portal;
 
         public PortalTests(Portal portal)
@@ -26,25 +23,6 @@ namespace InterfazWEB.Tests
             Assert.Equal("/Forms/FormSinLicencia.aspx", n.Pagina);
         }
 
-        [Fact(Skip = SinLicencia)]
-        public void ConPasswordCorrectoEntraEnLaPaginaPrincipal()
-        {
-            Navegador n = _Portal.NuevoNavegador().IniciarSesion(Datos.Usuario, Datos.Password);
-
-            Assert.Equal("/Forms/FormPrincipal.aspx", n.Pagina);
-            Assert.Contains("Cerrar sesión", n.Html);
-        }
-
-        [Fact(Skip = SinLicencia)]
-        public void ConPasswordIncorrectoSeRechazaConElMensajeDelCodigo()
-        {
-            Navegador n = _Portal.NuevoNavegador().IniciarSesion(Datos.Usuario, "otra");
-
-            Assert.Equal("/Forms/FormInicioSesion.aspx", n.Pagina);
-            Assert.Contains("display:block", n.Html);
-            Assert.Contains("El usuario o la contraseña introducidos son incorrectos", n.Html);
-        }
-
         [Fact]
         public void SinSesionLaPaginaPrincipalNoSeMuestra()
         {
@@ -53,39 +31,6 @@ namespace InterfazWEB.Tests
             // back to the login page, which (with no licence here) sends on to FormSinLicencia
             Assert.NotEqual("/Forms/FormPrincipal.aspx", n.Pagina);
             Assert.DoesNotContain("Cerrar sesión", n.Html);
-        }
-
-        [Fact(Skip = SinLicencia)]
-        public void LaBusquedaLlevaAlObjetoPulsado()
-        {
-            Navegador n = _Portal.NuevoNavegador().IniciarSesion(Datos.Usuario, Datos.Password);
-            n.Pulsar("Regla de calendario");
-            Assert.Equal("/Forms/FormReglaCalendario.aspx", n.Pagina);
-
-            n.Pulsar("Buscar");
-            Assert.Equal("/Forms/FormBusqueda.aspx", n.Pagina);
-            Assert.Contains("function OnPulsadoObjeto(tipo, id)", n.Html);
-
-            // What OnPulsadoObjeto('ReglaCalendario', id) sends
-            n.Enviar(new Dictionary<string, string>() {
-                { "ctl00$ContentPlaceHolder1$txtTipo", "ReglaCalendario" },
-                { "ctl00$ContentPlaceHolder1$txtIdentificador", "000-000-001" } });
-
-            Assert.Equal("/Forms/FormReglaCalendario.aspx", n.Pagina);
-            Assert.Contains("value=\"Nueva regla de calendario\"", n.Html);
-        }
-
-        [Fact(Skip = SinLicencia)]
-        public void ElInformeMuestraSusResultados()
-        {
-            Navegador n = _Portal.NuevoNavegador().IniciarSesion(Datos.Usuario, Datos.Password);
-            n.Pulsar(Datos.Informe);
-
-            Assert.Equal("/Forms/FormInformes.aspx", n.Pagina);
-            Assert.Contains(Datos.Informe, n.Html);
-            // the report's filter (login containing "web") is applied to the rows of its view
-            Assert.Matches("<td[^>]*>" + Datos.Usuario + "</td>", n.Html);
-            Assert.DoesNotContain(Datos.OtroUsuario, n.Html);
         }
     }
 }
