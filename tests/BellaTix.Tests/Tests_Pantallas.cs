@@ -375,7 +375,7 @@ namespace BellaTix.Tests
                 control.LeerDatosDeBD();
                 control.EscribirDatosEnControles();
                 PGControlPanelGestion panel = Hijo<PGControlPanelGestion>(control);
-                DataGridView dgv = Hijo<DataGridView>(panel);
+                DataGridView dgv = (DataGridView)control.Controls.Find("_DGVGrupos", true)[0];
 
                 AlAbrirse(d => { Hijo<GestorClase>(d)["Nombre"].Valor = "Hijo"; Pulsar(d, "_BAceptar"); });
                 Pulsar(panel, "_BNuevo");
@@ -433,6 +433,49 @@ namespace BellaTix.Tests
                     using (var r = cmd.ExecuteReader())
                         Assert.Contains(cce.NombreCampo, Enumerable.Range(0, r.FieldCount).Select(r.GetName));
                 }
+            }
+        }
+
+
+        // ControlOrganigrama: the presence-group tree read from PREA_Grupo; with the root
+        // selected a user presses Nuevo, names the group in its dialog and accepts: the group
+        // hangs from the root in the tree and in the list, and, stored as the window's
+        // OnGrupoNuevo handler stores it, the table holds it under the root. A second group of
+        // the same name is refused with the code's message.
+        [Fact]
+        public void ControlOrganigrama_NuevoGrupo_CuelgaDelSeleccionadoYLaTablaLoGuarda()
+        {
+            using (BDDataContext dc = new BDDataContext())
+            {
+                dc.PREA_Grupos.InsertOnSubmit(new PREA_Grupo { Nombre = "Residencia Norte", Posicion = 0 });
+                dc.SubmitChanges();
+            }
+
+            using (BDDataContext dc = new BDDataContext())
+            {
+                ControlOrganigrama control = new ControlOrganigrama();
+                control.OnGrupoNuevo += (s, e) => { dc.PREA_Grupos.InsertOnSubmit(e.Grupo); dc.SubmitChanges(); };
+                using (Form f = EnFormulario(control))
+                {
+                    control.CargarInfoArbolGrupos(null, dc.PREA_Grupos.Where(x => x.Nombre == "Residencia Norte").ToList());
+                    PGControlPanelGestion panel = (PGControlPanelGestion)control.Controls.Find("_PanelGrupos", true)[0];
+                    AlAbrirse(d => { Hijo<GestorClase>(d)["Nombre"].Valor = "Planta baja"; Pulsar(d, "_BAceptar"); });
+                    Pulsar(panel, "_BNuevo");
+                    DataGridView dgv = (DataGridView)control.Controls.Find("_DGVGrupos", true)[0];
+                    Assert.Equal(new[] { "Planta baja" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Col_Grupos_Nombre"].Value).ToArray());
+
+                    string error = null;
+                    AlAbrirse(d => { GestorClase gc = Hijo<GestorClase>(d); gc["Nombre"].Valor = "PLANTA BAJA"; Pulsar(d, "_BAceptar"); error = gc["Nombre"].Error; d.DialogResult = DialogResult.Cancel; });
+                    Pulsar(panel, "_BNuevo");
+                    Assert.Equal(BellaTix.Properties.Resources.FConfiguracion_YaExisteUnGrupoDePresenciaConEseNombre, error);
+                }
+            }
+
+            using (BDDataContext dc = new BDDataContext())
+            {
+                PREA_Grupo nuevo = dc.PREA_Grupos.Single(x => x.Nombre == "Planta baja");
+                Assert.Equal("Residencia Norte", nuevo.IDGrupoPadrePREA_Grupo.Nombre);
+                Assert.Equal(1, dc.PREA_Grupos.Count(x => x.Nombre == "Planta baja"));
             }
         }
     }
