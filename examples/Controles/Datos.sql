@@ -73,3 +73,9 @@ INSERT INTO [dbo].[CLI_TipoRelacionContacto] ([Nombre]) VALUES (N'Hijo/a')
 GO
 INSERT INTO [dbo].[CLI_TipoRelacionContacto] ([Nombre]) VALUES (N'Vecino/a')
 GO
+INSERT INTO [dbo].[PREA_Grupo] ([Nombre], [Descripcion], [IDGrupoPadre], [Posicion]) VALUES (N'Residencia', N'Todo el centro', NULL, 0)
+GO
+INSERT INTO [dbo].[PREA_Grupo] ([Nombre], [Descripcion], [IDGrupoPadre], [Posicion]) VALUES (N'Enfermería', N'', 1, 0)
+GO
+INSERT INTO [dbo].[PREA_Grupo] ([Nombre], [Descripcion], [IDGrupoPadre], [Posicion]) VALUES (N'Cocina', N'', 1, 1)
+GO

@@ -34,6 +34,7 @@ namespace Ejemplos
             Pestaña(pestañas, "PAVisorPlano", Plano);
             Pestaña(pestañas, "ControlTipos", Tipos);
             Pestaña(pestañas, "GestorInfoPersonalizada", InfoPersonalizada);
+            Pestaña(pestañas, "ControlOrganigrama", Organigrama);
             if (args.Length > 0) pestañas.SelectedIndex = int.Parse(args[0]);
             Application.Run(f);
         }
@@ -224,6 +225,19 @@ namespace Ejemplos
             Panel panel = ConBoton(control, "Guardar", () => estado.Text = control.GuardarCambios() ? "Guardado" : "", out estado);
             control.Load += (s, e) => control.EscribirDatosEnControles();
             return panel;
+        }
+
+        // The presence groups (PREA_Grupo) as a tree; a group made, edited or deleted with the
+        // panel's buttons is stored at once, as the window's handlers store it.
+        static Control Organigrama()
+        {
+            BDDataContext dc = new BDDataContext();
+            ControlOrganigrama control = new ControlOrganigrama();
+            control.OnGrupoNuevo += (s, e) => { dc.PREA_Grupos.InsertOnSubmit(e.Grupo); dc.SubmitChanges(); };
+            control.OnGrupoEditado += (s, e) => dc.SubmitChanges();
+            control.OnGrupoEliminado += (s, e) => { dc.PREA_Grupos.DeleteOnSubmit(e.Grupo); dc.SubmitChanges(); };
+            control.Load += (s, e) => control.CargarInfoArbolGrupos(null, dc.PREA_Grupos.ToList());
+            return control;
         }
     }
 }
