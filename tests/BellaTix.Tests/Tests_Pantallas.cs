@@ -478,5 +478,54 @@ namespace BellaTix.Tests
                 Assert.Equal(1, dc.PREA_Grupos.Count(x => x.Nombre == "Planta baja"));
             }
         }
+
+
+        // VisorTarifas: an operator's current tariff version read from the database, for a site
+        // in Santander (942...): the list shows the destinations its origin group reaches and
+        // their tariff, and the tariff's rule (days, hours, costs).
+        [Fact]
+        public void VisorTarifas_OperadorDeLaBD_MuestraPrefijosTarifasYReglas()
+        {
+            using (BDDataContext dc = new BDDataContext())
+            {
+                TAR_Tarifa normal = new TAR_Tarifa { Nombre = "Normal", TAR_TipoTarifa = new TAR_TipoTarifa { Nombre = "Nacional" } };
+                normal.TAR_ReglaTarifas.Add(new TAR_ReglaTarifa { Lunes = true, Martes = true, HoraInicio = 80000, HoraFin = 200000, CosteSegundo = 0.01f, CosteMinuto = 0.5f, CosteEstablecimiento = 0.15f });
+                TAR_GrupoPrefijo cantabria = new TAR_GrupoPrefijo { Nombre = "Cantabria" };
+                cantabria.TAR_PrefijoDestinos.Add(new TAR_PrefijoDestino { Prefijo = "942", Descripcion = "Cantabria" });
+                TAR_GrupoPrefijo moviles = new TAR_GrupoPrefijo { Nombre = "Móviles" };
+                moviles.TAR_PrefijoDestinos.Add(new TAR_PrefijoDestino { Prefijo = "6", Descripcion = "Móviles" });
+                TAR_VersionTarifaTiempo version = new TAR_VersionTarifaTiempo
+                {
+                    TAR_VersionTarifa = new TAR_VersionTarifa { FechaAplicacion = new DateTime(2025, 1, 1) },
+                    TAR_Operador = new TAR_Operador { Nombre = "Telefónica" },
+                    FechaDescarga = new DateTime(2025, 1, 2),
+                    TAR_Tarifa = normal,
+                    PrefijoInternacional = "00",
+                };
+                version.TAR_ReglaLlamadas.Add(new TAR_ReglaLlamada { IDGrupoOrigenTAR_GrupoPrefijo = cantabria, TAR_GrupoPrefijo = moviles, TAR_Tarifa = normal });
+                dc.TAR_VersionTarifaTiempos.InsertOnSubmit(version);
+                dc.SubmitChanges();
+            }
+
+            using (BDDataContext dc = new BDDataContext())
+            {
+                VisorTarifas visor = new VisorTarifas();
+                using (Form f = EnFormulario(visor))
+                {
+                    visor.Operador = dc.TAR_Operadors.Single(x => x.Nombre == "Telefónica");
+                    visor.TelefonoCentro = "942123456";
+                    visor.PrefijoCentro = "34";
+                    visor.EscribirDatosEnControles();
+                    Application.DoEvents();
+                    Func<string, string[]> filas = nombre => ((DataGridView)visor.Controls.Find(nombre, true)[0]).Rows.Cast<DataGridViewRow>()
+                        .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))).ToArray();
+                    Assert.Equal(new[] { "6|Móviles|Normal" }, filas("_DGVPrefijos"));
+                    Assert.Equal(new[] { "Normal" }, filas("_DGVTarifas"));
+                    System.Globalization.CultureInfo c = System.Threading.Thread.CurrentThread.CurrentUICulture;
+                    Assert.Equal(new[] { c.DateTimeFormat.GetAbbreviatedDayName(DayOfWeek.Monday) + "," + c.DateTimeFormat.GetAbbreviatedDayName(DayOfWeek.Tuesday)
+                        + "|" + DateTime.Today.AddHours(8).ToString("T", c) + " - " + DateTime.Today.AddHours(20).ToString("T", c) + "|" + 0.01f + "|" + 0.5f + "|" + 0.15f }, filas("_DGVReglas"));
+                }
+            }
+        }
     }
 }
