@@ -79,3 +79,33 @@ INSERT INTO [dbo].[PREA_Grupo] ([Nombre], [Descripcion], [IDGrupoPadre], [Posici
 GO
 INSERT INTO [dbo].[PREA_Grupo] ([Nombre], [Descripcion], [IDGrupoPadre], [Posicion]) VALUES (N'Cocina', N'', 1, 1)
 GO
+INSERT INTO [dbo].[TAR_TipoTarifa] ([Nombre]) VALUES (N'Nacional')
+GO
+INSERT INTO [dbo].[TAR_TipoTarifa] ([Nombre]) VALUES (N'Móviles')
+GO
+INSERT INTO [dbo].[TAR_Tarifa] ([Nombre], [IDTipoTarifa]) VALUES (N'Provincial', 1)
+GO
+INSERT INTO [dbo].[TAR_Tarifa] ([Nombre], [IDTipoTarifa]) VALUES (N'Móvil', 2)
+GO
+INSERT INTO [dbo].[TAR_ReglaTarifas] ([IDTarifa], [Lunes], [Martes], [Miercoles], [Jueves], [Viernes], [Sabado], [Domingo], [HoraInicio], [HoraFin], [CosteSegundo], [CosteMinuto], [CosteEstablecimiento]) VALUES (1, 1, 1, 1, 1, 1, 0, 0, 80000, 200000, 0.001, 0.06, 0.12)
+GO
+INSERT INTO [dbo].[TAR_ReglaTarifas] ([IDTarifa], [Lunes], [Martes], [Miercoles], [Jueves], [Viernes], [Sabado], [Domingo], [HoraInicio], [HoraFin], [CosteSegundo], [CosteMinuto], [CosteEstablecimiento]) VALUES (2, 1, 1, 1, 1, 1, 1, 1, 0, 235959, 0.003, 0.18, 0.15)
+GO
+INSERT INTO [dbo].[TAR_GrupoPrefijos] ([Nombre]) VALUES (N'Cantabria')
+GO
+INSERT INTO [dbo].[TAR_GrupoPrefijos] ([Nombre]) VALUES (N'Móviles')
+GO
+INSERT INTO [dbo].[TAR_PrefijoDestino] ([Prefijo], [Descripcion], [IDGrupoPrefijos]) VALUES (N'942', N'Cantabria', 1)
+GO
+INSERT INTO [dbo].[TAR_PrefijoDestino] ([Prefijo], [Descripcion], [IDGrupoPrefijos]) VALUES (N'6', N'Móviles', 2)
+GO
+INSERT INTO [dbo].[TAR_Operador] ([Nombre]) VALUES (N'Telefónica')
+GO
+INSERT INTO [dbo].[TAR_VersionTarifa] ([FechaAplicacion]) VALUES ('2025-01-01')
+GO
+INSERT INTO [dbo].[TAR_VersionTarifaTiempo] ([IDVersionTarifa], [IDOperador], [FechaDescarga], [IDTarifaDefecto], [PrefijoInternacional], [NombreVersionTarifa]) VALUES (1, 1, '2025-01-02', 1, N'00', N'Telefónica 2025')
+GO
+INSERT INTO [dbo].[TAR_ReglaLlamada] ([IDGrupoOrigen], [IDGrupoDestino], [IDTarifa], [IDVersionTarifaTiempo]) VALUES (1, 1, 1, 1)
+GO
+INSERT INTO [dbo].[TAR_ReglaLlamada] ([IDGrupoOrigen], [IDGrupoDestino], [IDTarifa], [IDVersionTarifaTiempo]) VALUES (1, 2, 2, 1)
+GO

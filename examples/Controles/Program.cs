@@ -35,6 +35,7 @@ namespace Ejemplos
             Pestaña(pestañas, "ControlTipos", Tipos);
             Pestaña(pestañas, "GestorInfoPersonalizada", InfoPersonalizada);
             Pestaña(pestañas, "ControlOrganigrama", Organigrama);
+            Pestaña(pestañas, "VisorTarifas", Tarifas);
             if (args.Length > 0) pestañas.SelectedIndex = int.Parse(args[0]);
             Application.Run(f);
         }
@@ -237,6 +238,20 @@ namespace Ejemplos
             control.OnGrupoEditado += (s, e) => dc.SubmitChanges();
             control.OnGrupoEliminado += (s, e) => { dc.PREA_Grupos.DeleteOnSubmit(e.Grupo); dc.SubmitChanges(); };
             control.Load += (s, e) => control.CargarInfoArbolGrupos(null, dc.PREA_Grupos.ToList());
+            return control;
+        }
+
+        // The first operator's current tariffs for a site in Santander (942...): destinations,
+        // their tariffs and each tariff's rules, filtered by tariff type.
+        static Control Tarifas()
+        {
+            BDDataContext dc = new BDDataContext();
+            VisorTarifas control = new VisorTarifas { TelefonoCentro = "942123456", PrefijoCentro = "34" };
+            control.Load += (s, e) =>
+            {
+                control.Operador = dc.TAR_Operadors.OrderBy(x => x.ID).FirstOrDefault();
+                control.EscribirDatosEnControles();
+            };
             return control;
         }
     }
