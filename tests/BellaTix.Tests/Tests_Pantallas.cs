@@ -527,5 +527,64 @@ namespace BellaTix.Tests
                 }
             }
         }
+
+
+        // ControlOperadorTelefonico: an operator read from its tariff version in the database,
+        // with the standard tariff types; a user adds a tariff in its dialog (a second of the
+        // same name is refused with the code's message) and makes it the default; the operator,
+        // turned into a tariff version as the program turns it, is stored with that tariff.
+        [Fact]
+        public void ControlOperadorTelefonico_NuevaTarifa_LaVersionGuardadaLaTiene()
+        {
+            TarificacionTelefonica.OperadorTelefonico oper;
+            using (BDDataContext dc = new BDDataContext())
+            {
+                dc.TAR_VersionTarifaTiempos.InsertOnSubmit(new TAR_VersionTarifaTiempo
+                {
+                    TAR_VersionTarifa = new TAR_VersionTarifa { FechaAplicacion = new DateTime(2025, 6, 1) },
+                    TAR_Operador = new TAR_Operador { Nombre = "Orange" },
+                    FechaDescarga = new DateTime(2025, 6, 2),
+                    TAR_Tarifa = new TAR_Tarifa { Nombre = "Base", TAR_TipoTarifa = new TAR_TipoTarifa { Nombre = "Local" } },
+                    PrefijoInternacional = "00",
+                });
+                dc.SubmitChanges();
+                oper = ExtensionBD.CrearOperadorTelefonico(dc.TAR_VersionTarifaTiempos.Single(x => x.TAR_Operador.Nombre == "Orange"));
+                oper.PrefijoInternacional = "00";
+                oper.InicializarNuevoOperadorTelefonico();
+            }
+
+            ControlOperadorTelefonico control = new ControlOperadorTelefonico { Operador = oper };
+            using (Form f = EnFormulario(control))
+            {
+                control.EscribirDatosEnControles();
+                PGControlPanelGestion panel = (PGControlPanelGestion)control.Controls.Find("_PanelTarifas", true)[0];
+                ((ComponentFactory.Krypton.Navigator.KryptonNavigator)control.Controls.Find("_KNTarifasPrefijos", true)[0]).SelectedIndex = 0;   // the tariffs' tab
+                AlAbrirse(d => { GestorClase gc = Hijo<GestorClase>(d); gc["Nombre"].Valor = "Reducida"; gc["IDTipoTarifa"].Valor = 1; Pulsar(d, "_BAceptar"); });
+                Pulsar(panel, "_BNuevo");
+                string error = null;
+                AlAbrirse(d => { GestorClase gc = Hijo<GestorClase>(d); gc["Nombre"].Valor = "REDUCIDA"; gc["IDTipoTarifa"].Valor = 1; Pulsar(d, "_BAceptar"); error = gc["Nombre"].Error; d.DialogResult = DialogResult.Cancel; });
+                Pulsar(panel, "_BNuevo");
+                Assert.Equal(Properties.Resources.ControlOperadorTelefonico_YaExisteUnaTarifaConEseNombre, error);
+                Assert.Equal(new[] { "Reducida" }, oper.ListaTarifas.Select(x => x.Nombre).ToArray());
+                Assert.True(control.HayCambios);
+
+                Hijo<GestorClase>(control)["IDTarifaDefecto"].Valor = oper.ListaTarifas[0].ID;
+                Assert.True(control.Validar());
+                control.LeerDatosDeControles();
+            }
+
+            using (BDDataContext dc = new BDDataContext())
+            {
+                dc.TAR_VersionTarifas.InsertOnSubmit(ExtensionBD.CrearVersionTarifa(oper, 2));
+                dc.SubmitChanges();
+            }
+            using (BDDataContext dc = new BDDataContext())
+            {
+                TAR_VersionTarifaTiempo guardada = dc.TAR_VersionTarifaTiempos.Single(x => x.IDVersionRemota == 2);
+                Assert.Equal("Orange", guardada.TAR_Operador.Nombre);
+                Assert.Equal("Reducida", guardada.TAR_Tarifa.Nombre);
+                Assert.Equal(new DateTime(2025, 6, 1), guardada.TAR_VersionTarifa.FechaAplicacion);
+            }
+        }
     }
 }
