@@ -36,6 +36,7 @@ namespace Ejemplos
             Pestaña(pestañas, "GestorInfoPersonalizada", InfoPersonalizada);
             Pestaña(pestañas, "ControlOrganigrama", Organigrama);
             Pestaña(pestañas, "VisorTarifas", Tarifas);
+            Pestaña(pestañas, "ControlOperadorTelefonico", OperadorTelefonico);
             if (args.Length > 0) pestañas.SelectedIndex = int.Parse(args[0]);
             Application.Run(f);
         }
@@ -253,6 +254,33 @@ namespace Ejemplos
                 control.EscribirDatosEnControles();
             };
             return control;
+        }
+
+        // The first operator read from its tariff version, with the standard tariff types, to
+        // edit; Guardar stores it as a new tariff version (it needs a default tariff).
+        static Control OperadorTelefonico()
+        {
+            BDDataContext dc = new BDDataContext();
+            ControlOperadorTelefonico control = new ControlOperadorTelefonico();
+            Label estado = null;
+            Panel panel = ConBoton(control, "Guardar", () =>
+            {
+                if (!control.Validar()) { estado.Text = "Hay campos incorrectos"; return; }
+                control.LeerDatosDeControles();
+                dc.TAR_VersionTarifas.InsertOnSubmit(ExtensionBD.CrearVersionTarifa(control.Operador, dc.TAR_VersionTarifaTiempos.Count() + 1));
+                dc.SubmitChanges();
+                estado.Text = "Versión guardada";
+            }, out estado);
+            control.Modificado += (s, modificado) => estado.Text = modificado ? "Modificado" : "";
+            control.Load += (s, e) =>
+            {
+                BellaTix.TarificacionTelefonica.OperadorTelefonico oper = ExtensionBD.CrearOperadorTelefonico(dc.TAR_VersionTarifaTiempos.OrderBy(x => x.IDVersionTarifa).First());
+                oper.PrefijoInternacional = "00";
+                oper.InicializarNuevoOperadorTelefonico();
+                control.Operador = oper;
+                control.EscribirDatosEnControles();
+            };
+            return panel;
         }
     }
 }
