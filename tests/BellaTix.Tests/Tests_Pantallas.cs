@@ -375,7 +375,7 @@ namespace BellaTix.Tests
                 control.LeerDatosDeBD();
                 control.EscribirDatosEnControles();
                 PGControlPanelGestion panel = Hijo<PGControlPanelGestion>(control);
-                DataGridView dgv = (DataGridView)control.Controls.Find("_DGVGrupos", true)[0];
+                DataGridView dgv = Hijo<DataGridView>(panel);
 
                 AlAbrirse(d => { Hijo<GestorClase>(d)["Nombre"].Valor = "Hijo"; Pulsar(d, "_BAceptar"); });
                 Pulsar(panel, "_BNuevo");
