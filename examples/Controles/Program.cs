@@ -37,6 +37,7 @@ namespace Ejemplos
             Pestaña(pestañas, "ControlOrganigrama", Organigrama);
             Pestaña(pestañas, "VisorTarifas", Tarifas);
             Pestaña(pestañas, "ControlOperadorTelefonico", OperadorTelefonico);
+            Pestaña(pestañas, "PACalendarioPresencia", CalendarioPresencia);
             if (args.Length > 0) pestañas.SelectedIndex = int.Parse(args[0]);
             Application.Run(f);
         }
@@ -280,6 +281,20 @@ namespace Ejemplos
                 control.Operador = oper;
                 control.EscribirDatosEnControles();
             };
+            return panel;
+        }
+
+        // The first shift calendar's days (PREA_DiasCalendario through BD_Calendario) on the
+        // year's grid; a shift assigned from the menu to the chosen days is told below.
+        static Control CalendarioPresencia()
+        {
+            BDDataContext dc = new BDDataContext();
+            PACalendarioPresencia control = new PACalendarioPresencia { Anyo = 2026, CalendarioPerteneceA = BD_Calendario.TipoCalendario.CalendarioCentro };
+            Label estado = null;
+            Panel panel = ConBoton(control, "Hoy", () => control.Anyo = DateTime.Today.Year, out estado);
+            control.ListaTipoJornada = BD_Calendario.CrearListaTipoJornada(dc.PREA_TipoJornadas.ToList());
+            control.ListaJornadas = BD_Calendario.CrearListaJornadas(dc.PREA_DiasCalendarios.Where(x => x.IDCalendario == dc.PREA_Calendarios.Min(c => c.ID)).ToList(), false, null);
+            control.AsignacionJornadas += (s, lista) => estado.Text = string.Join(", ", lista.Select(j => j.Fecha.ToShortDateString() + ": " + j.PrimerTipoJornada?.Nombre));
             return panel;
         }
     }
