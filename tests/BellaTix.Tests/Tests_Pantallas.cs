@@ -586,5 +586,51 @@ namespace BellaTix.Tests
                 Assert.Equal(new DateTime(2025, 6, 1), guardada.TAR_VersionTarifa.FechaAplicacion);
             }
         }
+
+        // PACalendarioPresencia: a centre calendar's days read from PREA_DiasCalendario through
+        // BD_Calendario show their shift type; a user (with "Centro" ticked) selects 3 March 2027 (ahead, so no past-day question) and
+        // picks "Asignar tipo de jornada" > Tarde: the window is told that day now carries Tarde.
+        [Fact]
+        public void PACalendarioPresencia_DiasLeidos_AsignarTipoJornadaAlDiaSeleccionado()
+        {
+            DateTime dia = new DateTime(2027, 3, 3);
+            int idCalendario;
+            using (BDDataContext dc = new BDDataContext())
+            {
+                PREA_Calendario calendario = new PREA_Calendario { Descripcion = "Planta 3" };
+                PREA_TipoJornada noche = new PREA_TipoJornada { Nombre = "Noche P3", Codigo = "N", Color = "FF0000FF", JornadaLaboral = true, JornadaRemunerada = true };
+                dc.PREA_TipoJornadas.InsertOnSubmit(new PREA_TipoJornada { Nombre = "Tarde P3", Codigo = "T", Color = "FFFFA500", JornadaLaboral = true, JornadaRemunerada = true });
+                dc.PREA_DiasCalendarios.InsertOnSubmit(new PREA_DiasCalendario { PREA_Calendario = calendario, Fecha = new DateTime(2027, 3, 2), PREA_TipoJornada = noche, Texto = "" });
+                dc.PREA_DiasCalendarios.InsertOnSubmit(new PREA_DiasCalendario { PREA_Calendario = calendario, Fecha = dia, PREA_TipoJornada = noche, Texto = "" });
+                dc.SubmitChanges();
+                idCalendario = calendario.ID;
+            }
+
+            var asignadas = new List<PACalendarioPresencia.Jornada>();
+            PACalendarioPresencia control = new PACalendarioPresencia { Anyo = 2027, CalendarioPerteneceA = BD_Calendario.TipoCalendario.CalendarioCentro };
+            control.AsignacionJornadas += (s, lista) => asignadas.AddRange(lista);
+            using (BDDataContext dc = new BDDataContext())
+            using (Form f = EnFormulario(control))
+            {
+                control.ListaTipoJornada = BD_Calendario.CrearListaTipoJornada(dc.PREA_TipoJornadas.ToList());
+                control.ListaJornadas = BD_Calendario.CrearListaJornadas(dc.PREA_DiasCalendarios.Where(x => x.IDCalendario == idCalendario).ToList(), false, null);
+                Assert.Equal("Noche P3", control.ListaJornadas.Single(j => j.Fecha == dia).PrimerTipoJornada.Nombre);
+
+                BindingFlags privado = BindingFlags.Instance | BindingFlags.NonPublic;
+                ((GestorClase)typeof(PACalendarioPresencia).GetField("_GCMostrar", privado).GetValue(control))["MostrarCentro"].Valor = true;
+                System.Drawing.Rectangle r = (System.Drawing.Rectangle)typeof(PACalendarioPresencia).GetMethod("RectanguloDia", privado).Invoke(control, new object[] { dia });
+                Control panelDias = (Control)typeof(PACalendarioPresencia).GetField("_PanelDias", privado).GetValue(control);
+                typeof(PACalendarioPresencia).GetMethod("_PanelDias_MouseDown", privado)
+                    .Invoke(control, new object[] { panelDias, new MouseEventArgs(MouseButtons.Left, 1, r.X + 2, r.Y + 2, 0) });
+                Assert.Equal(new[] { dia }, control.ListaDiasSeleccionados);
+
+                PACalendarioPresencia.TipoJornada tarde = control.ListaTipoJornada.Single(t => t.Nombre == "Tarde P3");
+                typeof(PACalendarioPresencia).GetMethod("itemAsignarJornada_Click", privado)
+                    .Invoke(control, new object[] { new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem(tarde.NombreConCodigo) { Tag = tarde }, EventArgs.Empty });
+                PACalendarioPresencia.Jornada asignada = Assert.Single(asignadas);
+                Assert.Equal(dia, asignada.Fecha);
+                Assert.Equal(tarde.ID, asignada.PrimerTipoJornada.ID);
+            }
+        }
     }
 }
