@@ -5,15 +5,15 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using Xunit;
 
 namespace BD.Database.Tests
 {
     /// <summary>
     /// Starts the SQL Server stand-in (stubs/SqlServer) on a free port of 127.0.0.1 over a fresh
-    /// database made from the scripts of 001_BD/sql, and points the ConexionBD setting
-    /// (read from app.config) at that port.
+    /// database made from the scripts of 001_BD/sql, and points the ConexionBD setting at that
+    /// port (keeping the rest of app.config's string where the project has one). Shared by the
+    /// test projects that read the database.
     /// </summary>
     public sealed class ServidorSql : IDisposable
     {
@@ -21,6 +21,7 @@ namespace BD.Database.Tests
         private readonly string _rutaBD;
         public readonly string Raiz;
         public readonly int Puerto;
+        public readonly string CadenaConexion;
 
         public ServidorSql()
         {
@@ -59,11 +60,12 @@ namespace BD.Database.Tests
                 // The setting as app.config gives it (connectionStrings, as .NET's settings
                 // provider reads it; Mono's does not within the test domain), with the port of
                 // this run.
-                var cadena = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["BD.Properties.Settings.ConexionBD"].ConnectionString);
+                var ajuste = ConfigurationManager.ConnectionStrings["BD.Properties.Settings.ConexionBD"];
+                var cadena = new SqlConnectionStringBuilder(ajuste == null ? "Data Source=127.0.0.1;Initial Catalog=Pruebas;User ID=sa;Password=prueba" : ajuste.ConnectionString);
                 Assert.StartsWith("127.0.0.1", cadena.DataSource);
                 cadena.DataSource = "127.0.0.1," + Puerto;
-                string cargada = BD.Properties.Settings.Default.ConexionBD;
-                BD.Properties.Settings.Default.PropertyValues["ConexionBD"].PropertyValue = cadena.ConnectionString;
+                CadenaConexion = cadena.ConnectionString;
+                BD.Properties.Settings.Default["ConexionBD"] = CadenaConexion;
             }
             catch
             {
@@ -72,9 +74,20 @@ namespace BD.Database.Tests
             }
         }
 
+        public void Ejecutar(string sql)
+        {
+            using (var c = new SqlConnection(CadenaConexion))
+            using (var cmd = new SqlCommand(sql, c))
+            {
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         public void Dispose()
         {
             try { _proceso.Kill(); _proceso.WaitForExit(5000); } catch { }
+            _proceso.Dispose();
             foreach (var f in new[] { _rutaBD, _rutaBD + "-wal", _rutaBD + "-shm" })
                 try { File.Delete(f); } catch { }
         }

@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Threading;
+using BD.Database.Tests;
 using Xunit;
 
 namespace InterfazWEB.Tests
@@ -17,18 +18,14 @@ namespace InterfazWEB.Tests
     public class Portal : IDisposable
     {
         public readonly string Base;
-        public readonly string Raiz;
         public readonly string Conexion;
         readonly string _Temporal;
-        Process _BD;
+        ServidorSql _BD;
         Process _Servidor;
 
         public Portal()
         {
             string salida = AppDomain.CurrentDomain.BaseDirectory;
-            Raiz = salida;
-            while (!File.Exists(Path.Combine(Raiz, "CareHome.sln"))) Raiz = Path.GetDirectoryName(Raiz.TrimEnd('/'));
-            string configuracion = new DirectoryInfo(salida).Parent.Name;
 
             _Temporal = Path.Combine(Path.GetTempPath(), "InterfazWEB.Tests." + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_Temporal);
@@ -36,20 +33,16 @@ namespace InterfazWEB.Tests
             try
             {
                 // SQL Server stand-in with 001_BD's schema and seed, and the tests' data
-                int puertoBD = PuertoLibre();
-                string standin = Path.Combine(Raiz, "stubs", "SqlServer", "bin", configuracion, "net10.0", "SqlServer.dll");
-                string sql = Path.Combine(Raiz, "001_BD", "sql");
-                _BD = Arrancar("dotnet", $"\"{standin}\" --port {puertoBD} --db \"{Path.Combine(_Temporal, "bd.db")}\" --schema \"{Path.Combine(sql, "Schema.sql")}\" --seed \"{Path.Combine(sql, "Seed.sql")}\"");
-                Esperar(() => { using (TcpClient c = new TcpClient()) { c.Connect(IPAddress.Loopback, puertoBD); } }, _BD);
-                Conexion = $"Data Source=127.0.0.1,{puertoBD};Initial Catalog=BellaTix;User ID=sa;Password=sa";
+                _BD = new ServidorSql();
+                Conexion = _BD.CadenaConexion;
                 Datos.Sembrar(Conexion);
 
                 // The site root, its web.config pointing at that database
-                string web = Path.Combine(Raiz, "003_InterfazWEB", "web");
+                string web = Path.Combine(_BD.Raiz, "003_InterfazWEB", "web");
                 string sitio = Path.Combine(_Temporal, "web");
                 Copiar(web, sitio);
                 File.WriteAllText(Path.Combine(sitio, "web.config"),
-                    File.ReadAllText(Path.Combine(web, "web.config")).Replace("Data Source=127.0.0.1,14330", "Data Source=127.0.0.1," + puertoBD));
+                    File.ReadAllText(Path.Combine(web, "web.config")).Replace("Data Source=127.0.0.1,14330", "Data Source=127.0.0.1," + _BD.Puerto));
 
                 int puerto = PuertoLibre();
                 _Servidor = Arrancar("mono", $"\"{Path.Combine(salida, "Xsp4.exe")}\" --root \"{sitio}\" --address 127.0.0.1 --port {puerto}");
@@ -70,12 +63,12 @@ namespace InterfazWEB.Tests
 
         public void Dispose()
         {
-            foreach (Process p in new[] { _Servidor, _BD })
+            if (_Servidor != null)
             {
-                if (p == null) continue;
-                if (!p.HasExited) { p.Kill(); p.WaitForExit(10000); }
-                p.Dispose();
+                if (!_Servidor.HasExited) { _Servidor.Kill(); _Servidor.WaitForExit(10000); }
+                _Servidor.Dispose();
             }
+            _BD?.Dispose();
             try { Directory.Delete(_Temporal, true); } catch (Exception) { }
         }
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Text;
+using BD.Database.Tests;
 using PelveBex.Clases;
 using Xunit;
 
@@ -11,6 +12,8 @@ namespace PelveBex.Tests
     [Collection("ServidorSql")]
     public class InformeGeneradorTests
     {
+        public InformeGeneradorTests(ServidorSql servidor) { }
+
         private static PGConfigBuscador Configuracion()
         {
             PGConfigBuscadorSQL config = new PGConfigBuscadorSQL();
@@ -50,25 +53,21 @@ namespace PelveBex.Tests
         [Fact]
         public void ElPDFLlevaLasFilas()
         {
-            using (ServidorSqlPrueba servidor = new ServidorSqlPrueba())
+            string fichero = Path.GetTempFileName();
+            try
             {
-                servidor.Ejecutar("CREATE TABLE PGT_Modulo (ID int NOT NULL PRIMARY KEY, Nombre nvarchar(100) NULL, Configuracion xml NULL)");
-                string fichero = Path.GetTempFileName();
-                try
-                {
-                    PGInformeGenerador.GenerarInformePDF(fichero, Configuracion(), new List<PGCampoResultado>(), Filas());
+                PGInformeGenerador.GenerarInformePDF(fichero, Configuracion(), new List<PGCampoResultado>(), Filas());
 
-                    string pdf = Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(fichero));
-                    Assert.StartsWith("%PDF", pdf);
-                    Assert.Contains("Residentes", pdf);
-                    Assert.Contains("(Ana Ruiz)", pdf);
-                    Assert.Contains("(Luis Gil)", pdf);
-                    Assert.Contains("(205)", pdf);
-                }
-                finally
-                {
-                    File.Delete(fichero);
-                }
+                string pdf = Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(fichero));
+                Assert.StartsWith("%PDF", pdf);
+                Assert.Contains("Residentes", pdf);
+                Assert.Contains("(Ana Ruiz)", pdf);
+                Assert.Contains("(Luis Gil)", pdf);
+                Assert.Contains("(205)", pdf);
+            }
+            finally
+            {
+                File.Delete(fichero);
             }
         }
     }

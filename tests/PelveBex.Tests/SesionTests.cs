@@ -1,3 +1,4 @@
+using BD.Database.Tests;
 using Xunit;
 
 namespace PelveBex.Tests
@@ -6,19 +7,18 @@ namespace PelveBex.Tests
     [Collection("ServidorSql")]
     public class SesionTests
     {
+        public SesionTests(ServidorSql servidor) { }
+
         [Fact]
         public void ComprobarLoginAceptaLaContraseñaBuenaYRechazaLaMala()
         {
-            using (ServidorSqlPrueba servidor = new ServidorSqlPrueba(true))
-            {
-                int? id = PGSesion.ComprobarLogin("admin", "admin");
-                Assert.NotNull(id);
-                Assert.Null(PGSesion.ComprobarLogin("admin", "Admin"));
-                Assert.Null(PGSesion.ComprobarLogin("nadie", "admin"));
+            int? id = PGSesion.ComprobarLogin("admin", "admin");
+            Assert.NotNull(id);
+            Assert.Null(PGSesion.ComprobarLogin("admin", "Admin"));
+            Assert.Null(PGSesion.ComprobarLogin("nadie", "admin"));
 
-                PGSesion sesion = PGSesion.IniciarSesion(id.Value, new PGLicencia());
-                Assert.Equal("admin", sesion.Login);
-            }
+            PGSesion sesion = PGSesion.IniciarSesion(id.Value, new PGLicencia());
+            Assert.Equal("admin", sesion.Login);
         }
     }
 }
