@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
-using System.Collections.Generic;
-using System.Linq;
 
 namespace BD
 {
@@ -106,15 +104,6 @@ namespace BD
 					this.SendPropertyChanged("SBA_TipoTrabajador");
 				}
 			}
-		}
-		
-		/// <summary>
-		/// As GetListaTrabajadores(), leaving out, when soloActivos, the workers whose person is
-		/// no longer active.
-		/// </summary>
-		public List<int> GetListaTrabajadores(bool soloActivos)
-		{
-			return PGT_Perfil.PGT_Usuario_Perfils.Select(x => x.PGT_Usuario.TRA_Trabajadors.FirstOrDefault()).ToList().Where(x => x != null && (!soloActivos || x.PAC_Persona.Activo)).Select(x => x.IDPersona).ToList();
 		}
 	}
 }

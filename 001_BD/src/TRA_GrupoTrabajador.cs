@@ -220,12 +220,13 @@ namespace BD
 			return true;
 		}
 
-		public List<int> GetListaTrabajadores()
+		public List<int> GetListaTrabajadores(bool soloActivos = false)
 		{
 			// The first ToList runs the query, so the null filter runs in memory. Users with no
 			// worker are skipped, and only the first worker of each user is counted. For example,
-			// three memberships where one user has no worker give two IDs.
-			return PGT_Perfil.PGT_Usuario_Perfils.Select(x => x.PGT_Usuario.TRA_Trabajadors.FirstOrDefault()).ToList().Where(x => x != null).Select(x => x.IDPersona).ToList();
+			// three memberships where one user has no worker give two IDs. When soloActivos, the
+			// workers whose person is no longer active are left out too.
+			return PGT_Perfil.PGT_Usuario_Perfils.Select(x => x.PGT_Usuario.TRA_Trabajadors.FirstOrDefault()).ToList().Where(x => x != null && (!soloActivos || x.PAC_Persona.Activo)).Select(x => x.IDPersona).ToList();
 		}
 
 		public TRA_GrupoTrabajador()
