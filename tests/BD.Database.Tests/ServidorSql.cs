@@ -28,10 +28,7 @@ namespace BD.Database.Tests
             Raiz = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(Raiz, "CareHome.sln"))) Raiz = Path.GetDirectoryName(Raiz.TrimEnd(Path.DirectorySeparatorChar));
 
-            var escucha = new TcpListener(IPAddress.Loopback, 0);
-            escucha.Start();
-            Puerto = ((IPEndPoint)escucha.LocalEndpoint).Port;
-            escucha.Stop();
+            Puerto = PuertoLibre();
 
             _rutaBD = Path.Combine(Path.GetTempPath(), "bd-tests-" + Guid.NewGuid().ToString("N") + ".db");
             string dll = Path.Combine(Raiz, "stubs", "SqlServer", "bin",
@@ -72,6 +69,16 @@ namespace BD.Database.Tests
                 Dispose();
                 throw;
             }
+        }
+
+        /// <summary>A free TCP port of 127.0.0.1, as the system gives it at this moment.</summary>
+        public static int PuertoLibre()
+        {
+            var escucha = new TcpListener(IPAddress.Loopback, 0);
+            escucha.Start();
+            int puerto = ((IPEndPoint)escucha.LocalEndpoint).Port;
+            escucha.Stop();
+            return puerto;
         }
 
         public void Ejecutar(string sql)

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Http;
-using System.Net.Sockets;
 using System.Threading;
 using BD.Database.Tests;
 using Xunit;
@@ -44,7 +43,7 @@ namespace InterfazWEB.Tests
                 File.WriteAllText(Path.Combine(sitio, "web.config"),
                     File.ReadAllText(Path.Combine(web, "web.config")).Replace("Data Source=127.0.0.1,14330", "Data Source=127.0.0.1," + _BD.Puerto));
 
-                int puerto = PuertoLibre();
+                int puerto = ServidorSql.PuertoLibre();
                 _Servidor = Arrancar("mono", $"\"{Path.Combine(salida, "Xsp4.exe")}\" --root \"{sitio}\" --address 127.0.0.1 --port {puerto}");
                 Base = $"http://127.0.0.1:{puerto}";
 
@@ -70,15 +69,6 @@ namespace InterfazWEB.Tests
             }
             _BD?.Dispose();
             try { Directory.Delete(_Temporal, true); } catch (Exception) { }
-        }
-
-        static int PuertoLibre()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return puerto;
         }
 
         static Process Arrancar(string programa, string argumentos)

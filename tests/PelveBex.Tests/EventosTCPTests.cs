@@ -1,7 +1,6 @@
 using System.Collections.Generic;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
+using BD.Database.Tests;
 using PelveBex;
 using Xunit;
 
@@ -15,19 +14,10 @@ namespace PelveBex.Tests
 
     public class EventosTCPTests
     {
-        private static int PuertoLibre()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return puerto;
-        }
-
         [Fact]
         public void UnEventoEnviadoPorElClienteLlegaEnteroAlServidor()
         {
-            int puerto = PuertoLibre();
+            int puerto = ServidorSql.PuertoLibre();
             PGServidorEventosTCP servidor = new PGServidorEventosTCP();
             PGClienteEventosTCP cliente = new PGClienteEventosTCP();
             PGEvento recibido = null;
