@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Linq;
 using BD;
 using BD.Database.Tests;
@@ -14,7 +13,9 @@ namespace BellaTix.Tests
     [Collection("ServidorSql")]
     public class Tests_Devices
     {
-        public Tests_Devices(ServidorSql servidor) { }
+        private readonly ServidorSql _servidor;
+
+        public Tests_Devices(ServidorSql servidor) { _servidor = servidor; }
 
         // A device configuration made by CrearRecurso: an NX0015 without an IP is refused, and
         // once filled in it is stored in REC_Recurso.Configuracion as XML and read back.
@@ -74,7 +75,7 @@ namespace BellaTix.Tests
         [Fact]
         public void Tarjeta_SinLicencia_CrearRecursoLaRechaza()
         {
-            Ejecutar("SET IDENTITY_INSERT REC_TipoRecurso ON; " +
+            _servidor.Ejecutar("SET IDENTITY_INSERT REC_TipoRecurso ON; " +
                 "INSERT INTO REC_TipoRecurso (ID, Nombre, AsignableATrabajador, AsignableACliente, Gestionable, SoloLectura, ClaseXML, IDImagen, Instalable, " +
                 "AsignableAContacto, AsignableAVehiculo, AsignableAContrata, LectorHuella, Referencia, TagLocalizacion, DispositivoIP) " +
                 "VALUES (-2, 'Tarjeta RFID', 1, 1, 1, 0, 'Dispositivo_RFID', 0, 0, 0, 0, 0, 0, 'Tarjeta RFID', 0, 0); " +
@@ -85,16 +86,6 @@ namespace BellaTix.Tests
                 var ex = Assert.ThrowsAny<Exception>(() => Recursos.CreacionRecursos.CrearRecurso(dc, "0123456789", "0123456789", -2, configuracion, -1));
                 Assert.Contains("licencia", ex.Message);
                 Assert.Empty(dc.GetChangeSet().Inserts);
-            }
-        }
-
-        private static void Ejecutar(string sql)
-        {
-            using (var c = new SqlConnection(BD.Properties.Settings.Default.ConexionBD))
-            using (var cmd = new SqlCommand(sql, c))
-            {
-                c.Open();
-                cmd.ExecuteNonQuery();
             }
         }
     }

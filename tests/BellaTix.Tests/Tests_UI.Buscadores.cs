@@ -12,9 +12,9 @@ namespace BellaTix.Tests
         [Fact]
         public void BuscadorDeZonas_DevuelveLasZonasYFiltraPorNombre()
         {
-            Ejecutar("INSERT INTO PLA_TipoZona (Nombre, TienePlano, TienePosicionEnPlano, Color) VALUES ('Tipo zona UI', 0, 0, 'FF00FF00')");
-            Ejecutar("INSERT INTO PLA_Zona (Nombre, EsPlano, EsObjetoDePlano, Posicion, IDTipoZona) VALUES ('Zona UI 2', 0, 0, 1, (SELECT ID FROM PLA_TipoZona WHERE Nombre = 'Tipo zona UI'))");
-            Ejecutar("INSERT INTO PLA_Zona (Nombre, EsPlano, EsObjetoDePlano, Posicion, IDTipoZona) VALUES ('Zona UI 1', 0, 0, 0, (SELECT ID FROM PLA_TipoZona WHERE Nombre = 'Tipo zona UI'))");
+            _servidor.Ejecutar("INSERT INTO PLA_TipoZona (Nombre, TienePlano, TienePosicionEnPlano, Color) VALUES ('Tipo zona UI', 0, 0, 'FF00FF00')");
+            _servidor.Ejecutar("INSERT INTO PLA_Zona (Nombre, EsPlano, EsObjetoDePlano, Posicion, IDTipoZona) VALUES ('Zona UI 2', 0, 0, 1, (SELECT ID FROM PLA_TipoZona WHERE Nombre = 'Tipo zona UI'))");
+            _servidor.Ejecutar("INSERT INTO PLA_Zona (Nombre, EsPlano, EsObjetoDePlano, Posicion, IDTipoZona) VALUES ('Zona UI 1', 0, 0, 0, (SELECT ID FROM PLA_TipoZona WHERE Nombre = 'Tipo zona UI'))");
 
             PGConfigBuscador buscador = Buscadores.DeZonas();
             buscador.CamposBusqueda.Single(c => c.Campo == "Zona").Valor = "Zona UI";

@@ -13,13 +13,9 @@ namespace BellaTix.Tests
     [Collection("ServidorSql")]
     public partial class Tests_UI
     {
-        public Tests_UI(ServidorSql servidor) { }
+        private readonly ServidorSql _servidor;
 
-        private static void Ejecutar(string sql)
-        {
-            using (BDDataContext dc = new BDDataContext())
-                dc.ExecuteCommand(sql);
-        }
+        public Tests_UI(ServidorSql servidor) { _servidor = servidor; }
 
         // A worker whose calendar gives a shift 8:00-15:00 on Monday 2 March 2026 clocks in at 8:10
         // and out at 15:00: one worked period 8:10-15:00, 410 real minutes of 420 planned, and 10
@@ -28,8 +24,8 @@ namespace BellaTix.Tests
         public void ProcesarFichajes_TrabajadorConCalendario_DaPeriodoYRetrasoCalculadosAMano()
         {
             DateTime dia = new DateTime(2026, 3, 2);
-            Ejecutar("INSERT INTO PREA_TipoHora (ID, Nombre, Color, Codigo, FactorCorreccion, Eliminable, Modificable) SELECT -1, 'Normal', 'FF00FF00', 'N', 1, 0, 0 WHERE NOT EXISTS (SELECT 1 FROM PREA_TipoHora WHERE ID = -1)");
-            Ejecutar("INSERT INTO PREA_TipoHora (ID, Nombre, Color, Codigo, FactorCorreccion, Eliminable, Modificable) SELECT -2, 'Error', 'FFFF0000', 'E', 1, 0, 0 WHERE NOT EXISTS (SELECT 1 FROM PREA_TipoHora WHERE ID = -2)");
+            _servidor.Ejecutar("INSERT INTO PREA_TipoHora (ID, Nombre, Color, Codigo, FactorCorreccion, Eliminable, Modificable) SELECT -1, 'Normal', 'FF00FF00', 'N', 1, 0, 0 WHERE NOT EXISTS (SELECT 1 FROM PREA_TipoHora WHERE ID = -1)");
+            _servidor.Ejecutar("INSERT INTO PREA_TipoHora (ID, Nombre, Color, Codigo, FactorCorreccion, Eliminable, Modificable) SELECT -2, 'Error', 'FFFF0000', 'E', 1, 0, 0 WHERE NOT EXISTS (SELECT 1 FROM PREA_TipoHora WHERE ID = -2)");
 
             int idTrabajador;
             using (BDDataContext dc = new BDDataContext())
