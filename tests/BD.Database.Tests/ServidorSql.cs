@@ -81,11 +81,13 @@ namespace BD.Database.Tests
             return puerto;
         }
 
-        public void Ejecutar(string sql)
+        /// <summary>Runs sql on this database, valores bound in order as @p0, @p1...</summary>
+        public void Ejecutar(string sql, params object[] valores)
         {
             using (var c = new SqlConnection(CadenaConexion))
             using (var cmd = new SqlCommand(sql, c))
             {
+                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valores[i]);
                 c.Open();
                 cmd.ExecuteNonQuery();
             }

@@ -1,4 +1,4 @@
-using System.Data.SqlClient;
+using BD.Database.Tests;
 using PelveBex;
 
 namespace InterfazWEB.Tests
@@ -16,7 +16,7 @@ namespace InterfazWEB.Tests
         public const string UsuarioCambioPassword = "cambio.clave";
         public const string Informe = "Informe web de prueba";
 
-        public static void Sembrar(string conexion)
+        public static void Sembrar(ServidorSql servidor)
         {
             PGConfigBuscadorSQL vista = new PGConfigBuscadorSQL() { VistaSQL = "SELECT ID, Login, Nombre FROM PGT_Usuario", CampoID = "ID" };
             vista.CamposResultado.Add(new PGCampoResultado("Login", "Usuario"));
@@ -28,25 +28,14 @@ namespace InterfazWEB.Tests
             informe.CamposResultado.Add(new PGCampoResultadoInforme() { Campo = "Login", Mostrar = true, Posicion = 0 });
             informe.CamposResultado.Add(new PGCampoResultadoInforme() { Campo = "Nombre", Mostrar = true, Posicion = 1 });
 
-            Ejecutar(conexion, "INSERT INTO PGT_Seccion (ID, Nombre) VALUES (1, N'Presencia')");
-            Ejecutar(conexion, "INSERT INTO PGT_Modulo (ID, Nombre, IDSeccion) VALUES (11000, N'Presencia', 1)");
-            Ejecutar(conexion, "INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Usuario web')", Usuario, PGContraseña.Encriptar(Password));
-            Ejecutar(conexion, "INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Otra persona')", OtroUsuario, PGContraseña.Encriptar(Password));
-            Ejecutar(conexion, "INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Cambio de clave')", UsuarioCambioPassword, PGContraseña.Encriptar(Password));
-            Ejecutar(conexion, "INSERT INTO PGT_Usuario_Perfil (IDUsuario, IDPerfil) SELECT ID, -1 FROM PGT_Usuario WHERE Login = @p0", Usuario);
-            Ejecutar(conexion, "INSERT INTO PGT_Vista (ID, Nombre, IDModulo, Configuracion) VALUES (1, N'Usuarios', 11000, @p0)", vista.Serializar());
-            Ejecutar(conexion, "INSERT INTO PGT_Informe (Nombre, Descripcion, IDVista, Configuracion) VALUES (@p0, N'', 1, @p1)", Informe, informe.Serializar());
-        }
-
-        static void Ejecutar(string conexion, string sql, params object[] valores)
-        {
-            using (SqlConnection c = new SqlConnection(conexion))
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valores[i]);
-                c.Open();
-                cmd.ExecuteNonQuery();
-            }
+            servidor.Ejecutar("INSERT INTO PGT_Seccion (ID, Nombre) VALUES (1, N'Presencia')");
+            servidor.Ejecutar("INSERT INTO PGT_Modulo (ID, Nombre, IDSeccion) VALUES (11000, N'Presencia', 1)");
+            servidor.Ejecutar("INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Usuario web')", Usuario, PGContraseña.Encriptar(Password));
+            servidor.Ejecutar("INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Otra persona')", OtroUsuario, PGContraseña.Encriptar(Password));
+            servidor.Ejecutar("INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Cambio de clave')", UsuarioCambioPassword, PGContraseña.Encriptar(Password));
+            servidor.Ejecutar("INSERT INTO PGT_Usuario_Perfil (IDUsuario, IDPerfil) SELECT ID, -1 FROM PGT_Usuario WHERE Login = @p0", Usuario);
+            servidor.Ejecutar("INSERT INTO PGT_Vista (ID, Nombre, IDModulo, Configuracion) VALUES (1, N'Usuarios', 11000, @p0)", vista.Serializar());
+            servidor.Ejecutar("INSERT INTO PGT_Informe (Nombre, Descripcion, IDVista, Configuracion) VALUES (@p0, N'', 1, @p1)", Informe, informe.Serializar());
         }
     }
 }

@@ -17,7 +17,6 @@ namespace InterfazWEB.Tests
     public class Portal : IDisposable
     {
         public readonly string Base;
-        public readonly string Conexion;
         readonly string _Temporal;
         ServidorSql _BD;
         Process _Servidor;
@@ -33,8 +32,7 @@ namespace InterfazWEB.Tests
             {
                 // SQL Server stand-in with 001_BD's schema and seed, and the tests' data
                 _BD = new ServidorSql();
-                Conexion = _BD.CadenaConexion;
-                Datos.Sembrar(Conexion);
+                Datos.Sembrar(_BD);
 
                 // The site root, its web.config pointing at that database
                 string web = Path.Combine(_BD.Raiz, "003_InterfazWEB", "web");

@@ -14,10 +14,7 @@ namespace InterfazWEB.Tests
     [Collection("Portal")]
     public class SesionTests
     {
-        public SesionTests(Portal portal)
-        {
-            BD.Properties.Settings.Default["ConexionBD"] = portal.Conexion;
-        }
+        public SesionTests(Portal portal) { }
 
         static AccesoDatos NuevoAcceso()
         {
