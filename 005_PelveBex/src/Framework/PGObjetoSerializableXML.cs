@@ -124,19 +124,12 @@ namespace PelveBex
             {
                 if (ensamblado.IsDynamic || !_EnsambladosLeidos.Add(ensamblado))
                     continue;
-                Type[] tipos;
                 try
                 {
-                    tipos = ensamblado.GetExportedTypes();
+                    AñadirTablaDeTipos(InterfazBD.LeerEnsamblado.LeerSubClasesEnsamblado(ensamblado, typeof(PGObjetoSerializableXML)));
                 }
                 catch
                 {
-                    continue;
-                }
-                foreach (Type tipo in tipos)
-                {
-                    if (tipo.IsSubclassOf(typeof(PGObjetoSerializableXML)) && !tipo.IsAbstract && !_TablaTipos.ContainsKey(tipo.Name))
-                        _TablaTipos.Add(tipo.Name, tipo);
                 }
             }
         }
