@@ -101,9 +101,6 @@ namespace PelveBex
         public PGDialogoModal AbrirVentanaModal()
         {
             PGDialogoModal dialogo = new PGDialogoModal();
-            TopLevel = false;
-            FormBorderStyle = FormBorderStyle.None;
-            Visible = true;
             dialogo.Preparar(Titulo, "", this);
             return dialogo;
         }
