@@ -97,14 +97,6 @@ namespace BellaTix.ConfiguracionRecursosXML
         #endregion
 
         /// <summary>
-        /// Copia completa de la configuración (serializada y leída de nuevo).
-        /// </summary>
-        public object Clone()
-        {
-            return Deserializar(GetType(), Serializar());
-        }
-
-        /// <summary>
         /// Valida la configuración del recurso.
         /// </summary>
         public void ValidarConfiguracion()

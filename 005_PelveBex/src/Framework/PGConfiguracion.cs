@@ -28,11 +28,6 @@ namespace PelveBex
         {
             return true;
         }
-
-        public object Clone()
-        {
-            return Deserializar(GetType(), Serializar());
-        }
     }
 
     /// <summary>The nucleus' configuration: the one of module 1.</summary>

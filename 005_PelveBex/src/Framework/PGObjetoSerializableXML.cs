@@ -66,6 +66,12 @@ namespace PelveBex
             }
         }
 
+        /// <summary>A full copy of the object (serialized and read again).</summary>
+        public object Clone()
+        {
+            return Deserializar(GetType(), Serializar());
+        }
+
         public static object CrearInstancia(string nombreClase)
         {
             return Activator.CreateInstance(TipoDeNombre(nombreClase));
