@@ -821,7 +821,7 @@ namespace BellaTix
         /// Convierte un color expresado en html en un objeto tipo Color
         /// </summary>
         /// <param name="color">Color expresado en formato hexadecimal</param>
-        public static System.Drawing.Color ConvertirStringAColor(string color)
+        public static System.Drawing.Color ConvertirStringAColor(this string color)
         {
             int valor;
             // The string must be exactly eight hex digits in AARRGGBB order, since FromArgb(int)

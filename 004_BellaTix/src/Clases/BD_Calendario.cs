@@ -40,7 +40,7 @@ namespace BellaTix.Clases
             tp.Codigo = tj.Codigo;
             tp.Nombre = tj.Nombre;
             tp.Descripcion = tj.Descripcion;
-            tp.ColorTipo = ExtensionBD.ConvertirStringAColor(tj.Color);
+            tp.ColorTipo = tj.Color.ConvertirStringAColor();
             tp.ID = tj.ID;
             tp.DiaCompleto = tj.DiaCompleto;
             tp.Tag = tj;

@@ -1,6 +1,7 @@
 using BD;
 using Newtonsoft.Json;
 using PelveBex;
+using PelveBex.ExtensionesGDI;
 using ProcesadorFichajesLib;
 using System;
 using System.Collections.Generic;
@@ -23,9 +24,9 @@ namespace BellaTix.Clases
                 Descripcion = tipoHora.Nombre,
                 Identificador = tipoHora.ID
             };
-            th.SetColor(0, ExtensionBD.ConvertirStringAColor(tipoHora.Color));
+            th.SetColor(0, tipoHora.Color.ConvertirStringAColor());
             // The second color slot holds a lighter version of the same color at brightness 0.9.
-            Color hsllight = ExtensionBD.ConvertirStringAColor(tipoHora.Color).SetBrightness(0.9);
+            Color hsllight = tipoHora.Color.ConvertirStringAColor().SetBrightness(0.9);
             th.SetColor(1, hsllight);
             th.Parametro = tipoHora;
             th.Factor = (float)tipoHora.FactorCorreccion;
@@ -40,8 +41,8 @@ namespace BellaTix.Clases
             TipoIncidencia ti = new TipoIncidencia();
             ti.Identificador = tipoIncidencia.ID;
             ti.Nombre = tipoIncidencia.Nombre;
-            ti.SetColor(0, ExtensionBD.ConvertirStringAColor(tipoIncidencia.Color));
-            ti.SetColor(1, ExtensionBD.ConvertirStringAColor(tipoIncidencia.Color));
+            ti.SetColor(0, tipoIncidencia.Color.ConvertirStringAColor());
+            ti.SetColor(1, tipoIncidencia.Color.ConvertirStringAColor());
             ti.Accion = (TipoIncidencia.TipoAccion)tipoIncidencia.IDTipoAccion;
             if (tipoIncidencia.PREA_TipoHora == null)
             {

@@ -1,5 +1,6 @@
 using BD;
 using PelveBex;
+using PelveBex.ExtensionesGDI;
 using PelveBex.SCN;
 using System;
 using System.Collections.Generic;

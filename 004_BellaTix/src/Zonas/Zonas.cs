@@ -6,6 +6,7 @@ using BD;
 using System.Drawing;
 using System.Xml.Linq;
 using PelveBex;
+using PelveBex.ExtensionesGDI;
 using PelveBex.SCN;
 
 namespace BellaTix.Zonas
