@@ -60,9 +60,6 @@ namespace PelveBex
             AcceptButton = _BBuscar;
             CancelButton = _BCancelar;
 
-            Control resultados = _Modo.CrearControl(configuracion);
-            resultados.Dock = DockStyle.Fill;
-            _PanelResultados.Controls.Add(resultados);
             _Modo.Evento_OnSeleccionAbierta += delegate { DialogResult = DialogResult.OK; Close(); };
 
             _PanelFondo.Controls.Add(_PanelResultados);
@@ -154,6 +151,19 @@ namespace PelveBex
             LeerEntradas();
             _Resultados = _Configuracion.Buscar(_ETextoGlobal.Text);
             _Modo.ActualizarControl(_Resultados, _Configuracion);
+        }
+
+        /// <summary>
+        /// The results control is created here, not in the constructor: the grid reads
+        /// PermitirSeleccionMultiple once, and PGBuscador's Buscar*Modal set it after creating
+        /// the window.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            Control resultados = _Modo.CrearControl(_Configuracion);
+            resultados.Dock = DockStyle.Fill;
+            _PanelResultados.Controls.Add(resultados);
+            base.OnLoad(e);
         }
 
         protected override void OnShown(EventArgs e)
