@@ -86,13 +86,10 @@ namespace PelveBex
             }
             else if (sql != null)
             {
-                System.Data.DataTable tabla = new System.Data.DataTable();
                 using (BD.BDDataContext bd = new BD.BDDataContext())
-                using (System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter(sql, (System.Data.SqlClient.SqlConnection)bd.Connection))
                 {
-                    da.Fill(tabla);
+                    dataSource = bd.EjecutarConsultaSQL(sql);
                 }
-                dataSource = tabla;
             }
         }
     }
