@@ -127,7 +127,9 @@ namespace PelveBex
                     }
                     g.OrigenDatos = value == null ? null : new OrigenDatos_Objeto(value);
                     g.RegenerarConfiguracionDefecto();
-                    g.EscribirDatosEnControles();
+                    // RegenerarConfiguracionDefecto already wrote the controls when there is an object.
+                    if (g.Objeto == null)
+                        g.EscribirDatosEnControles();
                 }
             }
 

@@ -345,7 +345,7 @@ namespace PelveBex
             _ArbolApartados.ImageList.Images.Clear();
             if (_Sesion != null)
             {
-                IEnumerable<int> apartadosSesion = _Sesion.InfoSecciones.SelectMany(s => s.Modulos).SelectMany(m => m.Apartados).Select(a => a.ID);
+                List<int> apartadosSesion = _Sesion.InfoSecciones.SelectMany(s => s.Modulos).SelectMany(m => m.Apartados).Select(a => a.ID).ToList();
                 foreach (PGSeccion seccion in _SeccionesLicenciadas.OrderBy(s => s.Posicion))
                 {
                     TreeNode nodoSeccion = new TreeNode(seccion.Nombre) { Tag = seccion };

@@ -238,9 +238,7 @@ namespace PelveBex
 
         private void PGFControlServicios_Shown(object sender, EventArgs e)
         {
-            // Each value starts as "(unknown)" and keeps that text if the connection string does
-            // not provide it.
-            string strServidor = "(" + Properties.Resources.PGFControlServicios_Desconocido + ")", strBD = "(" + Properties.Resources.PGFControlServicios_Desconocido + ")", strUsuario = "(" + Properties.Resources.PGFControlServicios_Desconocido + ")", StrPassword = "(" + Properties.Resources.PGFControlServicios_Desconocido + ")";
+            string strServidor, strBD, strUsuario, StrPassword;
             GestionBD.ObtenerParametrosConexionDeCadena(out strServidor, out strBD, out strUsuario, out StrPassword);
                 
             _EConexionBD.Text = "- " + Properties.Resources.PGFControlServicios_ServidorSQL + ": " + strServidor +

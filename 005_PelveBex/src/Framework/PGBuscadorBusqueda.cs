@@ -36,10 +36,7 @@ namespace PelveBex
             object valor = campo.Valor;
 
             if (campo.Operador == PGCampoBusqueda.TipoOperadorCampoBusqueda.EsNull)
-            {
-                bool siNulo = !((campo as PGCampoBusqueda_SiNo)?.Invertir ?? false);
-                return (dato == null) == (Convert.ToBoolean(valor) == siNulo);
-            }
+                return (dato == null) == BuscaNulos(campo);
             if (valor is PGRangoFecha)
             {
                 PGRangoFecha r = (PGRangoFecha)valor;
@@ -72,6 +69,13 @@ namespace PelveBex
                 case PGCampoBusqueda.TipoOperadorCampoBusqueda.MenorIgual: return c <= 0;
                 default: return c == 0;
             }
+        }
+
+        /// <summary>For an EsNull field, true when it asks for the null values (a yes/no field's Invertir turns its value round).</summary>
+        protected static bool BuscaNulos(PGCampoBusqueda campo)
+        {
+            bool siNulo = !((campo as PGCampoBusqueda_SiNo)?.Invertir ?? false);
+            return Convert.ToBoolean(campo.Valor) == siNulo;
         }
 
         /// <summary>Keeps the rows that pass every filter and contain the global text, ordered and limited.</summary>
@@ -110,13 +114,10 @@ namespace PelveBex
 
             foreach (PGCampoBusqueda campo in CamposConValor())
             {
-                string col = "[" + campo.Campo.Replace("]", "]]") + "]";
+                string col = Columna(campo.Campo);
                 object valor = campo.Valor;
                 if (campo.Operador == PGCampoBusqueda.TipoOperadorCampoBusqueda.EsNull)
-                {
-                    bool siNulo = !((campo as PGCampoBusqueda_SiNo)?.Invertir ?? false);
-                    condiciones.Add(col + ((Convert.ToBoolean(valor) == siNulo) ? " IS NULL" : " IS NOT NULL"));
-                }
+                    condiciones.Add(col + (BuscaNulos(campo) ? " IS NULL" : " IS NOT NULL"));
                 else if (valor is PGRangoFecha)
                 {
                     PGRangoFecha r = (PGRangoFecha)valor;
@@ -156,7 +157,7 @@ namespace PelveBex
             {
                 string p = parametro("%" + textoGlobal + "%");
                 List<string> columnas = CamposResultado.Where(c => c.Mostrar)
-                    .Select(c => "CAST([" + c.Campo.Replace("]", "]]") + "] AS nvarchar(max)) LIKE " + p).ToList();
+                    .Select(c => "CAST(" + Columna(c.Campo) + " AS nvarchar(max)) LIKE " + p).ToList();
                 if (columnas.Count > 0)
                     condiciones.Add("(" + string.Join(" OR ", columnas) + ")");
             }
@@ -167,7 +168,7 @@ namespace PelveBex
             if (condiciones.Count > 0)
                 sql.Append(" WHERE ").Append(string.Join(" AND ", condiciones));
             if (!string.IsNullOrEmpty(CampoOrden))
-                sql.Append(" ORDER BY [").Append(CampoOrden.Replace("]", "]]")).Append(OrdenarAscendente ? "] ASC" : "] DESC");
+                sql.Append(" ORDER BY ").Append(Columna(CampoOrden)).Append(OrdenarAscendente ? " ASC" : " DESC");
             if (OpcionBD_ConcactNullYieldsNull)
                 sql.Insert(0, "SET CONCAT_NULL_YIELDS_NULL ON; ");
 
@@ -180,6 +181,12 @@ namespace PelveBex
                 da.Fill(tabla);
             }
             return tabla;
+        }
+
+        /// <summary>The column's name in brackets, a "]" in it doubled.</summary>
+        private static string Columna(string nombre)
+        {
+            return "[" + nombre.Replace("]", "]]") + "]";
         }
     }
 
