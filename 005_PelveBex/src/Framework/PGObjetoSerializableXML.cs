@@ -66,6 +66,12 @@ namespace PelveBex
             }
         }
 
+        /// <summary>A full copy of the object (serialized and read again).</summary>
+        public object Clone()
+        {
+            return Deserializar(GetType(), Serializar());
+        }
+
         public static object CrearInstancia(string nombreClase)
         {
             return Activator.CreateInstance(TipoDeNombre(nombreClase));
@@ -124,19 +130,12 @@ namespace PelveBex
             {
                 if (ensamblado.IsDynamic || !_EnsambladosLeidos.Add(ensamblado))
                     continue;
-                Type[] tipos;
                 try
                 {
-                    tipos = ensamblado.GetExportedTypes();
+                    AñadirTablaDeTipos(InterfazBD.LeerEnsamblado.LeerSubClasesEnsamblado(ensamblado, typeof(PGObjetoSerializableXML)));
                 }
                 catch
                 {
-                    continue;
-                }
-                foreach (Type tipo in tipos)
-                {
-                    if (tipo.IsSubclassOf(typeof(PGObjetoSerializableXML)) && !tipo.IsAbstract && !_TablaTipos.ContainsKey(tipo.Name))
-                        _TablaTipos.Add(tipo.Name, tipo);
                 }
             }
         }
