@@ -129,10 +129,10 @@ namespace PelveBex {
             if (!Environment.UserInteractive)
                 return true;
 
-            String servidorSql;
-            String bdSql;
-            String usuarioBD;
-            String passwBD;
+            String servidorSql = "";
+            String bdSql = "";
+            String usuarioBD = "";
+            String passwBD = "";
             GestionBD.ObtenerParametrosConexionDeCadena(BD.Properties.Settings.Default.ConexionBD, out servidorSql, out bdSql, out usuarioBD, out passwBD);
 
             // Updates run only when some are available and the user accepts. The method always

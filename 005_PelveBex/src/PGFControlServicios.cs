@@ -238,7 +238,9 @@ namespace PelveBex
 
         private void PGFControlServicios_Shown(object sender, EventArgs e)
         {
-            string strServidor, strBD, strUsuario, StrPassword;
+            // Each value starts as "(unknown)" and keeps that text if the connection string does
+            // not provide it.
+            string strServidor = "(" + Properties.Resources.PGFControlServicios_Desconocido + ")", strBD = "(" + Properties.Resources.PGFControlServicios_Desconocido + ")", strUsuario = "(" + Properties.Resources.PGFControlServicios_Desconocido + ")", StrPassword = "(" + Properties.Resources.PGFControlServicios_Desconocido + ")";
             GestionBD.ObtenerParametrosConexionDeCadena(out strServidor, out strBD, out strUsuario, out StrPassword);
                 
             _EConexionBD.Text = "- " + Properties.Resources.PGFControlServicios_ServidorSQL + ": " + strServidor +
