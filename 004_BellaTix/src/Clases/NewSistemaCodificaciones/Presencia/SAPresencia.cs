@@ -74,15 +74,19 @@ namespace BellaTix.Clases.NewSistemaCodificaciones.Presencia
         /// </summary>
         public void AsociarInfoTipoTrabajador(BDDataContext dc)
         {
+            SBA_TipoTrabajador tipo = null;
             if (IdTrabajador != null)
             {
                 var trabajador = dc.TRA_Trabajadors.FirstOrDefault(x => x.IDPersona == IdTrabajador);
-                var tipo = trabajador?.GetTipoTrabajador();
+                tipo = trabajador?.GetTipoTrabajador();
                 if (tipo != null)
                     TipoTrabajador = (SBA_TipoTrabajador.EnumTipoSistema)tipo.ID;
             }
-            if (TipoTrabajador != null)
+            if (tipo != null)
+                MinutosTimeout = tipo.TiempoTimeoutEnTerminal;
+            else if (TipoTrabajador != null)
             {
+                // El tipo vino de fuera (no del trabajador): su fila se busca por ID.
                 int idTipo = (int)TipoTrabajador;
                 MinutosTimeout = dc.SBA_TipoTrabajadors.FirstOrDefault(x => x.ID == idTipo)?.TiempoTimeoutEnTerminal ?? 0;
             }
