@@ -160,6 +160,11 @@ namespace BellaTix.Controles
         private void _PanelDias_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
+            // La primera jornada de cada día, como la encontraría una búsqueda en la lista.
+            Dictionary<DateTime, Jornada> jornadasPorDia = new Dictionary<DateTime, Jornada>();
+            foreach (Jornada j in ListaJornadas)
+                if (!jornadasPorDia.ContainsKey(j.Fecha.Date))
+                    jornadasPorDia.Add(j.Fecha.Date, j);
             for (int dia = 1; dia <= 31; dia++)
             {
                 Rectangle r = RectanguloDia(new DateTime(_Anyo, 1, 1).AddDays(dia - 1));
@@ -173,7 +178,8 @@ namespace BellaTix.Controles
                 {
                     DateTime d = new DateTime(_Anyo, mes, dia);
                     Rectangle r = RectanguloDia(d);
-                    Jornada jornada = ListaJornadas.FirstOrDefault(x => x.Fecha.Date == d);
+                    Jornada jornada;
+                    jornadasPorDia.TryGetValue(d, out jornada);
                     TipoJornada tipo = jornada == null ? null : jornada.PrimerTipoJornada;
                     if (tipo != null)
                         using (SolidBrush b = new SolidBrush(tipo.ColorTipo))
@@ -247,30 +253,28 @@ namespace BellaTix.Controles
 
         #region menú
 
-        private KryptonContextMenuItems CreaSubMenuListaJornadas(List<TipoJornada> lista, EventHandler click)
+        /// <summary>Un elemento por objeto de la lista, con el texto indicado y el objeto en Tag.</summary>
+        private KryptonContextMenuItems CreaSubMenu<T>(List<T> lista, Func<T, string> texto, EventHandler click)
         {
             KryptonContextMenuItems items = new KryptonContextMenuItems();
-            foreach (TipoJornada tipo in lista)
+            foreach (T objeto in lista)
             {
-                KryptonContextMenuItem item = new KryptonContextMenuItem(tipo.NombreConCodigo);
-                item.Tag = tipo;
+                KryptonContextMenuItem item = new KryptonContextMenuItem(texto(objeto));
+                item.Tag = objeto;
                 item.Click += click;
                 items.Items.Add(item);
             }
             return items;
         }
 
+        private KryptonContextMenuItems CreaSubMenuListaJornadas(List<TipoJornada> lista, EventHandler click)
+        {
+            return CreaSubMenu(lista, tipo => tipo.NombreConCodigo, click);
+        }
+
         private KryptonContextMenuItems CreaSubMenuRueda(List<RuedaTurnos> lista, EventHandler click)
         {
-            KryptonContextMenuItems items = new KryptonContextMenuItems();
-            foreach (RuedaTurnos rueda in lista)
-            {
-                KryptonContextMenuItem item = new KryptonContextMenuItem(rueda.Nombre);
-                item.Tag = rueda;
-                item.Click += click;
-                items.Items.Add(item);
-            }
-            return items;
+            return CreaSubMenu(lista, rueda => rueda.Nombre, click);
         }
 
         /// <summary>La jornada del día seleccionado, cuando hay uno solo.</summary>
@@ -404,16 +408,10 @@ namespace BellaTix.Controles
             {
                 if (!l.Any(x => x.Fecha.Date < DateTime.Today))
                     return l;
-                DialogResult r = MessageBox.Show(Properties.Resources.PACalendarioPresencia_EstaTratandoDeModificarUnJornadaQueYaHaPasado + "\n\n" +
-                    Properties.Resources.PACalendarioPresencia_ModificarTodasLasJornadasIndicadas + " (" + MessageBoxButtonsTexto(DialogResult.Yes) + ")\n" +
-                    Properties.Resources.PACalendarioPresencia_ModificarUnicamenteLasJornadasDesdeElDiaDeHoyE_Etc + " (" + MessageBoxButtonsTexto(DialogResult.No) + ")\n" +
-                    Properties.Resources.PACalendarioPresencia_CancelarLaAsignacionDeJornadas + " (" + MessageBoxButtonsTexto(DialogResult.Cancel) + ")",
-                    Properties.Resources.PACalendarioPresencia_SeleccioneLaAccionARealizar, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                if (r == DialogResult.Yes)
-                    return l;
-                if (r == DialogResult.No)
-                    return l.Where(x => x.Fecha.Date >= DateTime.Today).ToList();
-                return new List<Jornada>();
+                return PreguntarAccion(Properties.Resources.PACalendarioPresencia_EstaTratandoDeModificarUnJornadaQueYaHaPasado,
+                    Properties.Resources.PACalendarioPresencia_ModificarTodasLasJornadasIndicadas,
+                    Properties.Resources.PACalendarioPresencia_ModificarUnicamenteLasJornadasDesdeElDiaDeHoyE_Etc,
+                    l, () => l.Where(x => x.Fecha.Date >= DateTime.Today).ToList());
             }
 
             /// <summary>
@@ -423,19 +421,41 @@ namespace BellaTix.Controles
             private List<Jornada> ValidarSobreescrituraTiposJornada(List<Jornada> l)
             {
                 List<int> protegidos = _TipoJornadaNoSobreescribir.Select(x => x.ID).ToList();
-                List<Jornada> afectadas = l.Where(j => _ListaJornadasCalendario.Any(c => c.Fecha.Date == j.Fecha.Date && c.DarListaTiposJornada(false).Any(t => protegidos.Contains(t.ID)))).ToList();
+                // Los días afectados y, a la vez, los tipos protegidos que tienen en el calendario.
+                List<Jornada> afectadas = new List<Jornada>();
+                HashSet<int> protegidosEncontrados = new HashSet<int>();
+                foreach (Jornada j in l)
+                {
+                    List<int> enDia = _ListaJornadasCalendario.Where(c => c.Fecha.Date == j.Fecha.Date).SelectMany(c => c.DarListaTiposJornada(false)).Select(t => t.ID).Where(id => protegidos.Contains(id)).ToList();
+                    if (enDia.Count == 0)
+                        continue;
+                    afectadas.Add(j);
+                    protegidosEncontrados.UnionWith(enDia);
+                }
                 if (afectadas.Count == 0)
                     return l;
-                string tipos = string.Join(", ", _TipoJornadaNoSobreescribir.Where(t => afectadas.Any(j => _ListaJornadasCalendario.Any(c => c.Fecha.Date == j.Fecha.Date && c.DarListaTiposJornada(false).Any(x => x.ID == t.ID)))).Select(t => t.NombreConCodigo));
-                DialogResult r = MessageBox.Show(Properties.Resources.PACalendarioPresencia_EstaTratandoDeModificarUnaJornadaDeTipo + " " + tipos + "\n\n" +
-                    Properties.Resources.PACalendarioPresencia_ContinuarModificandoLasJornadasDelTipo + " (" + MessageBoxButtonsTexto(DialogResult.Yes) + ")\n" +
-                    Properties.Resources.PACalendarioPresencia_ContinuarSinModificarLasJornadasDelTipo + " (" + MessageBoxButtonsTexto(DialogResult.No) + ")\n" +
+                string tipos = string.Join(", ", _TipoJornadaNoSobreescribir.Where(t => protegidosEncontrados.Contains(t.ID)).Select(t => t.NombreConCodigo));
+                return PreguntarAccion(Properties.Resources.PACalendarioPresencia_EstaTratandoDeModificarUnaJornadaDeTipo + " " + tipos,
+                    Properties.Resources.PACalendarioPresencia_ContinuarModificandoLasJornadasDelTipo,
+                    Properties.Resources.PACalendarioPresencia_ContinuarSinModificarLasJornadasDelTipo,
+                    l, () => l.Except(afectadas).ToList());
+            }
+
+            /// <summary>
+            /// Pregunta qué hacer (Sí: la opción 'todas', No: la opción 'parte', Cancelar: cancelar la
+            /// asignación) y devuelve la lista entera, la parte o ninguna jornada.
+            /// </summary>
+            private static List<Jornada> PreguntarAccion(string aviso, string opcionTodas, string opcionParte, List<Jornada> todas, Func<List<Jornada>> parte)
+            {
+                DialogResult r = MessageBox.Show(aviso + "\n\n" +
+                    opcionTodas + " (" + MessageBoxButtonsTexto(DialogResult.Yes) + ")\n" +
+                    opcionParte + " (" + MessageBoxButtonsTexto(DialogResult.No) + ")\n" +
                     Properties.Resources.PACalendarioPresencia_CancelarLaAsignacionDeJornadas + " (" + MessageBoxButtonsTexto(DialogResult.Cancel) + ")",
                     Properties.Resources.PACalendarioPresencia_SeleccioneLaAccionARealizar, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (r == DialogResult.Yes)
-                    return l;
+                    return todas;
                 if (r == DialogResult.No)
-                    return l.Except(afectadas).ToList();
+                    return parte();
                 return new List<Jornada>();
             }
 
