@@ -147,16 +147,22 @@ namespace Ejemplos
             PACalendario control = new PACalendario { Anchura = 3, Altura = 2, FechaInicio = new DateTime(2026, 1, 1) };
             Label estado = null;
             Panel panel = ConBoton(control, "Hoy", () => control.FechaSeleccionada = DateTime.Today, out estado);
-            List<PREA_DiasCalendario> dias = dc.PREA_DiasCalendarios.Where(x => x.IDCalendario == dc.PREA_Calendarios.Min(c => c.ID)).ToList();
+            List<PREA_DiasCalendario> dias = DiasPrimerCalendario(dc);
             control.DiasEspeciales = dias.Where(x => x.PREA_TipoJornada != null).Select(x => new PACalendario.PACalendarioDiaEspecial
             {
                 Fecha = x.Fecha,
                 Nombre = x.PREA_TipoJornada.Nombre,
-                Formato = new PACalendario.PACalendarioFormatoCelda(Color.FromArgb(Convert.ToInt32(x.PREA_TipoJornada.Color, 16)), Color.Black, Color.DarkBlue, Color.White),
+                Formato = new PACalendario.PACalendarioFormatoCelda(ExtensionBD.ConvertirStringAColor(x.PREA_TipoJornada.Color), Color.Black, Color.DarkBlue, Color.White),
             }).ToList();
             control.ClickEnFecha += (s, fecha, der) =>
                 estado.Text = fecha.ToShortDateString() + ": " + (dias.FirstOrDefault(x => x.Fecha == fecha)?.PREA_TipoJornada?.Nombre ?? "sin turno");
             return panel;
+        }
+
+        // The days of the first shift calendar (the lowest PREA_Calendario ID).
+        static List<PREA_DiasCalendario> DiasPrimerCalendario(BDDataContext dc)
+        {
+            return dc.PREA_DiasCalendarios.Where(x => x.IDCalendario == dc.PREA_Calendarios.Min(c => c.ID)).ToList();
         }
 
         // The shift types' periods (entry and exit marks of their main group) as time ranges: in a
@@ -173,18 +179,16 @@ namespace Ejemplos
             sc.Panel2.Controls.Add(dgv);
             foreach (PREA_TipoJornada tj in dc.PREA_TipoJornadas.ToList())
             {
-                List<int> minutos = tj.PREA_GrupoMarcaPeriodoTipoJornadas.Where(g => g.Principal)
-                    .SelectMany(g => g.PREA_MarcaPeriodoTipoJornadas).Select(m => m.Minutos).OrderBy(m => m).ToList();
-                var pares = Enumerable.Range(0, minutos.Count / 2).Select(i => new { Ini = minutos[2 * i], Fin = minutos[2 * i + 1] }).ToList();
+                List<PACalendarioPresencia.TipoJornadaPresencia.HorarioTrabajo> pares = BD_Calendario.CrearTipoJornadaPresencia(tj).ListaHorarioTrabajo;
                 etiquetas.Controls.Add(new LabelRangoHorario
                 {
                     Titulo = tj.Nombre,
                     Descripcion = tj.Codigo,
-                    RangoHoras = pares.Select(p => new LabelRangoHorario.RangoHora(p.Ini, p.Fin)).ToList(),
+                    RangoHoras = pares.Select(p => new LabelRangoHorario.RangoHora(p.MinutosInicio, p.MinutosFin)).ToList(),
                     Width = 300, Height = 60,
                 });
                 PARangosHorarios rangos = new PARangosHorarios(tj.Nombre, tj.Codigo);
-                rangos.RangosHorarios = pares.Select(p => (PARangosHorarios.RangoHorario)new PARangosHorarios.RangoHorarioFecha(DateTime.Today.AddMinutes(p.Ini), DateTime.Today.AddMinutes(p.Fin)) { DiaAMostrar = DateTime.Today }).ToList();
+                rangos.RangosHorarios = pares.Select(p => (PARangosHorarios.RangoHorario)new PARangosHorarios.RangoHorarioFecha(DateTime.Today.AddMinutes(p.MinutosInicio), DateTime.Today.AddMinutes(p.MinutosFin)) { DiaAMostrar = DateTime.Today }).ToList();
                 dgv.Rows.Add(tj.Nombre, rangos);
             }
             dgv.AutoResizeRows();
@@ -293,7 +297,7 @@ namespace Ejemplos
             Label estado = null;
             Panel panel = ConBoton(control, "Hoy", () => control.Anyo = DateTime.Today.Year, out estado);
             control.ListaTipoJornada = BD_Calendario.CrearListaTipoJornada(dc.PREA_TipoJornadas.ToList());
-            control.ListaJornadas = BD_Calendario.CrearListaJornadas(dc.PREA_DiasCalendarios.Where(x => x.IDCalendario == dc.PREA_Calendarios.Min(c => c.ID)).ToList(), false, null);
+            control.ListaJornadas = BD_Calendario.CrearListaJornadas(DiasPrimerCalendario(dc), false, null);
             control.AsignacionJornadas += (s, lista) => estado.Text = string.Join(", ", lista.Select(j => j.Fecha.ToShortDateString() + ": " + j.PrimerTipoJornada?.Nombre));
             return panel;
         }
