@@ -71,27 +71,10 @@ namespace SqlServerStandIn
             return "CREATE " + (unico ? "UNIQUE " : "") + "INDEX IF NOT EXISTS [" + s[i + 1].Texto + "] ON [" + s[on + 1].Texto + "] (" + Traductor.Texto(cols) + ")";
         }
 
-        private static List<List<Token>> Partes(List<Token> s, int abre)
-        {
-            int cierra = Traductor.Cierre(s, abre);
-            var r = new List<List<Token>>();
-            var act = new List<Token>();
-            int p = 0;
-            for (int i = abre + 1; i < cierra; i++)
-            {
-                if (s[i].EsSim("(")) p++;
-                if (s[i].EsSim(")")) p--;
-                if (p == 0 && s[i].EsSim(",")) { r.Add(act); act = new List<Token>(); continue; }
-                act.Add(s[i]);
-            }
-            if (act.Count > 0) r.Add(act);
-            return r;
-        }
-
         private static List<string> Tabla(List<Token> s)
         {
             string tabla = s[2].Texto;
-            var partes = Partes(s, 3);
+            var partes = Traductor.PartirComas(s, 4, Traductor.Cierre(s, 3));
             var pk = new List<string>();
             var unicos = new List<string>();
             var columnas = new List<Columna>();
@@ -163,9 +146,8 @@ namespace SqlServerStandIn
             {
                 c.Calculada = true; c.Expresion = p.Skip(2).TakeWhile(t => !t.Es("PERSISTED")).ToList();
                 // its type: the one a CONVERT around it names, else what its values are
-                var e = c.Expresion;
-                while (e.Count > 2 && e[0].EsSim("(") && Traductor.Cierre(e, 0) == e.Count - 1) e = e.Skip(1).Take(e.Count - 2).ToList();
-                c.Tipo = e.Count > 2 && e[0].Es("CONVERT") ? Traductor.Texto(e.Skip(2).TakeWhile(t => !t.EsSim(","))).Replace(" ", "").Replace("[", "").Replace("]", "") : null;
+                var e = Traductor.QuitarParentesis(c.Expresion);
+                c.Tipo = e.Count > 2 && e[0].Es("CONVERT") ? Traductor.TipoConvert(e, 1, out _).Replace("[", "").Replace("]", "") : null;
                 return c;
             }
             var tipo = new StringBuilder(p[i].Texto); i++;
@@ -245,17 +227,7 @@ namespace SqlServerStandIn
             if (s[3].Es("ADD"))
             {
                 if (s.Count > 4 && (s[4].Es("CONSTRAINT") || s[4].Es("PRIMARY") || s[4].Es("FOREIGN") || s[4].Es("UNIQUE") || s[4].Es("CHECK") || s[4].Es("DEFAULT"))) return r;
-                var cols = new List<List<Token>>();
-                var act = new List<Token>(); int p = 0;
-                for (int i = 4; i < s.Count; i++)
-                {
-                    if (s[i].EsSim("(")) p++;
-                    if (s[i].EsSim(")")) p--;
-                    if (p == 0 && s[i].EsSim(",")) { cols.Add(act); act = new List<Token>(); continue; }
-                    act.Add(s[i]);
-                }
-                if (act.Count > 0) cols.Add(act);
-                foreach (var c in cols)
+                foreach (var c in Traductor.PartirComas(s, 4, s.Count))
                 {
                     var col = LeerColumna(c);
                     if (col.NoNulo && col.Defecto == null) col.NoNulo = false;

@@ -468,17 +468,7 @@ namespace SqlServerStandIn
             // parameters: CREATE PROCEDURE name @a type [= default], ... AS body
             int a = cuerpo.FindIndex(t => t.Es("AS"));
             var declaracion = cuerpo.Take(a).ToList();
-            var args = new List<List<Token>>();
-            var act = new List<Token>();
-            int p = 0;
-            for (; i < s.Count; i++)
-            {
-                if (s[i].EsSim("(")) p++;
-                if (s[i].EsSim(")")) p--;
-                if (p == 0 && s[i].EsSim(",")) { args.Add(act); act = new List<Token>(); continue; }
-                act.Add(s[i]);
-            }
-            if (act.Count > 0) args.Add(act);
+            var args = Traductor.PartirComas(s, i, s.Count);
             var nombresParam = declaracion.Where(t => t.Tipo == TipoToken.Variable).Select(t => t.Texto).ToList();
             var guardadas = new Dictionary<string, KeyValuePair<object, string>>(_variables, StringComparer.OrdinalIgnoreCase);
             for (int j = 0; j < nombresParam.Count; j++) _variables[nombresParam[j]] = new KeyValuePair<object, string>(null, null);

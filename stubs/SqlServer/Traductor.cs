@@ -205,16 +205,9 @@ namespace SqlServerStandIn
                     string f = t.Texto.ToUpperInvariant();
                     if (f == "CONVERT" || f == "TRY_CONVERT")
                     {
-                        int j = i + 2, p = 0; var tipo = new List<Token>();
-                        for (; j < ts.Count; j++)
-                        {
-                            if (ts[j].EsSim("(")) p++;
-                            if (ts[j].EsSim(")")) p--;
-                            if (p == 0 && ts[j].EsSim(",")) break;
-                            tipo.Add(ts[j]);
-                        }
+                        string tipo = TipoConvert(ts, i + 1, out int j);
                         r.Add(new Token(TipoToken.Palabra, "CONVERT", t.Espacio)); r.Add(sig);
-                        r.Add(new Token(TipoToken.Cadena, Texto(tipo).Replace(" ", ""), ""));
+                        r.Add(new Token(TipoToken.Cadena, tipo, ""));
                         i = j - 1; continue;
                     }
                     if ((f == "DATEADD" || f == "DATEPART" || f == "DATEDIFF" || f == "DATENAME") && i + 2 < ts.Count && ts[i + 2].Tipo == TipoToken.Palabra)
@@ -281,6 +274,43 @@ namespace SqlServerStandIn
             return false;
         }
 
+        /// <summary>The items of ts[desde..hasta) between the commas outside parentheses.</summary>
+        public static List<List<Token>> PartirComas(List<Token> ts, int desde, int hasta)
+        {
+            var r = new List<List<Token>>();
+            var act = new List<Token>(); int p = 0;
+            for (int i = desde; i < hasta; i++)
+            {
+                if (ts[i].EsSim("(")) p++;
+                if (ts[i].EsSim(")")) p--;
+                if (p == 0 && ts[i].EsSim(",")) { r.Add(act); act = new List<Token>(); continue; }
+                act.Add(ts[i]);
+            }
+            if (act.Count > 0) r.Add(act);
+            return r;
+        }
+
+        /// <summary>(x) → x; ((x)) → x.</summary>
+        public static List<Token> QuitarParentesis(List<Token> ts)
+        {
+            while (ts.Count > 2 && ts[0].EsSim("(") && Cierre(ts, 0) == ts.Count - 1) ts = ts.Skip(1).Take(ts.Count - 2).ToList();
+            return ts;
+        }
+
+        /// <summary>The type CONVERT(type, ...) names (without spaces), its '(' at abre; fin: the
+        /// ',' (or ')') after the type.</summary>
+        public static string TipoConvert(List<Token> ts, int abre, out int fin)
+        {
+            int p = 0;
+            for (fin = abre + 1; fin < ts.Count; fin++)
+            {
+                if (p == 0 && (ts[fin].EsSim(",") || ts[fin].EsSim(")"))) break;
+                if (ts[fin].EsSim("(")) p++;
+                if (ts[fin].EsSim(")")) p--;
+            }
+            return Texto(ts.GetRange(abre + 1, fin - abre - 1)).Replace(" ", "");
+        }
+
         /// <summary>A call of a function made with CREATE FUNCTION becomes its body with the
         /// arguments in place of the parameters: an inline table-valued function (RETURNS TABLE AS
         /// RETURN (SELECT ...)) a subquery, a scalar one (RETURNS type AS BEGIN RETURN expr END)
@@ -296,16 +326,7 @@ namespace SqlServerStandIn
                     ? DefinicionFuncion(t.Texto) : null;
                 if (def == null) { r.Add(t); continue; }
                 int c = Cierre(ts, i + 1);
-                var args = new List<List<Token>>();
-                var act = new List<Token>(); int p = 0;
-                for (int j = i + 2; j < c; j++)
-                {
-                    if (ts[j].EsSim("(")) p++;
-                    if (ts[j].EsSim(")")) p--;
-                    if (p == 0 && ts[j].EsSim(",")) { args.Add(act); act = new List<Token>(); continue; }
-                    act.Add(ts[j]);
-                }
-                if (act.Count > 0) args.Add(act);
+                var args = PartirComas(ts, i + 2, c);
                 var d = Tokens(def);
                 int devuelve = d.FindIndex(x => x.Es("RETURNS"));
                 var parametros = d.Take(devuelve).Where(x => x.Tipo == TipoToken.Variable).Select(x => x.Texto).ToList();
@@ -313,7 +334,7 @@ namespace SqlServerStandIn
                 var cuerpo = d.Skip(como + 1).ToList();
                 if (cuerpo.Count > 0 && cuerpo[0].Es("BEGIN")) cuerpo = cuerpo.Skip(1).Take(cuerpo.Count - 2).ToList();
                 if (cuerpo.Count > 0 && cuerpo[0].Es("RETURN")) cuerpo = cuerpo.Skip(1).ToList();
-                while (cuerpo.Count > 2 && cuerpo[0].EsSim("(") && Cierre(cuerpo, 0) == cuerpo.Count - 1) cuerpo = cuerpo.Skip(1).Take(cuerpo.Count - 2).ToList();
+                cuerpo = QuitarParentesis(cuerpo);
                 var sustituido = new List<Token>();
                 foreach (var x in cuerpo)
                 {
@@ -465,7 +486,7 @@ namespace SqlServerStandIn
                 else if (pc == 0 && item[j].Es("AS")) como = j;
             }
             if (como > 0) item = item.Take(como).ToList();
-            while (item.Count > 2 && item[0].EsSim("(") && Cierre(item, 0) == item.Count - 1) item = item.Skip(1).Take(item.Count - 2).ToList();
+            item = QuitarParentesis(item);
             if (item.Count == 0) return null;
             var t = item[0];
             string f = t.Tipo == TipoToken.Palabra ? t.Texto.ToUpperInvariant() : "";
@@ -481,15 +502,7 @@ namespace SqlServerStandIn
                             int a = item.FindLastIndex(x => x.Es("AS"));
                             return Texto(item.Skip(a + 1).Take(item.Count - a - 2)).Replace(" ", "");
                         }
-                        int p = 0; var tipo = new List<Token>();
-                        for (int j = 2; j < item.Count; j++)
-                        {
-                            if (p == 0 && (item[j].EsSim(",") || item[j].EsSim(")"))) break;
-                            if (item[j].EsSim("(")) p++;
-                            if (item[j].EsSim(")")) p--;
-                            tipo.Add(item[j]);
-                        }
-                        return Texto(tipo).Replace(" ", "");
+                        return TipoConvert(item, 1, out _);
                     }
                 case "COUNT": case "LEN": case "CHARINDEX": case "DATEPART": case "DATEDIFF": case "DATALENGTH": case "YEAR": case "MONTH": case "DAY": case "OBJECT_ID": return "int";
                 case "COUNT_BIG": case "ROW_NUMBER": case "RANK": case "DENSE_RANK": return "bigint";
