@@ -187,26 +187,34 @@ namespace SqlServerStandIn
 
         private bool Condicion(List<Token> cond)
         {
-            var sel = new List<Token> { new Token(TipoToken.Palabra, "SELECT"), new Token(TipoToken.Palabra, "CASE"), new Token(TipoToken.Palabra, "WHEN") };
-            sel.AddRange(cond);
-            sel.AddRange(Traductor.Tokens("THEN 1 ELSE 0 END"));
+            var caso = new List<Token> { new Token(TipoToken.Palabra, "CASE"), new Token(TipoToken.Palabra, "WHEN") };
+            caso.AddRange(cond);
+            caso.AddRange(Traductor.Tokens("THEN 1 ELSE 0 END"));
+            return Convert.ToInt64(Escalar(caso)) == 1;
+        }
+
+        /// <summary>The value of SELECT expr (null for NULL).</summary>
+        private object Escalar(IEnumerable<Token> expr)
+        {
+            var sel = new List<Token> { new Token(TipoToken.Palabra, "SELECT") }.Concat(expr).ToList();
             using (var cmd = Comando(Traductor.Traducir(sel, EsTexto)))
-                return Convert.ToInt64(cmd.ExecuteScalar()) == 1;
+            {
+                object v = cmd.ExecuteScalar();
+                return v is DBNull ? null : v;
+            }
         }
 
         private bool EsTexto(Token t)
         {
-            if (t.Tipo == TipoToken.Variable)
-            {
-                KeyValuePair<object, string> v;
-                return (_parametros.TryGetValue(t.Texto, out v) || _variables.TryGetValue(t.Texto, out v)) && v.Value != null && (v.Value.Contains("char") || v.Value.Contains("text"));
-            }
-            if (t.Tipo == TipoToken.Id || t.Tipo == TipoToken.Palabra)
-            {
-                string tipo = _motor.TipoColumna(_con, t.Texto);
-                return tipo != null && (tipo.Contains("char") || tipo.Contains("text"));
-            }
-            return false;
+            string tipo = t.Tipo == TipoToken.Variable ? TipoParametro(t.Texto)
+                : t.Tipo == TipoToken.Id || t.Tipo == TipoToken.Palabra ? _motor.TipoColumna(_con, t.Texto) : null;
+            return tipo != null && (tipo.Contains("char") || tipo.Contains("text"));
+        }
+
+        /// <summary>A parameter of the call or a variable of the session, by name.</summary>
+        private bool Buscar(string nombre, out KeyValuePair<object, string> v)
+        {
+            return _parametros.TryGetValue(nombre, out v) || _variables.TryGetValue(nombre, out v);
         }
 
         private SqliteCommand Comando(List<Token> ts)
@@ -214,8 +222,7 @@ namespace SqlServerStandIn
             var cmd = new SqliteCommand(Traductor.Texto(ts), _con);
             foreach (var t in ts.Where(x => x.Tipo == TipoToken.Variable && !x.Texto.StartsWith("@@")).Select(x => x.Texto).Distinct(StringComparer.OrdinalIgnoreCase))
             {
-                KeyValuePair<object, string> v;
-                if (_parametros.TryGetValue(t, out v) || _variables.TryGetValue(t, out v))
+                if (Buscar(t, out var v))
                     cmd.Parameters.AddWithValue(t, TipoSql.ASqlite(v.Key, v.Value));
                 else throw new ErrorSql(137, "Must declare the scalar variable \"" + t + "\".");
             }
@@ -266,13 +273,9 @@ namespace SqlServerStandIn
             if (k == "SELECT" && s.Count > 2 && s[1].Tipo == TipoToken.Variable && s[2].EsSim("="))
             {
                 // SELECT @v = expr [FROM ...]
-                var sel = new List<Token> { s[0] }.Concat(s.Skip(3)).ToList();
-                using (var cmd = Comando(Traductor.Traducir(sel, EsTexto)))
-                {
-                    object v = cmd.ExecuteScalar();
-                    var anterior = _variables[s[1].Texto];
-                    _variables[s[1].Texto] = new KeyValuePair<object, string>(v is DBNull ? null : v, anterior.Value);
-                }
+                object v = Escalar(s.Skip(3));
+                var anterior = _variables[s[1].Texto];
+                _variables[s[1].Texto] = new KeyValuePair<object, string>(v, anterior.Value);
                 r.Done(0x01, 0xC1, 0, done); return;
             }
             var trad = Traductor.Traducir(s, EsTexto);
@@ -296,8 +299,7 @@ namespace SqlServerStandIn
 
         private string TipoParametro(string nombre)
         {
-            KeyValuePair<object, string> v;
-            return _parametros.TryGetValue(nombre, out v) || _variables.TryGetValue(nombre, out v) ? v.Value : null;
+            return Buscar(nombre, out var v) ? v.Value : null;
         }
 
         private static int IndiceNivel0(List<Token> s, string palabra)
@@ -396,13 +398,9 @@ namespace SqlServerStandIn
             if (s.Count < 2) return;
             if (s[1].Tipo == TipoToken.Variable)
             {
-                var sel = new List<Token> { new Token(TipoToken.Palabra, "SELECT") }.Concat(s.Skip(3)).ToList();
-                using (var cmd = Comando(Traductor.Traducir(sel, EsTexto)))
-                {
-                    object v = cmd.ExecuteScalar();
-                    string tipo = _variables.TryGetValue(s[1].Texto, out var anterior) ? anterior.Value : null;
-                    _variables[s[1].Texto] = new KeyValuePair<object, string>(v is DBNull ? null : v, tipo);
-                }
+                object v = Escalar(s.Skip(3));
+                string tipo = _variables.TryGetValue(s[1].Texto, out var anterior) ? anterior.Value : null;
+                _variables[s[1].Texto] = new KeyValuePair<object, string>(v, tipo);
                 return;
             }
             string opcion = s[1].Texto.ToUpperInvariant();
@@ -440,8 +438,7 @@ namespace SqlServerStandIn
                         if (s[i].EsSim(")")) p--;
                         expr.Add(s[i++]);
                     }
-                    using (var cmd = Comando(Traductor.Traducir(new List<Token> { new Token(TipoToken.Palabra, "SELECT") }.Concat(expr).ToList(), EsTexto)))
-                    { valor = cmd.ExecuteScalar(); if (valor is DBNull) valor = null; }
+                    valor = Escalar(expr);
                 }
                 _variables[nombre] = new KeyValuePair<object, string>(valor, Traductor.Texto(tipo).Replace(" ", "").ToLowerInvariant());
                 if (i < s.Count && s[i].EsSim(",")) i++;
@@ -477,11 +474,8 @@ namespace SqlServerStandIn
                 var arg = args[j];
                 string pn = j < nombresParam.Count ? nombresParam[j] : null;
                 if (arg.Count > 2 && arg[0].Tipo == TipoToken.Variable && arg[1].EsSim("=")) { pn = arg[0].Texto; arg = arg.Skip(2).ToList(); }
-                using (var cmd = Comando(Traductor.Traducir(new List<Token> { new Token(TipoToken.Palabra, "SELECT") }.Concat(arg).ToList(), EsTexto)))
-                {
-                    object v = cmd.ExecuteScalar();
-                    if (pn != null) _variables[pn] = new KeyValuePair<object, string>(v is DBNull ? null : v, TipoParametro(arg[0].Texto));
-                }
+                object v = Escalar(arg);
+                if (pn != null) _variables[pn] = new KeyValuePair<object, string>(v, TipoParametro(arg[0].Texto));
             }
             var parametros = _parametros;
             _parametros = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
