@@ -55,8 +55,7 @@ namespace SqlServerStandIn
                 }
             }
             else if (k == "TRUNCATE") sqls.Add("DELETE FROM [" + s[s.Count - 1].Texto + "]");
-            foreach (string sql in sqls)
-                using (var cmd = new SqliteCommand(sql, con)) cmd.ExecuteNonQuery();
+            foreach (string sql in sqls) Motor.Ejecutar(con, sql);
             motor.Invalidar();
         }
 

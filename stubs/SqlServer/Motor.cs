@@ -53,7 +53,7 @@ namespace SqlServerStandIn
                 return Convert.ToInt64(cmd.ExecuteScalar()) == 0;
         }
 
-        private static void Ejecutar(SqliteConnection c, string sql)
+        internal static void Ejecutar(SqliteConnection c, string sql)
         {
             using (var cmd = new SqliteCommand(sql, c)) cmd.ExecuteNonQuery();
         }

@@ -31,23 +31,21 @@ namespace SqlServerStandIn
 
         public void Dispose()
         {
-            try { if (_transaccion != 0) Sql("ROLLBACK"); } catch { }
+            try { if (_transaccion != 0) Motor.Ejecutar(_con, "ROLLBACK"); } catch { }
             _con.Dispose();
         }
 
         public void Reiniciar()
         {
-            if (_transaccion != 0) { try { Sql("ROLLBACK"); } catch { } _transaccion = 0; }
+            if (_transaccion != 0) { try { Motor.Ejecutar(_con, "ROLLBACK"); } catch { } _transaccion = 0; }
             DateFirst = 7; _ordenFecha = "mdy"; _fmtOnly = false; _navegacion = false; _variables.Clear();
         }
-
-        private void Sql(string sql) { using (var c = new SqliteCommand(sql, _con)) c.ExecuteNonQuery(); }
 
         public void Comenzar(Respuesta r)
         {
             if (_transaccion == 0)
             {
-                Sql("BEGIN IMMEDIATE");
+                Motor.Ejecutar(_con, "BEGIN IMMEDIATE");
                 _transaccion = System.Threading.Interlocked.Increment(ref _siguienteTransaccion);
                 r?.EnvChangeTransaccion(8, _transaccion);
             }
@@ -56,7 +54,7 @@ namespace SqlServerStandIn
         public void Confirmar(Respuesta r)
         {
             if (_transaccion == 0) throw new ErrorSql(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-            Sql("COMMIT");
+            Motor.Ejecutar(_con, "COMMIT");
             r?.EnvChangeTransaccion(9, _transaccion);
             _transaccion = 0;
         }
@@ -64,7 +62,7 @@ namespace SqlServerStandIn
         public void Deshacer(Respuesta r)
         {
             if (_transaccion == 0) throw new ErrorSql(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-            Sql("ROLLBACK");
+            Motor.Ejecutar(_con, "ROLLBACK");
             r?.EnvChangeTransaccion(10, _transaccion);
             _transaccion = 0;
         }
