@@ -112,6 +112,7 @@ namespace SqlServerStandIn
         {
             _parametros = parametros ?? new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
             byte done = enProc ? (byte)0xFF : (byte)0xFD;
+            int estado = 0;
             TipoSql.OrdenFecha = _ordenFecha;
             Traductor.DateFirst = DateFirst;
             Traductor.DefinicionFuncion = n => _motor.Funcion(_con, n);
@@ -124,14 +125,10 @@ namespace SqlServerStandIn
                     if (s[0].Es("IF"))
                     {
                         // IF cond <statement or BEGIN ... END> [ELSE ...]
-                        bool cumple = Condicion(s.Skip(1).ToList());
-                        int fin = FinBloque(sentencias, i + 1);
-                        if (!cumple) { i = fin; continue; }
+                        if (!Condicion(s.Skip(1).ToList())) i = FinBloque(sentencias, i + 1);
                         continue;
                     }
-                    if (s[0].Es("BEGIN") && s.Count == 1 || s[0].Es("END") && s.Count == 1) continue;
-                    if (s[0].Es("BEGIN") && !(s.Count > 1 && (s[1].Es("TRAN") || s[1].Es("TRANSACTION")))) s = s.Skip(1).ToList();
-                    if (s.Count > 0 && s[s.Count - 1].Es("END") && !s[0].Es("CREATE")) s = s.Take(s.Count - 1).ToList();
+                    s = SinBeginEnd(s, true);
                     if (s.Count == 0) continue;
                     Sentencia(s, r, done);
                 }
@@ -142,18 +139,28 @@ namespace SqlServerStandIn
                 Errores++;
                 Console.Error.WriteLine("error " + err.Numero + ": " + err.Message + "\n  in: " + sql);
                 r.Error(err.Numero, err.Message, 16);
-                if (enProc) { r.EstadoRetorno(0); r.Done(0x02, 0, 0, 0xFE); }
-                else r.Done(0x02, 0, 0, 0xFD);
-                return;
+                estado = 0x02;
             }
-            if (enProc) { r.EstadoRetorno(0); r.Done(0, 0, 0, 0xFE); }
-            else r.Done(0, 0, 0, 0xFD);
+            if (enProc) r.EstadoRetorno(0);
+            r.Done(estado, 0, 0, enProc ? (byte)0xFE : (byte)0xFD);
+        }
+
+        /// <summary>BEGIN that opens a block (not BEGIN TRAN).</summary>
+        private static bool EsBegin(List<Token> s) => s[0].Es("BEGIN") && !(s.Count > 1 && (s[1].Es("TRAN") || s[1].Es("TRANSACTION")));
+
+        /// <summary>A statement without the BEGIN of a block before it and the END of one after it;
+        /// in a batch (enLote) the END that closes a CREATE (a procedure's body) stays.</summary>
+        private static List<Token> SinBeginEnd(List<Token> s, bool enLote)
+        {
+            if (EsBegin(s)) s = s.Skip(1).ToList();
+            if (s.Count > 0 && s[s.Count - 1].Es("END") && !(enLote && s[0].Es("CREATE"))) s = s.Take(s.Count - 1).ToList();
+            return s;
         }
 
         private static int FinBloque(List<List<Token>> ss, int i)
         {
             if (i >= ss.Count) return i;
-            if (!(ss[i][0].Es("BEGIN") && !(ss[i].Count > 1 && (ss[i][1].Es("TRAN") || ss[i][1].Es("TRANSACTION"))))) return i;
+            if (!EsBegin(ss[i])) return i;
             int p = 0;
             for (int j = i; j < ss.Count; j++)
             {
@@ -481,9 +488,7 @@ namespace SqlServerStandIn
             {
                 foreach (var sen in Traductor.Sentencias(cuerpo.Skip(a + 1).ToList()))
                 {
-                    var x = sen;
-                    if (x[0].Es("BEGIN") && !(x.Count > 1 && (x[1].Es("TRAN") || x[1].Es("TRANSACTION")))) x = x.Skip(1).ToList();
-                    if (x.Count > 0 && x[x.Count - 1].Es("END")) x = x.Take(x.Count - 1).ToList();
+                    var x = SinBeginEnd(sen, false);
                     if (x.Count == 0) continue;
                     if (x[0].Es("RETURN")) break;
                     Sentencia(x, r, 0xFF);
