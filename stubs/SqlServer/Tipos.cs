@@ -128,14 +128,23 @@ namespace SqlServerStandIn
                 case "uniqueidentifier": r.B(0x24); r.B(16); break;
                 case "rowversion": r.B(0xAD); r.U16(8); break;
                 case "binary": case "varbinary": case "image":
-                    r.B(0xA5); r.U16(Largo > 0 && Largo <= 8000 && Nombre != "image" ? Largo : 0xFFFF); break;
+                    r.B(0xA5); r.U16(LargoMaximo); break;
                 default: // char, varchar, nchar, nvarchar, text, ntext, xml: sent as nvarchar
-                    r.B(0xE7); r.U16(Largo > 0 && Largo <= 4000 && Nombre != "text" && Nombre != "ntext" && Nombre != "xml" ? Largo * 2 : 0xFFFF); r.B(Respuesta.Colacion); break;
+                    r.B(0xE7); r.U16(LargoMaximo); r.B(Respuesta.Colacion); break;
             }
         }
 
-        private bool Plp => (Nombre == "binary" || Nombre == "varbinary" || Nombre == "image") ? !(Largo > 0 && Largo <= 8000 && Nombre != "image")
-            : !EsNumericoOFecha && Nombre != "rowversion" && Nombre != "uniqueidentifier" && Nombre != "bit" && !(Largo > 0 && Largo <= 4000 && Nombre != "text" && Nombre != "ntext" && Nombre != "xml");
+        private bool EsBinario => Nombre == "binary" || Nombre == "varbinary" || Nombre == "image";
+
+        /// <summary>Sent as nvarchar: char, varchar, nchar, nvarchar, text, ntext, xml.</summary>
+        private bool EsNvarchar => !EsNumericoOFecha && !EsBinario && Nombre != "rowversion" && Nombre != "uniqueidentifier" && Nombre != "bit";
+
+        /// <summary>The maximum length in bytes that TYPE_INFO gives a binary or nvarchar type;
+        /// 0xFFFF: (max), its values sent as PLP.</summary>
+        private int LargoMaximo => EsBinario ? (Largo > 0 && Largo <= 8000 && Nombre != "image" ? Largo : 0xFFFF)
+            : Largo > 0 && Largo <= 4000 && Nombre != "text" && Nombre != "ntext" && Nombre != "xml" ? Largo * 2 : 0xFFFF;
+
+        private bool Plp => (EsBinario || EsNvarchar) && LargoMaximo == 0xFFFF;
 
         private bool EsNumericoOFecha => Nombre.EndsWith("int") || Nombre == "float" || Nombre == "real" || Nombre.EndsWith("money") || Nombre == "decimal" || EsFecha;
 
@@ -144,7 +153,7 @@ namespace SqlServerStandIn
             if (v == null || v is DBNull)
             {
                 if (Plp) { r.I64(-1); return; }
-                if (Nombre == "rowversion" || Nombre == "binary" || Nombre == "varbinary" || Nombre == "image" || !EsNumericoOFecha && Nombre != "uniqueidentifier" && Nombre != "bit") { r.U16(0xFFFF); return; }
+                if (Nombre == "rowversion" || EsBinario || EsNvarchar) { r.U16(0xFFFF); return; }
                 r.B(0); return;
             }
             switch (Nombre)
@@ -191,7 +200,7 @@ namespace SqlServerStandIn
                     }
             }
             byte[] datos;
-            if (Nombre == "rowversion" || Nombre == "binary" || Nombre == "varbinary" || Nombre == "image")
+            if (Nombre == "rowversion" || EsBinario)
                 datos = v as byte[] ?? Encoding.UTF8.GetBytes(Convert.ToString(v, Inv));
             else
             {
