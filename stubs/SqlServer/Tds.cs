@@ -17,6 +17,8 @@ namespace SqlServerStandIn
         private int _tamPaquete = 4096;
         private string _bd = "master";
         private bool _reinicioPendiente;
+        /// <summary>SQLSTANDIN_TRAZA set: each batch, RPC and transaction request is told on stderr.</summary>
+        private static readonly bool Traza = Environment.GetEnvironmentVariable("SQLSTANDIN_TRAZA") != null;
 
         public ConexionTds(TcpClient cliente, Motor motor)
         {
@@ -166,7 +168,7 @@ namespace SqlServerStandIn
         {
             int pos = SaltarCabeceras(m);
             string sql = Encoding.Unicode.GetString(m, pos, m.Length - pos);
-            if (Environment.GetEnvironmentVariable("SQLSTANDIN_TRAZA") != null) Console.Error.WriteLine("SQL " + sql);
+            if (Traza) Console.Error.WriteLine("SQL " + sql);
             var r = new Respuesta(this);
             _sesion.EjecutarLote(sql, null, r);
             Enviar(r.Bytes());
@@ -198,7 +200,7 @@ namespace SqlServerStandIn
                     parametros.Add(new KeyValuePair<string, object>(nombre, valor));
                     tipos.Add(tipo);
                 }
-                if (Environment.GetEnvironmentVariable("SQLSTANDIN_TRAZA") != null) Console.Error.WriteLine("RPC " + proc + " " + (parametros.Count > 0 ? parametros[0].Value : ""));
+                if (Traza) Console.Error.WriteLine("RPC " + proc + " " + (parametros.Count > 0 ? parametros[0].Value : ""));
                 _sesion.EjecutarRpc(proc, parametros, tipos, r);
                 if (!lec.Fin) lec.U8(); // batch separator
             }
@@ -209,7 +211,7 @@ namespace SqlServerStandIn
         {
             int pos = SaltarCabeceras(m);
             int tipo = BitConverter.ToUInt16(m, pos);
-            if (Environment.GetEnvironmentVariable("SQLSTANDIN_TRAZA") != null) Console.Error.WriteLine("TM " + tipo);
+            if (Traza) Console.Error.WriteLine("TM " + tipo);
             var r = new Respuesta(this);
             try
             {

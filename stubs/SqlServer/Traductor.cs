@@ -37,6 +37,8 @@ namespace SqlServerStandIn
         /// <summary>The definitions of the functions made with CREATE FUNCTION.</summary>
         [ThreadStatic] public static Func<string, string> DefinicionFuncion;
 
+        static readonly string[] Dobles = { "<=", ">=", "<>", "!=", "!<", "!>", "||", "+=", "-=" };
+
         public static List<Token> Tokens(string sql)
         {
             var r = new List<Token>();
@@ -98,8 +100,7 @@ namespace SqlServerStandIn
                 }
                 else
                 {
-                    string[] dobles = { "<=", ">=", "<>", "!=", "!<", "!>", "||", "+=", "-=" };
-                    string s = i + 1 < n && dobles.Contains(sql.Substring(i, 2)) ? sql.Substring(i, 2) : c.ToString();
+                    string s = i + 1 < n && Dobles.Contains(sql.Substring(i, 2)) ? sql.Substring(i, 2) : c.ToString();
                     i += s.Length;
                     r.Add(new Token(TipoToken.Simbolo, s, esp));
                 }
