@@ -11,7 +11,7 @@ namespace SqlServerStandIn
 {
     public static class Ddl
     {
-        public static void Ejecutar(List<Token> s, SqliteConnection con, Motor motor, Sesion sesion)
+        public static void Ejecutar(List<Token> s, SqliteConnection con, Motor motor)
         {
             s = Traductor.QuitarEsquema(s);
             var sqls = new List<string>();

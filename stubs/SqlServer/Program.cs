@@ -45,7 +45,7 @@ namespace SqlServerStandIn
                     using (var sesion = new Sesion(motor))
                     {
                         foreach (string lote in Sesion.PartirLotes(File.ReadAllText(script)))
-                            sesion.EjecutarLote(lote, null, new Respuesta(null));
+                            sesion.EjecutarLote(lote, null, new Respuesta());
                         Console.WriteLine("ran " + script + (sesion.Errores > 0 ? " (" + sesion.Errores + " batches failed, see above)" : ""));
                     }
                 }

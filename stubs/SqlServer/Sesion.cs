@@ -248,7 +248,7 @@ namespace SqlServerStandIn
                 case "COMMIT": Confirmar(r); r.Done(0x01, 0xD5, 0, done); return;
                 case "ROLLBACK": Deshacer(r); r.Done(0x01, 0xD6, 0, done); return;
                 case "CREATE": case "ALTER": case "DROP": case "TRUNCATE":
-                    if (!_fmtOnly) Ddl.Ejecutar(s, _con, _motor, this);
+                    if (!_fmtOnly) Ddl.Ejecutar(s, _con, _motor);
                     r.Done(0x01, 0, 0, done); return;
                 case "EXEC": case "EXECUTE": Exec(s, r, done); return;
                 case "BACKUP":
@@ -375,7 +375,7 @@ namespace SqlServerStandIn
         private void Navegacion(SqliteDataReader rd, System.Data.DataTable esquema, Respuesta r)
         {
             var tablas = new List<string>();
-            var info = new Respuesta(null);
+            var info = new Respuesta();
             for (int i = 0; i < rd.FieldCount; i++)
             {
                 var fila = esquema.Rows[i];
@@ -392,7 +392,7 @@ namespace SqlServerStandIn
                 info.B((byte)(i + 1)); info.B(numTabla); info.B(estado);
                 if ((estado & 0x20) != 0) info.BVarchar(columna);
             }
-            var nombres = new Respuesta(null);
+            var nombres = new Respuesta();
             foreach (var t in tablas) { nombres.B(2); nombres.USVarchar("dbo"); nombres.USVarchar(t); }
             r.Token(0xA4, nombres.Bytes());
             r.Token(0xA5, info.Bytes());

@@ -46,9 +46,9 @@ namespace SqlServerStandIn
                         case 0x03: Rpc(msg); break;
                         case 0x0E: Transaccion(msg); break;
                         case 0x06:
-                            var a = new Respuesta(this); a.Done(0x20, 0, 0, 0xFD); Enviar(a.Bytes()); break;
+                            var a = new Respuesta(); a.Done(0x20, 0, 0, 0xFD); Enviar(a.Bytes()); break;
                         default:
-                            var e = new Respuesta(this); e.Error(102, "Unsupported TDS message type " + tipo, 16); e.Done(0x02, 0, 0, 0xFD); Enviar(e.Bytes()); break;
+                            var e = new Respuesta(); e.Error(102, "Unsupported TDS message type " + tipo, 16); e.Done(0x02, 0, 0, 0xFD); Enviar(e.Bytes()); break;
                     }
                 }
             }
@@ -143,7 +143,7 @@ namespace SqlServerStandIn
             if (pedido >= 512 && pedido <= 32767) _tamPaquete = pedido;
             int offBd = BitConverter.ToUInt16(m, 68), lenBd = BitConverter.ToUInt16(m, 70);
             if (lenBd > 0) _bd = Encoding.Unicode.GetString(m, offBd, lenBd * 2);
-            var r = new Respuesta(this);
+            var r = new Respuesta();
             r.EnvChange(1, _bd, "master");
             r.EnvChangeColacion();
             // LOGINACK: TDS 7.4, "Microsoft SQL Server" 14.0
@@ -169,14 +169,14 @@ namespace SqlServerStandIn
             int pos = SaltarCabeceras(m);
             string sql = Encoding.Unicode.GetString(m, pos, m.Length - pos);
             if (Traza) Console.Error.WriteLine("SQL " + sql);
-            var r = new Respuesta(this);
+            var r = new Respuesta();
             _sesion.EjecutarLote(sql, null, r);
             Enviar(r.Bytes());
         }
 
         private void Rpc(byte[] m)
         {
-            var r = new Respuesta(this);
+            var r = new Respuesta();
             var lec = new LectorTds(m, SaltarCabeceras(m));
             while (!lec.Fin)
             {
@@ -212,7 +212,7 @@ namespace SqlServerStandIn
             int pos = SaltarCabeceras(m);
             int tipo = BitConverter.ToUInt16(m, pos);
             if (Traza) Console.Error.WriteLine("TM " + tipo);
-            var r = new Respuesta(this);
+            var r = new Respuesta();
             try
             {
                 switch (tipo)
@@ -390,8 +390,6 @@ namespace SqlServerStandIn
     {
         public static readonly byte[] Colacion = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
         private readonly MemoryStream _ms = new MemoryStream();
-        public readonly ConexionTds Conexion;
-        public Respuesta(ConexionTds conexion) { Conexion = conexion; }
         public byte[] Bytes() => _ms.ToArray();
         public void B(byte b) => _ms.WriteByte(b);
         public void B(byte[] b) => _ms.Write(b, 0, b.Length);
@@ -405,14 +403,14 @@ namespace SqlServerStandIn
 
         public void EnvChange(byte tipo, string nuevo, string viejo)
         {
-            var r = new Respuesta(null);
+            var r = new Respuesta();
             r.B(tipo); r.BVarchar(nuevo); r.BVarchar(viejo);
             Token(0xE3, r.Bytes());
         }
 
         public void EnvChangeColacion()
         {
-            var r = new Respuesta(null);
+            var r = new Respuesta();
             r.B(7); r.B(5); r.B(Colacion); r.B(0);
             Token(0xE3, r.Bytes());
         }
@@ -420,7 +418,7 @@ namespace SqlServerStandIn
         /// <summary>Begin (8), commit (9) or rollback (10) of a transaction.</summary>
         public void EnvChangeTransaccion(byte tipo, long descriptor)
         {
-            var r = new Respuesta(null);
+            var r = new Respuesta();
             r.B(tipo);
             if (tipo == 8) { r.B(8); r.I64(descriptor); r.B(0); }
             else { r.B(0); r.B(8); r.I64(descriptor); }
@@ -429,7 +427,7 @@ namespace SqlServerStandIn
 
         public void Error(int numero, string mensaje, byte clase, byte estado = 1)
         {
-            var r = new Respuesta(null);
+            var r = new Respuesta();
             r.I32(numero); r.B(estado); r.B(clase); r.USVarchar(mensaje); r.BVarchar("SQLSTANDIN"); r.BVarchar(""); r.I32(1);
             Token(0xAA, r.Bytes());
         }

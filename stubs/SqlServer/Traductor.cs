@@ -17,7 +17,6 @@ namespace SqlServerStandIn
         public Token(TipoToken t, string s, string esp = " ") { Tipo = t; Texto = s; Espacio = esp; }
         public bool Es(string palabra) => (Tipo == TipoToken.Palabra) && string.Equals(Texto, palabra, StringComparison.OrdinalIgnoreCase);
         public bool EsSim(string s) => Tipo == TipoToken.Simbolo && Texto == s;
-        public string Nombre => Tipo == TipoToken.Palabra || Tipo == TipoToken.Id ? Texto : null;
         public string Sql()
         {
             switch (Tipo)
