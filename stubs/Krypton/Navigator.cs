@@ -111,12 +111,7 @@ namespace ComponentFactory.Krypton.Navigator
         public NavigatorGroup Group { get; } = new NavigatorGroup();
         public NavigatorPanel Panel { get; } = new NavigatorPanel();
         public NavigatorToolTips ToolTips { get; }
-        public NavigatorMode NavigatorMode
-        {
-            get => _NavigatorMode;
-            set { _NavigatorMode = value; }
-        }
-        NavigatorMode _NavigatorMode;
+        public NavigatorMode NavigatorMode { get; set; }
         public bool AllowPageReorder { get; set; }
 
         /// <summary>Raised before a page becomes the selected one; Cancel keeps the current page.</summary>

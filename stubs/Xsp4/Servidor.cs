@@ -183,16 +183,16 @@ namespace Xsp4
         public override void SendResponseFromFile(string filename, long offset, long length)
         {
             using (FileStream fs = File.OpenRead(filename))
-                SendResponseFromFile(fs.SafeFileHandle.DangerousGetHandle(), offset, length, fs);
+                SendResponseFromFile(offset, length, fs);
         }
 
         public override void SendResponseFromFile(IntPtr handle, long offset, long length)
         {
             using (FileStream fs = new FileStream(new Microsoft.Win32.SafeHandles.SafeFileHandle(handle, false), FileAccess.Read))
-                SendResponseFromFile(handle, offset, length, fs);
+                SendResponseFromFile(offset, length, fs);
         }
 
-        void SendResponseFromFile(IntPtr handle, long offset, long length, FileStream fs)
+        void SendResponseFromFile(long offset, long length, FileStream fs)
         {
             if (length < 0) length = fs.Length - offset;
             fs.Seek(offset, SeekOrigin.Begin);
