@@ -178,6 +178,7 @@ namespace SqlServerStandIn
             c.CreateFunction("GETUTCDATE", () => DateTime.UtcNow.ToString(TipoSql.FormatoFecha, Inv), true);
             c.CreateFunction("NEWID", () => Guid.NewGuid().ToString().ToUpperInvariant());
             c.CreateFunction("DB_NAME", () => "PlataformaAsistencial_001", true);
+            c.CreateFunction("TSQL_DATEFIRST", () => (long)(s?.DateFirst ?? 7));
             c.CreateFunction("ISNULL", (object a, object b) => Nulo(a) ? b : a, true);
             c.CreateFunction("LEN", (object a) => Nulo(a) ? null : (object)(long)TipoSql.ATexto(a).TrimEnd(' ').Length, true);
             c.CreateFunction("DATALENGTH", (object a) => Nulo(a) ? null : (object)(long)(a is byte[] b ? b.Length : TipoSql.ATexto(a).Length * 2), true);

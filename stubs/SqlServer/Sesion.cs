@@ -114,7 +114,6 @@ namespace SqlServerStandIn
             byte done = enProc ? (byte)0xFF : (byte)0xFD;
             int estado = 0;
             TipoSql.OrdenFecha = _ordenFecha;
-            Traductor.DateFirst = DateFirst;
             Traductor.DefinicionFuncion = n => _motor.Funcion(_con, n);
             try
             {
@@ -409,7 +408,7 @@ namespace SqlServerStandIn
                 return;
             }
             string opcion = s[1].Texto.ToUpperInvariant();
-            if (opcion == "DATEFIRST" && s.Count > 2) Traductor.DateFirst = DateFirst = int.Parse(s[2].Texto);
+            if (opcion == "DATEFIRST" && s.Count > 2) DateFirst = int.Parse(s[2].Texto);
             if (opcion == "DATEFORMAT" && s.Count > 2) TipoSql.OrdenFecha = _ordenFecha = s[2].Texto.ToLowerInvariant();
             if (opcion == "FMTONLY" && s.Count > 2) _fmtOnly = s[2].Es("ON");
             if (opcion == "NO_BROWSETABLE" && s.Count > 2) _navegacion = s[2].Es("ON");

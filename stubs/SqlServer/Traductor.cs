@@ -31,8 +31,6 @@ namespace SqlServerStandIn
 
     public static class Traductor
     {
-        /// <summary>The session's SET DATEFIRST, for @@DATEFIRST.</summary>
-        [ThreadStatic] public static int DateFirst;
         /// <summary>The definitions of the functions made with CREATE FUNCTION.</summary>
         [ThreadStatic] public static Func<string, string> DefinicionFuncion;
 
@@ -229,7 +227,7 @@ namespace SqlServerStandIn
                     if (v == "@@IDENTITY") { r.Add(new Token(TipoToken.Palabra, "last_insert_rowid()", t.Espacio)); continue; }
                     if (v == "@@ROWCOUNT") { r.Add(new Token(TipoToken.Palabra, "changes()", t.Espacio)); continue; }
                     if (v == "@@VERSION") { r.Add(new Token(TipoToken.Cadena, "Microsoft SQL Server stand-in (SQLite)", t.Espacio)); continue; }
-                    if (v == "@@DATEFIRST") { r.Add(new Token(TipoToken.Numero, DateFirst.ToString(), t.Espacio)); continue; }
+                    if (v == "@@DATEFIRST") { r.Add(new Token(TipoToken.Palabra, "TSQL_DATEFIRST()", t.Espacio)); continue; }
                     if (v == "@@SPID") { r.Add(new Token(TipoToken.Numero, "51", t.Espacio)); continue; }
                 }
                 if ((t.Es("sys") || t.Es("INFORMATION_SCHEMA")) && sig != null && sig.EsSim(".") && i + 2 < ts.Count)
