@@ -23,7 +23,7 @@ namespace SqlServerStandIn
         public readonly string Ruta;
         private Dictionary<string, string> _tiposColumna;
         private HashSet<string> _tablas;
-        private Dictionary<string, string> _funciones;
+        private Dictionary<string, KeyValuePair<string, string>> _objetos;
         private readonly object _cerrojo = new object();
 
         public Motor(string ruta)
@@ -70,7 +70,7 @@ namespace SqlServerStandIn
             return c;
         }
 
-        public void Invalidar() { lock (_cerrojo) { _tiposColumna = null; _tablas = null; _funciones = null; } }
+        public void Invalidar() { lock (_cerrojo) { _tiposColumna = null; _tablas = null; _objetos = null; } }
 
         private void Cargar(SqliteConnection c)
         {
@@ -85,15 +85,15 @@ namespace SqlServerStandIn
                     tipos[rd.GetString(0) + "." + rd.GetString(1)] = t;
                     if (!tipos.ContainsKey(rd.GetString(1))) tipos[rd.GetString(1)] = t;
                 }
-            var funciones = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            var objetos = new Dictionary<string, KeyValuePair<string, string>>(StringComparer.OrdinalIgnoreCase);
             using (var cmd = new SqliteCommand("SELECT nombre, tipo, definicion FROM __tsql_objeto", c))
             using (var rd = cmd.ExecuteReader())
                 while (rd.Read())
                 {
                     tablas.Add(rd.GetString(0));
-                    if (rd.GetString(1) == "FUNCTION") funciones[rd.GetString(0)] = rd.GetString(2);
+                    objetos[rd.GetString(0)] = new KeyValuePair<string, string>(rd.GetString(1), rd.GetString(2));
                 }
-            _tiposColumna = tipos; _tablas = tablas; _funciones = funciones;
+            _tiposColumna = tipos; _tablas = tablas; _objetos = objetos;
         }
 
         /// <summary>T-SQL type of a column (by name, or table.name), from the declared types.</summary>
@@ -108,14 +108,15 @@ namespace SqlServerStandIn
             }
         }
 
-        /// <summary>The definition (after its name) of a function made with CREATE FUNCTION.</summary>
-        public string Funcion(SqliteConnection c, string nombre)
+        /// <summary>The definition (after its name) of a function or procedure (tipo FUNCTION or
+        /// PROCEDURE) made with CREATE FUNCTION or CREATE PROCEDURE.</summary>
+        public string Definicion(SqliteConnection c, string nombre, string tipo)
         {
             lock (_cerrojo)
             {
-                if (_funciones == null) Cargar(c);
-                string d;
-                return _funciones.TryGetValue(nombre, out d) ? d : null;
+                if (_objetos == null) Cargar(c);
+                KeyValuePair<string, string> o;
+                return _objetos.TryGetValue(nombre, out o) && o.Key == tipo ? o.Value : null;
             }
         }
 

@@ -114,7 +114,7 @@ namespace SqlServerStandIn
             byte done = enProc ? (byte)0xFF : (byte)0xFD;
             int estado = 0;
             TipoSql.OrdenFecha = _ordenFecha;
-            Traductor.DefinicionFuncion = n => _motor.Funcion(_con, n);
+            Traductor.DefinicionFuncion = n => _motor.Definicion(_con, n, "FUNCTION");
             try
             {
                 var sentencias = Traductor.Sentencias(Traductor.Tokens(sql));
@@ -458,12 +458,7 @@ namespace SqlServerStandIn
             string destino = null;
             if (i + 1 < s.Count && s[i].Tipo == TipoToken.Variable && s[i + 1].EsSim("=")) { destino = s[i].Texto; i += 2; }
             string nombre = s[i].Texto; i++;
-            string def;
-            using (var cmd = new SqliteCommand("SELECT definicion FROM __tsql_objeto WHERE nombre = @n AND tipo = 'PROCEDURE'", _con))
-            {
-                cmd.Parameters.AddWithValue("@n", nombre);
-                def = cmd.ExecuteScalar() as string;
-            }
+            string def = _motor.Definicion(_con, nombre, "PROCEDURE");
             if (def == null) throw new ErrorSql(2812, "Could not find stored procedure '" + nombre + "'.");
             var cuerpo = Traductor.Tokens(def);
             // parameters: CREATE PROCEDURE name @a type [= default], ... AS body
