@@ -75,21 +75,50 @@ namespace ComponentFactory.Krypton.Toolkit
         public new bool Remove(T b) { bool r = base.Remove(b); _Cambiado(); return r; }
     }
 
+    /// <summary>The title of a header or a header group, in the strip given: the heading (with its
+    /// image) and the buttons of its ButtonSpecs.</summary>
+    class Titulo
+    {
+        internal readonly Label Etiqueta = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft, ImageAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true };
+        readonly Control _Franja;
+        readonly List<Button> _Botones = new List<Button>();
+
+        internal Titulo(Control franja)
+        {
+            _Franja = franja;
+            Etiqueta.Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold);
+            franja.Controls.Add(Etiqueta);
+        }
+
+        internal void Mostrar(string texto, Image imagen)
+        {
+            Etiqueta.Text = texto;
+            Etiqueta.Image = imagen;
+            Etiqueta.Padding = new Padding(imagen != null ? imagen.Width + 4 : 2, 0, 0, 0);
+        }
+
+        internal void CrearBotones(IEnumerable<ButtonSpec> specs)
+        {
+            foreach (var b in _Botones) { _Franja.Controls.Remove(b); b.Dispose(); }
+            _Botones.Clear();
+            foreach (var spec in specs) { var b = spec.CrearBoton(); _Botones.Add(b); _Franja.Controls.Add(b); }
+            Etiqueta.SendToBack();
+        }
+    }
+
     /// <summary>A header strip: image, heading, description and its ButtonSpecs.</summary>
     public class KryptonHeader : Panel, ISupportInitialize
     {
-        readonly Label _Titulo = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft, ImageAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true };
-        readonly List<Button> _Botones = new List<Button>();
+        readonly Titulo _Titulo;
         HeaderStyle _HeaderStyle;
 
         public KryptonHeader()
         {
             Height = 28;
             BackColor = SystemColors.ControlLight;
-            _Titulo.Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold);
-            Controls.Add(_Titulo);
-            Values = new ContentValues { Cambiado = MostrarValores };
-            ButtonSpecs = new ButtonSpecCollection<ButtonSpecAny>(CrearBotones);
+            _Titulo = new Titulo(this);
+            Values = new ContentValues { Cambiado = () => _Titulo.Mostrar(Values.Description == null ? Values.Heading : Values.Heading + "  " + Values.Description, Values.Image) };
+            ButtonSpecs = new ButtonSpecCollection<ButtonSpecAny>(() => _Titulo.CrearBotones(ButtonSpecs));
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public ContentValues Values { get; }
@@ -100,21 +129,7 @@ namespace ComponentFactory.Krypton.Toolkit
         public HeaderStyle HeaderStyle
         {
             get => _HeaderStyle;
-            set { _HeaderStyle = value; if (value == HeaderStyle.Calendar) _Titulo.TextAlign = ContentAlignment.MiddleCenter; }
-        }
-
-        void MostrarValores()
-        {
-            _Titulo.Text = Values.Description == null ? Values.Heading : Values.Heading + "  " + Values.Description;
-            _Titulo.Image = Values.Image;
-            _Titulo.Padding = new Padding(Values.Image != null ? Values.Image.Width + 4 : 2, 0, 0, 0);
-        }
-        void CrearBotones()
-        {
-            foreach (var b in _Botones) { Controls.Remove(b); b.Dispose(); }
-            _Botones.Clear();
-            foreach (var spec in ButtonSpecs) { var b = spec.CrearBoton(); _Botones.Add(b); Controls.Add(b); }
-            _Titulo.SendToBack();
+            set { _HeaderStyle = value; if (value == HeaderStyle.Calendar) _Titulo.Etiqueta.TextAlign = ContentAlignment.MiddleCenter; }
         }
         public void BeginInit() { }
         public void EndInit() { }
@@ -123,19 +138,17 @@ namespace ComponentFactory.Krypton.Toolkit
     /// <summary>A primary header above a panel that holds the contents.</summary>
     public class KryptonHeaderGroup : Panel, ISupportInitialize
     {
-        readonly Label _Titulo = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft, ImageAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true };
         readonly Panel _Cabecera = new Panel { Dock = DockStyle.Top, Height = 26, BackColor = SystemColors.ControlLight };
-        readonly List<Button> _Botones = new List<Button>();
+        readonly Titulo _Titulo;
 
         public KryptonHeaderGroup()
         {
-            _Titulo.Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold);
-            _Cabecera.Controls.Add(_Titulo);
+            _Titulo = new Titulo(_Cabecera);
             Panel = new KryptonPanel { Dock = DockStyle.Fill };
             Controls.Add(Panel);
             Controls.Add(_Cabecera);
-            ValuesPrimary = new ContentValues { Cambiado = MostrarValores };
-            ButtonSpecs = new ButtonSpecCollection<ButtonSpecHeaderGroup>(CrearBotones);
+            ValuesPrimary = new ContentValues { Cambiado = () => _Titulo.Mostrar(ValuesPrimary.Heading, ValuesPrimary.Image) };
+            ButtonSpecs = new ButtonSpecCollection<ButtonSpecHeaderGroup>(() => _Titulo.CrearBotones(ButtonSpecs));
         }
         public KryptonPanel Panel { get; }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -144,20 +157,6 @@ namespace ComponentFactory.Krypton.Toolkit
         public PaletteBorderStyle GroupBorderStyle { get; set; }
         public HeaderStyle HeaderStylePrimary { get; set; }
         public bool HeaderVisibleSecondary { get; set; }
-
-        void MostrarValores()
-        {
-            _Titulo.Text = ValuesPrimary.Heading;
-            _Titulo.Image = ValuesPrimary.Image;
-            _Titulo.Padding = new Padding(ValuesPrimary.Image != null ? ValuesPrimary.Image.Width + 4 : 2, 0, 0, 0);
-        }
-        void CrearBotones()
-        {
-            foreach (var b in _Botones) { _Cabecera.Controls.Remove(b); b.Dispose(); }
-            _Botones.Clear();
-            foreach (var spec in ButtonSpecs) { var b = spec.CrearBoton(); _Botones.Add(b); _Cabecera.Controls.Add(b); }
-            _Titulo.SendToBack();
-        }
         public void BeginInit() { }
         public void EndInit() { }
     }
