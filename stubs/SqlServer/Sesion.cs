@@ -31,23 +31,21 @@ namespace SqlServerStandIn
 
         public void Dispose()
         {
-            try { if (_transaccion != 0) Sql("ROLLBACK"); } catch { }
+            try { if (_transaccion != 0) Motor.Ejecutar(_con, "ROLLBACK"); } catch { }
             _con.Dispose();
         }
 
         public void Reiniciar()
         {
-            if (_transaccion != 0) { try { Sql("ROLLBACK"); } catch { } _transaccion = 0; }
+            if (_transaccion != 0) { try { Motor.Ejecutar(_con, "ROLLBACK"); } catch { } _transaccion = 0; }
             DateFirst = 7; _ordenFecha = "mdy"; _fmtOnly = false; _navegacion = false; _variables.Clear();
         }
-
-        private void Sql(string sql) { using (var c = new SqliteCommand(sql, _con)) c.ExecuteNonQuery(); }
 
         public void Comenzar(Respuesta r)
         {
             if (_transaccion == 0)
             {
-                Sql("BEGIN IMMEDIATE");
+                Motor.Ejecutar(_con, "BEGIN IMMEDIATE");
                 _transaccion = System.Threading.Interlocked.Increment(ref _siguienteTransaccion);
                 r?.EnvChangeTransaccion(8, _transaccion);
             }
@@ -56,7 +54,7 @@ namespace SqlServerStandIn
         public void Confirmar(Respuesta r)
         {
             if (_transaccion == 0) throw new ErrorSql(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-            Sql("COMMIT");
+            Motor.Ejecutar(_con, "COMMIT");
             r?.EnvChangeTransaccion(9, _transaccion);
             _transaccion = 0;
         }
@@ -64,7 +62,7 @@ namespace SqlServerStandIn
         public void Deshacer(Respuesta r)
         {
             if (_transaccion == 0) throw new ErrorSql(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-            Sql("ROLLBACK");
+            Motor.Ejecutar(_con, "ROLLBACK");
             r?.EnvChangeTransaccion(10, _transaccion);
             _transaccion = 0;
         }
@@ -114,9 +112,9 @@ namespace SqlServerStandIn
         {
             _parametros = parametros ?? new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
             byte done = enProc ? (byte)0xFF : (byte)0xFD;
+            int estado = 0;
             TipoSql.OrdenFecha = _ordenFecha;
-            Traductor.DateFirst = DateFirst;
-            Traductor.DefinicionFuncion = n => _motor.Funcion(_con, n);
+            Traductor.DefinicionFuncion = n => _motor.Definicion(_con, n, "FUNCTION");
             try
             {
                 var sentencias = Traductor.Sentencias(Traductor.Tokens(sql));
@@ -126,14 +124,10 @@ namespace SqlServerStandIn
                     if (s[0].Es("IF"))
                     {
                         // IF cond <statement or BEGIN ... END> [ELSE ...]
-                        bool cumple = Condicion(s.Skip(1).ToList());
-                        int fin = FinBloque(sentencias, i + 1);
-                        if (!cumple) { i = fin; continue; }
+                        if (!Condicion(s.Skip(1).ToList())) i = FinBloque(sentencias, i + 1);
                         continue;
                     }
-                    if (s[0].Es("BEGIN") && s.Count == 1 || s[0].Es("END") && s.Count == 1) continue;
-                    if (s[0].Es("BEGIN") && !(s.Count > 1 && (s[1].Es("TRAN") || s[1].Es("TRANSACTION")))) s = s.Skip(1).ToList();
-                    if (s.Count > 0 && s[s.Count - 1].Es("END") && !s[0].Es("CREATE")) s = s.Take(s.Count - 1).ToList();
+                    s = SinBeginEnd(s, true);
                     if (s.Count == 0) continue;
                     Sentencia(s, r, done);
                 }
@@ -144,18 +138,28 @@ namespace SqlServerStandIn
                 Errores++;
                 Console.Error.WriteLine("error " + err.Numero + ": " + err.Message + "\n  in: " + sql);
                 r.Error(err.Numero, err.Message, 16);
-                if (enProc) { r.EstadoRetorno(0); r.Done(0x02, 0, 0, 0xFE); }
-                else r.Done(0x02, 0, 0, 0xFD);
-                return;
+                estado = 0x02;
             }
-            if (enProc) { r.EstadoRetorno(0); r.Done(0, 0, 0, 0xFE); }
-            else r.Done(0, 0, 0, 0xFD);
+            if (enProc) r.EstadoRetorno(0);
+            r.Done(estado, 0, 0, enProc ? (byte)0xFE : (byte)0xFD);
+        }
+
+        /// <summary>BEGIN that opens a block (not BEGIN TRAN).</summary>
+        private static bool EsBegin(List<Token> s) => s[0].Es("BEGIN") && !(s.Count > 1 && (s[1].Es("TRAN") || s[1].Es("TRANSACTION")));
+
+        /// <summary>A statement without the BEGIN of a block before it and the END of one after it;
+        /// in a batch (enLote) the END that closes a CREATE (a procedure's body) stays.</summary>
+        private static List<Token> SinBeginEnd(List<Token> s, bool enLote)
+        {
+            if (EsBegin(s)) s = s.Skip(1).ToList();
+            if (s.Count > 0 && s[s.Count - 1].Es("END") && !(enLote && s[0].Es("CREATE"))) s = s.Take(s.Count - 1).ToList();
+            return s;
         }
 
         private static int FinBloque(List<List<Token>> ss, int i)
         {
             if (i >= ss.Count) return i;
-            if (!(ss[i][0].Es("BEGIN") && !(ss[i].Count > 1 && (ss[i][1].Es("TRAN") || ss[i][1].Es("TRANSACTION"))))) return i;
+            if (!EsBegin(ss[i])) return i;
             int p = 0;
             for (int j = i; j < ss.Count; j++)
             {
@@ -187,26 +191,34 @@ namespace SqlServerStandIn
 
         private bool Condicion(List<Token> cond)
         {
-            var sel = new List<Token> { new Token(TipoToken.Palabra, "SELECT"), new Token(TipoToken.Palabra, "CASE"), new Token(TipoToken.Palabra, "WHEN") };
-            sel.AddRange(cond);
-            sel.AddRange(Traductor.Tokens("THEN 1 ELSE 0 END"));
+            var caso = new List<Token> { new Token(TipoToken.Palabra, "CASE"), new Token(TipoToken.Palabra, "WHEN") };
+            caso.AddRange(cond);
+            caso.AddRange(Traductor.Tokens("THEN 1 ELSE 0 END"));
+            return Convert.ToInt64(Escalar(caso)) == 1;
+        }
+
+        /// <summary>The value of SELECT expr (null for NULL).</summary>
+        private object Escalar(IEnumerable<Token> expr)
+        {
+            var sel = new List<Token> { new Token(TipoToken.Palabra, "SELECT") }.Concat(expr).ToList();
             using (var cmd = Comando(Traductor.Traducir(sel, EsTexto)))
-                return Convert.ToInt64(cmd.ExecuteScalar()) == 1;
+            {
+                object v = cmd.ExecuteScalar();
+                return v is DBNull ? null : v;
+            }
         }
 
         private bool EsTexto(Token t)
         {
-            if (t.Tipo == TipoToken.Variable)
-            {
-                KeyValuePair<object, string> v;
-                return (_parametros.TryGetValue(t.Texto, out v) || _variables.TryGetValue(t.Texto, out v)) && v.Value != null && (v.Value.Contains("char") || v.Value.Contains("text"));
-            }
-            if (t.Tipo == TipoToken.Id || t.Tipo == TipoToken.Palabra)
-            {
-                string tipo = _motor.TipoColumna(_con, t.Texto);
-                return tipo != null && (tipo.Contains("char") || tipo.Contains("text"));
-            }
-            return false;
+            string tipo = t.Tipo == TipoToken.Variable ? TipoParametro(t.Texto)
+                : t.Tipo == TipoToken.Id || t.Tipo == TipoToken.Palabra ? _motor.TipoColumna(_con, t.Texto) : null;
+            return tipo != null && (tipo.Contains("char") || tipo.Contains("text"));
+        }
+
+        /// <summary>A parameter of the call or a variable of the session, by name.</summary>
+        private bool Buscar(string nombre, out KeyValuePair<object, string> v)
+        {
+            return _parametros.TryGetValue(nombre, out v) || _variables.TryGetValue(nombre, out v);
         }
 
         private SqliteCommand Comando(List<Token> ts)
@@ -214,8 +226,7 @@ namespace SqlServerStandIn
             var cmd = new SqliteCommand(Traductor.Texto(ts), _con);
             foreach (var t in ts.Where(x => x.Tipo == TipoToken.Variable && !x.Texto.StartsWith("@@")).Select(x => x.Texto).Distinct(StringComparer.OrdinalIgnoreCase))
             {
-                KeyValuePair<object, string> v;
-                if (_parametros.TryGetValue(t, out v) || _variables.TryGetValue(t, out v))
+                if (Buscar(t, out var v))
                     cmd.Parameters.AddWithValue(t, TipoSql.ASqlite(v.Key, v.Value));
                 else throw new ErrorSql(137, "Must declare the scalar variable \"" + t + "\".");
             }
@@ -236,7 +247,7 @@ namespace SqlServerStandIn
                 case "COMMIT": Confirmar(r); r.Done(0x01, 0xD5, 0, done); return;
                 case "ROLLBACK": Deshacer(r); r.Done(0x01, 0xD6, 0, done); return;
                 case "CREATE": case "ALTER": case "DROP": case "TRUNCATE":
-                    if (!_fmtOnly) Ddl.Ejecutar(s, _con, _motor, this);
+                    if (!_fmtOnly) Ddl.Ejecutar(s, _con, _motor);
                     r.Done(0x01, 0, 0, done); return;
                 case "EXEC": case "EXECUTE": Exec(s, r, done); return;
                 case "BACKUP":
@@ -266,13 +277,9 @@ namespace SqlServerStandIn
             if (k == "SELECT" && s.Count > 2 && s[1].Tipo == TipoToken.Variable && s[2].EsSim("="))
             {
                 // SELECT @v = expr [FROM ...]
-                var sel = new List<Token> { s[0] }.Concat(s.Skip(3)).ToList();
-                using (var cmd = Comando(Traductor.Traducir(sel, EsTexto)))
-                {
-                    object v = cmd.ExecuteScalar();
-                    var anterior = _variables[s[1].Texto];
-                    _variables[s[1].Texto] = new KeyValuePair<object, string>(v is DBNull ? null : v, anterior.Value);
-                }
+                object v = Escalar(s.Skip(3));
+                var anterior = _variables[s[1].Texto];
+                _variables[s[1].Texto] = new KeyValuePair<object, string>(v, anterior.Value);
                 r.Done(0x01, 0xC1, 0, done); return;
             }
             var trad = Traductor.Traducir(s, EsTexto);
@@ -296,8 +303,7 @@ namespace SqlServerStandIn
 
         private string TipoParametro(string nombre)
         {
-            KeyValuePair<object, string> v;
-            return _parametros.TryGetValue(nombre, out v) || _variables.TryGetValue(nombre, out v) ? v.Value : null;
+            return Buscar(nombre, out var v) ? v.Value : null;
         }
 
         private static int IndiceNivel0(List<Token> s, string palabra)
@@ -368,7 +374,7 @@ namespace SqlServerStandIn
         private void Navegacion(SqliteDataReader rd, System.Data.DataTable esquema, Respuesta r)
         {
             var tablas = new List<string>();
-            var info = new Respuesta(null);
+            var info = new Respuesta();
             for (int i = 0; i < rd.FieldCount; i++)
             {
                 var fila = esquema.Rows[i];
@@ -385,7 +391,7 @@ namespace SqlServerStandIn
                 info.B((byte)(i + 1)); info.B(numTabla); info.B(estado);
                 if ((estado & 0x20) != 0) info.BVarchar(columna);
             }
-            var nombres = new Respuesta(null);
+            var nombres = new Respuesta();
             foreach (var t in tablas) { nombres.B(2); nombres.USVarchar("dbo"); nombres.USVarchar(t); }
             r.Token(0xA4, nombres.Bytes());
             r.Token(0xA5, info.Bytes());
@@ -396,17 +402,13 @@ namespace SqlServerStandIn
             if (s.Count < 2) return;
             if (s[1].Tipo == TipoToken.Variable)
             {
-                var sel = new List<Token> { new Token(TipoToken.Palabra, "SELECT") }.Concat(s.Skip(3)).ToList();
-                using (var cmd = Comando(Traductor.Traducir(sel, EsTexto)))
-                {
-                    object v = cmd.ExecuteScalar();
-                    string tipo = _variables.TryGetValue(s[1].Texto, out var anterior) ? anterior.Value : null;
-                    _variables[s[1].Texto] = new KeyValuePair<object, string>(v is DBNull ? null : v, tipo);
-                }
+                object v = Escalar(s.Skip(3));
+                string tipo = _variables.TryGetValue(s[1].Texto, out var anterior) ? anterior.Value : null;
+                _variables[s[1].Texto] = new KeyValuePair<object, string>(v, tipo);
                 return;
             }
             string opcion = s[1].Texto.ToUpperInvariant();
-            if (opcion == "DATEFIRST" && s.Count > 2) Traductor.DateFirst = DateFirst = int.Parse(s[2].Texto);
+            if (opcion == "DATEFIRST" && s.Count > 2) DateFirst = int.Parse(s[2].Texto);
             if (opcion == "DATEFORMAT" && s.Count > 2) TipoSql.OrdenFecha = _ordenFecha = s[2].Texto.ToLowerInvariant();
             if (opcion == "FMTONLY" && s.Count > 2) _fmtOnly = s[2].Es("ON");
             if (opcion == "NO_BROWSETABLE" && s.Count > 2) _navegacion = s[2].Es("ON");
@@ -440,8 +442,7 @@ namespace SqlServerStandIn
                         if (s[i].EsSim(")")) p--;
                         expr.Add(s[i++]);
                     }
-                    using (var cmd = Comando(Traductor.Traducir(new List<Token> { new Token(TipoToken.Palabra, "SELECT") }.Concat(expr).ToList(), EsTexto)))
-                    { valor = cmd.ExecuteScalar(); if (valor is DBNull) valor = null; }
+                    valor = Escalar(expr);
                 }
                 _variables[nombre] = new KeyValuePair<object, string>(valor, Traductor.Texto(tipo).Replace(" ", "").ToLowerInvariant());
                 if (i < s.Count && s[i].EsSim(",")) i++;
@@ -457,28 +458,13 @@ namespace SqlServerStandIn
             string destino = null;
             if (i + 1 < s.Count && s[i].Tipo == TipoToken.Variable && s[i + 1].EsSim("=")) { destino = s[i].Texto; i += 2; }
             string nombre = s[i].Texto; i++;
-            string def;
-            using (var cmd = new SqliteCommand("SELECT definicion FROM __tsql_objeto WHERE nombre = @n AND tipo = 'PROCEDURE'", _con))
-            {
-                cmd.Parameters.AddWithValue("@n", nombre);
-                def = cmd.ExecuteScalar() as string;
-            }
+            string def = _motor.Definicion(_con, nombre, "PROCEDURE");
             if (def == null) throw new ErrorSql(2812, "Could not find stored procedure '" + nombre + "'.");
             var cuerpo = Traductor.Tokens(def);
             // parameters: CREATE PROCEDURE name @a type [= default], ... AS body
             int a = cuerpo.FindIndex(t => t.Es("AS"));
             var declaracion = cuerpo.Take(a).ToList();
-            var args = new List<List<Token>>();
-            var act = new List<Token>();
-            int p = 0;
-            for (; i < s.Count; i++)
-            {
-                if (s[i].EsSim("(")) p++;
-                if (s[i].EsSim(")")) p--;
-                if (p == 0 && s[i].EsSim(",")) { args.Add(act); act = new List<Token>(); continue; }
-                act.Add(s[i]);
-            }
-            if (act.Count > 0) args.Add(act);
+            var args = Traductor.PartirComas(s, i, s.Count);
             var nombresParam = declaracion.Where(t => t.Tipo == TipoToken.Variable).Select(t => t.Texto).ToList();
             var guardadas = new Dictionary<string, KeyValuePair<object, string>>(_variables, StringComparer.OrdinalIgnoreCase);
             for (int j = 0; j < nombresParam.Count; j++) _variables[nombresParam[j]] = new KeyValuePair<object, string>(null, null);
@@ -487,11 +473,8 @@ namespace SqlServerStandIn
                 var arg = args[j];
                 string pn = j < nombresParam.Count ? nombresParam[j] : null;
                 if (arg.Count > 2 && arg[0].Tipo == TipoToken.Variable && arg[1].EsSim("=")) { pn = arg[0].Texto; arg = arg.Skip(2).ToList(); }
-                using (var cmd = Comando(Traductor.Traducir(new List<Token> { new Token(TipoToken.Palabra, "SELECT") }.Concat(arg).ToList(), EsTexto)))
-                {
-                    object v = cmd.ExecuteScalar();
-                    if (pn != null) _variables[pn] = new KeyValuePair<object, string>(v is DBNull ? null : v, TipoParametro(arg[0].Texto));
-                }
+                object v = Escalar(arg);
+                if (pn != null) _variables[pn] = new KeyValuePair<object, string>(v, TipoParametro(arg[0].Texto));
             }
             var parametros = _parametros;
             _parametros = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
@@ -499,9 +482,7 @@ namespace SqlServerStandIn
             {
                 foreach (var sen in Traductor.Sentencias(cuerpo.Skip(a + 1).ToList()))
                 {
-                    var x = sen;
-                    if (x[0].Es("BEGIN") && !(x.Count > 1 && (x[1].Es("TRAN") || x[1].Es("TRANSACTION")))) x = x.Skip(1).ToList();
-                    if (x.Count > 0 && x[x.Count - 1].Es("END")) x = x.Take(x.Count - 1).ToList();
+                    var x = SinBeginEnd(sen, false);
                     if (x.Count == 0) continue;
                     if (x[0].Es("RETURN")) break;
                     Sentencia(x, r, 0xFF);
