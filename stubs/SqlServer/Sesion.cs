@@ -193,7 +193,7 @@ namespace SqlServerStandIn
         {
             var caso = new List<Token> { new Token(TipoToken.Palabra, "CASE"), new Token(TipoToken.Palabra, "WHEN") };
             caso.AddRange(cond);
-            caso.AddRange(Traductor.Tokens("THEN 1 ELSE 0 END"));
+            caso.AddRange(Traductor.Tokens(" THEN 1 ELSE 0 END"));
             return Convert.ToInt64(Escalar(caso)) == 1;
         }
 
