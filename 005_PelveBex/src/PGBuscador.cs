@@ -386,9 +386,9 @@ namespace PelveBex
                 foreach (PGCampoResultado campoResultado in config.CamposResultado)
                 {
                     int indice = tabla.Columns.IndexOf(campoResultado.Campo);
-                    if (indice >= 0)
+                    DataGridViewColumn columna = indice >= 0 ? grid.Columns[tabla.Columns[indice].ColumnName] : null;
+                    if (columna != null)
                     {
-                        DataGridViewColumn columna = grid.Columns[indice];
                         columna.Visible = campoResultado.Mostrar;
                         columna.HeaderText = campoResultado.Titulo;
                     }
