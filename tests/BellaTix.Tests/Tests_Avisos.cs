@@ -33,26 +33,26 @@ namespace BellaTix.Tests
             Assert.All(disparos, x => Assert.Equal(new TimeSpan(8, 0, 0), x.TimeOfDay));
         }
 
-        // Monthly on "the second Tuesday": from Tuesday 13 January 2026 it fires on 10 February
-        // and 10 March (the second Tuesdays), not on the 13th of each month.
+        // Monthly on "the first Monday": from Monday 1 February 2027 at 10:00 it fires on 1 March,
+        // 5 April and 3 May (the first Mondays, not the 1st of each month), at 10:00 each time.
         [Fact]
-        public void ProgramacionPeriodica_MensualMismoDiaDeLaSemana_DisparaElEnesimoDia()
+        public void ProgramacionPeriodica_MensualMismoDiaDeLaSemana_DisparaElEnesimoDiaALaHora()
         {
             var programacion = new SAProgramacionAviso_Periodico
             {
-                RangoFechas = new PGRangoFecha(new DateTime(2026, 1, 13), null),
+                RangoFechas = new PGRangoFecha(new DateTime(2027, 2, 1, 10, 0, 0), null),
                 TipoPeriodicidad = SAProgramacionAviso_Periodico.SATipoPeriodicidad.Meses
             };
             programacion.CogerSoloElXDiaDeLaSemana = true;
 
             var disparos = new List<DateTime>();
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < 4; i++)
             {
                 programacion.Disparar();
                 disparos.Add(programacion.UltimaFechaDisparo.Value);
             }
 
-            Assert.Equal(new[] { new DateTime(2026, 1, 13), new DateTime(2026, 2, 10), new DateTime(2026, 3, 10) }, disparos);
+            Assert.Equal(new[] { new DateTime(2027, 2, 1, 10, 0, 0), new DateTime(2027, 3, 1, 10, 0, 0), new DateTime(2027, 4, 5, 10, 0, 0), new DateTime(2027, 5, 3, 10, 0, 0) }, disparos);
         }
     }
 }

@@ -160,7 +160,7 @@ namespace BellaTix.Clases.Areas.SistemaAvisos.Clases.SAProgramacionAviso
                     nuevaFecha = GetNthWeekdayOfMonth(dt.AddMonths(aumento + 1), 1, dt.DayOfWeek);
                 }
 
-                dt = nuevaFecha.Value;
+                dt = nuevaFecha.Value + dt.TimeOfDay;
             }
             else if (_TipoPeriodicidad == SATipoPeriodicidad.Años)
                 dt = dt.AddYears(_Periodicidad);
