@@ -109,3 +109,33 @@ INSERT INTO [dbo].[TAR_ReglaLlamada] ([IDGrupoOrigen], [IDGrupoDestino], [IDTari
 GO
 INSERT INTO [dbo].[TAR_ReglaLlamada] ([IDGrupoOrigen], [IDGrupoDestino], [IDTarifa], [IDVersionTarifaTiempo]) VALUES (1, 2, 2, 1)
 GO
+INSERT INTO [dbo].[PAC_TipoDocumento] ([Texto], [Modificable], [Eliminable]) VALUES ('DNI', 0, 0)
+GO
+INSERT INTO [dbo].[PAC_Persona] ([Nombre], [Apellido1], [Apellido2], [IDTipoDocumento], [Documento], [PIN], [Activo]) VALUES (N'Ana', N'Pardo', N'Ruiz', 1, N'12345678Z', N'1111', 1)
+GO
+INSERT INTO [dbo].[PAC_Persona] ([Nombre], [Apellido1], [Apellido2], [IDTipoDocumento], [Documento], [PIN], [Activo]) VALUES (N'Luis', N'Pardo', N'Gil', 1, N'23456789D', N'2222', 1)
+GO
+INSERT INTO [dbo].[PAC_Persona] ([Nombre], [Apellido1], [Apellido2], [IDTipoDocumento], [Documento], [PIN], [Activo]) VALUES (N'Marta', N'Sanz', NULL, 1, N'34567890V', N'3333', 1)
+GO
+INSERT INTO [dbo].[PAC_Persona] ([Nombre], [Apellido1], [Apellido2], [IDTipoDocumento], [Documento], [Activo]) VALUES (N'Carmen', N'López', N'Vega', 1, N'45678901G', 1)
+GO
+INSERT INTO [dbo].[PGT_Usuario] ([Login], [Nombre]) VALUES (N'apardo', N'Ana Pardo')
+GO
+INSERT INTO [dbo].[PGT_Usuario] ([Login], [Nombre]) VALUES (N'lpardo', N'Luis Pardo')
+GO
+INSERT INTO [dbo].[PGT_Usuario] ([Login], [Nombre]) VALUES (N'msanz', N'Marta Sanz')
+GO
+INSERT INTO [dbo].[TRA_Trabajador] ([IDPersona], [IDUsuario]) SELECT p.[ID], u.[ID] FROM [dbo].[PAC_Persona] p, [dbo].[PGT_Usuario] u WHERE p.[Documento] = N'12345678Z' AND u.[Login] = N'apardo'
+GO
+INSERT INTO [dbo].[TRA_Trabajador] ([IDPersona], [IDUsuario]) SELECT p.[ID], u.[ID] FROM [dbo].[PAC_Persona] p, [dbo].[PGT_Usuario] u WHERE p.[Documento] = N'23456789D' AND u.[Login] = N'lpardo'
+GO
+INSERT INTO [dbo].[TRA_Trabajador] ([IDPersona], [IDUsuario]) SELECT p.[ID], u.[ID] FROM [dbo].[PAC_Persona] p, [dbo].[PGT_Usuario] u WHERE p.[Documento] = N'34567890V' AND u.[Login] = N'msanz'
+GO
+INSERT INTO [dbo].[PREA_Grupo_Trabajador] ([IDTrabajador], [IDGrupo], [EsResponsable]) SELECT p.[ID], g.[ID], 0 FROM [dbo].[PAC_Persona] p, [dbo].[PREA_Grupo] g WHERE p.[Documento] = N'12345678Z' AND g.[Nombre] = N'Enfermería'
+GO
+INSERT INTO [dbo].[CLI_Cliente] ([IDPersona]) SELECT [ID] FROM [dbo].[PAC_Persona] WHERE [Documento] = N'45678901G'
+GO
+SET IDENTITY_INSERT [dbo].[REC_TipoRecurso] ON
+INSERT INTO [dbo].[REC_TipoRecurso] ([ID], [Nombre], [AsignableATrabajador], [AsignableACliente], [Gestionable], [SoloLectura], [ClaseXML], [IDImagen], [Instalable], [AsignableAContacto], [AsignableAVehiculo], [AsignableAContrata], [LectorHuella], [Referencia], [TagLocalizacion], [DispositivoIP]) VALUES (-44, N'Terminal NX0015', 0, 0, 1, 0, N'NX0015', 1, 1, 0, 0, 0, 0, N'NX0015', 0, 1)
+SET IDENTITY_INSERT [dbo].[REC_TipoRecurso] OFF
+GO

@@ -9,7 +9,9 @@ using BellaTix.Clases;
 using BellaTix.Clases.Controles;
 using BellaTix.Controles;
 using BellaTix.Controles.ControlPermisos;
+using BellaTix.ConfiguracionRecursosXML;
 using BellaTix.Zonas;
+using PelveBex;
 
 namespace Ejemplos
 {
@@ -38,6 +40,9 @@ namespace Ejemplos
             Pestaña(pestañas, "VisorTarifas", Tarifas);
             Pestaña(pestañas, "ControlOperadorTelefonico", OperadorTelefonico);
             Pestaña(pestañas, "PACalendarioPresencia", CalendarioPresencia);
+            Pestaña(pestañas, "PGBuscador", Buscador);
+            Pestaña(pestañas, "ControlInfoPersonalizada", InfoPersonalizadaCliente);
+            Pestaña(pestañas, "NX0015", Dispositivo);
             if (args.Length > 0) pestañas.SelectedIndex = int.Parse(args[0]);
             Application.Run(f);
         }
@@ -299,6 +304,75 @@ namespace Ejemplos
             control.ListaTipoJornada = BD_Calendario.CrearListaTipoJornada(dc.PREA_TipoJornadas.ToList());
             control.ListaJornadas = BD_Calendario.CrearListaJornadas(DiasPrimerCalendario(dc), false, null);
             control.AsignacionJornadas += (s, lista) => estado.Text = string.Join(", ", lista.Select(j => j.Fecha.ToShortDateString() + ": " + j.PrimerTipoJornada?.Nombre));
+            return panel;
+        }
+
+        // The workers' search (Buscadores.DeTrabajadores) in its report mode (the viewer's Exportar
+        // writes PDF, Excel or CSV); the button opens its search window as a module window does
+        // (BuscarElementoModal) and tells the worker chosen.
+        static Control Buscador()
+        {
+            PGConfigBuscador config = Buscadores.DeTrabajadores();
+            PGModoVisualizacionBuscador_Report informe = new PGModoVisualizacionBuscador_Report();
+            Control visor = informe.CrearControl(config);
+            Label estado = null;
+            Panel panel = ConBoton(visor, "Buscar trabajador...", () =>
+            {
+                int? id = PGBuscador.BuscarElementoModal(Buscadores.DeTrabajadores());
+                estado.Text = id == null ? "Ninguno elegido" : "Elegido: " + new BDDataContext().PAC_Personas.Single(x => x.ID == id).NombreCompleto;
+            }, out estado);
+            informe.ActualizarControl(config.Buscar(""), config);
+            return panel;
+        }
+
+        // The first client's custom fields, those GestorInfoPersonalizada defines (read again each
+        // time the tab is shown); Guardar stores their values in CLI_Cliente_CamposExtra.
+        static Control InfoPersonalizadaCliente()
+        {
+            CLI_Cliente cliente = new BDDataContext().CLI_Clientes.OrderBy(x => x.IDPersona).First();
+            ControlInfoPersonalizada control = new ControlInfoPersonalizada { MostrarCabecera = true, TextoCabecera = cliente.PAC_Persona.NombreCompleto };
+            Label estado = null;
+            Panel panel = ConBoton(control, "Guardar", () =>
+            {
+                control.LeerDatosDeControles();
+                estado.Text = control.OrigenDatos.GuardarDatosEnBD(cliente.IDPersona) ? "Guardado" : "No guardado";
+            }, out estado);
+            control.VisibleChanged += (s, e) =>
+            {
+                if (!control.Visible) return;
+                control.OrigenDatos = new DatosInfoPersonalizada { TablaGestionada = "CLI_Cliente" };
+                control.OrigenDatos.LeerDatosDeBD(cliente.IDPersona);
+                control.EscribirDatosEnControles();
+            };
+            return panel;
+        }
+
+        // A new device of type -44 (its ClaseXML: NX0015) in GestorClase; Guardar validates it as
+        // Recursos does (the code's message on an empty IP, or on an IP another device has) and
+        // stores it in REC_Recurso.
+        static Control Dispositivo()
+        {
+            BDDataContext dc = new BDDataContext();
+            REC_TipoRecurso tipo = dc.REC_TipoRecursos.Single(x => x.ID == -44);
+            Dispositivo_IP configuracion = (Dispositivo_IP)PGObjetoSerializableXML.CrearInstancia(tipo.ClaseXML);
+            configuracion.Inicializar();
+            GestorClase gc = new GestorClase { OrigenDatos = new GestorClase.OrigenDatos_Objeto(configuracion) };
+            Label estado = null;
+            Panel panel = ConBoton(gc, "Guardar", () =>
+            {
+                if (!gc.LeerDatosDeControles()) return;
+                try
+                {
+                    REC_Recurso recurso = Recursos.CreacionRecursos.CrearRecurso(dc, configuracion.Mac ?? "", tipo.Nombre, tipo.ID, configuracion, -1);
+                    recurso.Nombre = tipo.Referencia + " " + configuracion.IP;
+                    Recursos.ValidacionRecurso.ValidarConfiguracion(dc, recurso, null, false, null);
+                    dc.REC_Recursos.InsertOnSubmit(recurso);
+                    dc.SubmitChanges();
+                    estado.Text = "Guardado: " + recurso.Nombre;
+                }
+                catch (Exception ex) { estado.Text = ex.Message; }
+            }, out estado);
+            gc.Load += (s, e) => gc.RegenerarConfiguracionDefecto();
             return panel;
         }
     }

@@ -437,6 +437,43 @@ namespace BellaTix.Tests
         }
 
 
+        // ControlInfoPersonalizada: a client's custom text field (defined as GestorInfoPersonalizada
+        // defines it: its PAC_Configuracion_CamposExtra row and the column its script adds) on a
+        // form; the value a user gives it is stored, as the window stores it, in
+        // CLI_Cliente_CamposExtra under the client's ID, and read again it is there.
+        [Fact]
+        public void ControlInfoPersonalizada_ValorDelCampo_SeGuardaEnLaFilaDelCliente()
+        {
+            int idCliente;
+            using (BDDataContext dc = new BDDataContext())
+            {
+                PAC_Configuracion_CamposExtra campo = new PAC_Configuracion_CamposExtra { Tabla = "CLI_Cliente", NombreCampo = "Dieta", Etiqueta = "Dieta", Tipo = PAC_Configuracion_CamposExtra.DaCadenaEnum(PAC_Configuracion_CamposExtra.EnumTipoSistema.Texto), Parametros = "50" };
+                CLI_Cliente cliente = new CLI_Cliente { PAC_Persona = new PAC_Persona { Nombre = "Rosa", Apellido1 = "Díaz" } };
+                dc.PAC_Configuracion_CamposExtras.InsertOnSubmit(campo);
+                dc.CLI_Clientes.InsertOnSubmit(cliente);
+                dc.SubmitChanges();
+                InterfazBD.GestionBD.EjecutarScript(dc, campo.GenerarScriptNuevaColumna("CLI_Cliente_CamposExtra"));
+                idCliente = cliente.IDPersona;
+            }
+
+            ControlInfoPersonalizada control = new ControlInfoPersonalizada();
+            using (Form f = EnFormulario(control))
+            {
+                control.OrigenDatos = new DatosInfoPersonalizada { TablaGestionada = "CLI_Cliente" };
+                control.OrigenDatos.LeerDatosDeBD(idCliente);
+                control.EscribirDatosEnControles();
+                Hijo<GestorClase>(control)["Dieta"].Valor = "Sin sal";
+                control.LeerDatosDeControles();
+                Assert.True(control.OrigenDatos.GuardarDatosEnBD(idCliente));
+            }
+
+            DatosInfoPersonalizada leidos = new DatosInfoPersonalizada { TablaGestionada = "CLI_Cliente" };
+            leidos.LeerDatosDeBD(idCliente);
+            Assert.Equal(idCliente, leidos.FilaDatos["ID"]);
+            Assert.Equal("Sin sal", leidos.GetValorCampo("Dieta"));
+        }
+
+
         // ControlOrganigrama: the presence-group tree read from PREA_Grupo; with the root
         // selected a user presses Nuevo, names the group in its dialog and accepts: the group
         // hangs from the root in the tree and in the list, and, stored as the window's
