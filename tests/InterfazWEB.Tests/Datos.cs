@@ -5,8 +5,9 @@ namespace InterfazWEB.Tests
 {
     /// <summary>
     /// What the tests find in the stand-in database (001_BD/sql, whose seed holds the
-    /// administrators' profile -1): a user with that profile, a second user without a profile,
-    /// one whose password a test changes, and a report over the users filtered by login.
+    /// administrators' profile -1): a user with that profile (a worker too, who uploads absence
+    /// justifications), a second user without a profile, one whose password a test changes, and a
+    /// report over the users filtered by login, which UsuariosInforme more users fill past a page.
     /// </summary>
     public static class Datos
     {
@@ -15,6 +16,7 @@ namespace InterfazWEB.Tests
         public const string OtroUsuario = "otra.persona";
         public const string UsuarioCambioPassword = "cambio.clave";
         public const string Informe = "Informe web de prueba";
+        public const int UsuariosInforme = 60;
 
         public static void Sembrar(ServidorSql servidor)
         {
@@ -34,6 +36,10 @@ namespace InterfazWEB.Tests
             servidor.Ejecutar("INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Otra persona')", OtroUsuario, PGContraseña.Encriptar(Password));
             servidor.Ejecutar("INSERT INTO PGT_Usuario (Login, Password, Nombre) VALUES (@p0, @p1, N'Cambio de clave')", UsuarioCambioPassword, PGContraseña.Encriptar(Password));
             servidor.Ejecutar("INSERT INTO PGT_Usuario_Perfil (IDUsuario, IDPerfil) SELECT ID, -1 FROM PGT_Usuario WHERE Login = @p0", Usuario);
+            servidor.Ejecutar("INSERT INTO PAC_Persona (Nombre, Apellido1, Activo) VALUES (N'Usuario', N'Web', 1)");
+            servidor.Ejecutar("INSERT INTO TRA_Trabajador (IDPersona, IDUsuario) SELECT (SELECT MAX(ID) FROM PAC_Persona), ID FROM PGT_Usuario WHERE Login = @p0", Usuario);
+            for (int i = 1; i <= UsuariosInforme; i++)
+                servidor.Ejecutar("INSERT INTO PGT_Usuario (Login, Nombre) VALUES (@p0, N'Usuario del informe')", string.Format("web.{0:00}", i));
             servidor.Ejecutar("INSERT INTO PGT_Vista (ID, Nombre, IDModulo, Configuracion) VALUES (1, N'Usuarios', 11000, @p0)", vista.Serializar());
             servidor.Ejecutar("INSERT INTO PGT_Informe (Nombre, Descripcion, IDVista, Configuracion) VALUES (@p0, N'', 1, @p1)", Informe, informe.Serializar());
         }

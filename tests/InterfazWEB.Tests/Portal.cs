@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text.RegularExpressions;
 using System.Threading;
 using BD.Database.Tests;
 using Xunit;
@@ -12,7 +16,7 @@ namespace InterfazWEB.Tests
     /// <summary>
     /// The portal served on 127.0.0.1 by the xsp4 stand-in, for the whole test run, against a
     /// fresh SQL Server stand-in database (free ports, a temporary copy of the site root whose
-    /// web.config points at that database).
+    /// web.config points at that database, with FormInicioSesionTrasLicencia.aspx added).
     /// </summary>
     public class Portal : IDisposable
     {
@@ -38,6 +42,8 @@ namespace InterfazWEB.Tests
                 string web = Path.Combine(_BD.Raiz, "003_InterfazWEB", "web");
                 string sitio = Path.Combine(_Temporal, "web");
                 Copiar(web, sitio);
+                // its one addition: the sign-in from behind the licence check (test data here)
+                File.Copy(Path.Combine(_BD.Raiz, "tests", "InterfazWEB.Tests", "FormInicioSesionTrasLicencia.aspx"), Path.Combine(sitio, "Forms", "FormInicioSesionTrasLicencia.aspx"));
                 File.WriteAllText(Path.Combine(sitio, "web.config"),
                     File.ReadAllText(Path.Combine(web, "web.config")).Replace("Data Source=127.0.0.1,14330", "Data Source=127.0.0.1," + _BD.Puerto));
 
@@ -112,6 +118,8 @@ namespace InterfazWEB.Tests
     {
         readonly HttpClient _Cliente;
         readonly string _Base;
+        readonly Dictionary<string, string> _Escrito = new Dictionary<string, string>();
+        readonly Dictionary<string, KeyValuePair<string, byte[]>> _Adjuntos = new Dictionary<string, KeyValuePair<string, byte[]>>();
         public Uri Url { get; private set; }
         public string Html { get; private set; }
 
@@ -127,6 +135,82 @@ namespace InterfazWEB.Tests
         {
             Leer(_Cliente.GetAsync(_Base + ruta).Result);
             return this;
+        }
+
+        /// <summary>A field of the page's form (its control's ID) gets the value the next click sends.</summary>
+        public Navegador Escribir(string id, string valor)
+        {
+            _Escrito[id] = valor;
+            return this;
+        }
+
+        /// <summary>The file chosen in the page's upload control id, sent by the next click.</summary>
+        public Navegador Adjuntar(string id, string fichero, byte[] contenido)
+        {
+            _Adjuntos[id] = new KeyValuePair<string, byte[]>(fichero, contenido);
+            return this;
+        }
+
+        /// <summary>
+        /// A click on the button or __doPostBack link that shows texto: the page's form is sent as a
+        /// browser sends it (its fields, the button's name or the link's target and argument).
+        /// </summary>
+        public Navegador Pulsar(string texto)
+        {
+            Dictionary<string, string> valores = new Dictionary<string, string>();
+            MultipartFormDataContent multi = new MultipartFormDataContent();
+            Match enlace = Regex.Matches(Html, @"<a\b[^>]*href=""javascript:__doPostBack\(&#39;(.*?)&#39;,&#39;(.*?)&#39;\)""[^>]*>(.*?)</a>").Cast<Match>().FirstOrDefault(m => Texto(m.Groups[3].Value) == texto);
+            bool pulsado = enlace != null;
+
+            foreach (Match m in Regex.Matches(Html, @"<input\b[^>]*>|<textarea\b[^>]*>[^<]*"))
+            {
+                string nombre = Atributo(m.Value, "name"), tipo = Atributo(m.Value, "type");
+                string valor = m.Value.StartsWith("<textarea") ? Texto(m.Value.Substring(m.Value.IndexOf('>') + 1)) : Atributo(m.Value, "value") ?? "";
+                string id = nombre == null ? null : nombre.Substring(nombre.LastIndexOf('$') + 1);
+                if (tipo == "submit")
+                {
+                    if (valor == texto && !pulsado) { valores[nombre] = valor; pulsado = true; }
+                }
+                else if (tipo == "file")
+                {
+                    // no file chosen: an empty part with an empty name, as a browser sends it
+                    KeyValuePair<string, byte[]> fichero;
+                    if (!_Adjuntos.TryGetValue(id, out fichero)) { fichero = new KeyValuePair<string, byte[]>("", new byte[0]); }
+                    ByteArrayContent parte = new ByteArrayContent(fichero.Value);
+                    parte.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "\"" + nombre + "\"", FileName = "\"" + fichero.Key + "\"" };
+                    parte.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
+                    multi.Add(parte);
+                }
+                else if (nombre != null)
+                {
+                    valores[nombre] = _Escrito.ContainsKey(id) ? _Escrito[id] : valor;
+                }
+            }
+            Assert.True(pulsado, Pagina + ": nothing to click shows " + texto + "\n" + Html);
+            if (enlace != null)
+            {
+                valores["__EVENTTARGET"] = enlace.Groups[1].Value;
+                valores["__EVENTARGUMENT"] = enlace.Groups[2].Value;
+            }
+            _Escrito.Clear();
+            _Adjuntos.Clear();
+
+            Match form = Regex.Match(Html, @"<form\b[^>]*>");
+            foreach (KeyValuePair<string, string> v in valores) { multi.Add(new StringContent(v.Value), "\"" + v.Key + "\""); }
+            HttpContent cuerpo = Atributo(form.Value, "enctype") == "multipart/form-data" ? (HttpContent)multi : new FormUrlEncodedContent(valores);
+            Leer(_Cliente.PostAsync(new Uri(Url, Atributo(form.Value, "action")), cuerpo).Result);
+            return this;
+        }
+
+        static string Atributo(string etiqueta, string nombre)
+        {
+            Match m = Regex.Match(etiqueta, "\\s" + nombre + "=\"([^\"]*)\"");
+            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
+        }
+
+        static string Texto(string html)
+        {
+            return WebUtility.HtmlDecode(Regex.Replace(html, "<[^>]*>", "")).Trim();
         }
 
         void Leer(HttpResponseMessage r)
