@@ -59,7 +59,7 @@ namespace BD.Tests
             using (var dc = new BDDataContext("Data Source=127.0.0.1,1"))
             {
                 var e = Assert.Throws<System.Exception>(() => tipo.EliminarDeBD(dc));
-                Assert.Equal("BD_ElTipoDeAccionNoSePuedeEliminarPorqueEstaSiendoUtilizado", e.Message);
+                Assert.Equal("El tipo de acción no se puede eliminar porque esta siendo utilizado", e.Message);
                 Assert.Empty(dc.GetChangeSet().Deletes);
             }
         }
