@@ -41,8 +41,9 @@ namespace ComponentFactory.Krypton.Ribbon
         {
             _Boton = Pequeño
                 ? new Button { AutoSize = true, Height = 24, TextImageRelation = TextImageRelation.ImageBeforeText, TextAlign = ContentAlignment.MiddleLeft, FlatStyle = FlatStyle.Flat, Margin = new Padding(1) }
-                : new Button { AutoSize = true, MinimumSize = new Size(56, 72), TextImageRelation = TextImageRelation.ImageAboveText, FlatStyle = FlatStyle.Flat, Margin = new Padding(1) };
+                : new Button { AutoSize = true, MinimumSize = new Size(40, 72), TextImageRelation = TextImageRelation.ImageAboveText, FlatStyle = FlatStyle.Flat, Margin = new Padding(1) };
             _Boton.FlatAppearance.BorderSize = 0;
+            _Boton.AutoSizeMode = AutoSizeMode.GrowAndShrink;   // as narrow as its text, not the 75 px a Button starts at
             _Boton.Click += (s, e) =>
             {
                 Click?.Invoke(this, e);
@@ -55,7 +56,10 @@ namespace ComponentFactory.Krypton.Ribbon
         void Actualizar()
         {
             if (_Boton == null) return;
-            _Boton.Text = string.IsNullOrEmpty(_TextLine2) ? _TextLine1 : _TextLine1 + (Pequeño ? " " : "\n") + _TextLine2;
+            // a large button's text takes two lines: without a TextLine2, TextLine1 breaks at its first space
+            int espacio = Pequeño || !string.IsNullOrEmpty(_TextLine2) || _TextLine1 == null ? -1 : _TextLine1.IndexOf(' ');
+            _Boton.Text = espacio >= 0 ? _TextLine1.Remove(espacio, 1).Insert(espacio, "\n")
+                : string.IsNullOrEmpty(_TextLine2) ? _TextLine1 : _TextLine1 + (Pequeño ? " " : "\n") + _TextLine2;
             _Boton.Image = Pequeño ? _ImageSmall ?? _ImageLarge : _ImageLarge ?? _ImageSmall;
             _Boton.Enabled = _Enabled;
             _Boton.Visible = _Visible;
