@@ -6,6 +6,6 @@ cd "$(dirname "$0")/.." || exit 1
 dotnet build -v q start/Servidor/Servidor.csproj || exit 1
 iniciar_bd 14330 "${BD:-/tmp/carehome.db}" || exit 1
 X="xvfb-run -a"; [ -n "$DISPLAY" ] && X=   # with no display, a virtual one
-cd start/Servidor/bin/Debug/net48 && MONO_IOMAP=all $X mono Servidor.exe
+cd start/Servidor/bin/Debug/net48 && LANG=es_ES.UTF-8 MONO_IOMAP=all $X mono Servidor.exe
 # the stand-in stays up while the server restarts itself (new database or licence); Ctrl+C stops it
 trap 'kill $SQL' INT TERM; wait $SQL

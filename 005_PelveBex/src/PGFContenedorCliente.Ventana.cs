@@ -85,6 +85,7 @@ namespace PelveBex
             _VentanaPrincipal = this;
             _ConfiguracionContenedorCliente.Version = Application.ProductVersion;
             InitializeComponent();
+            ActualizarBarraHerramientas();
         }
 
         private void InitializeComponent()
@@ -120,7 +121,7 @@ namespace PelveBex
             KryptonRibbonGroup grupoAplicacion = new KryptonRibbonGroup { TextLine1 = Resources.FContenedorCliente_ConfiguracionAplicacion, DialogBoxLauncher = false };
             grupoAplicacion.Items.Add(_RibbonBotonConfiguracion = boton(Resources.FContenedorCliente_ConfiguracionAplicacion, Resources.MI_Configurar, _MenuItemParametrosGenerales_Click));
             grupoAplicacion.Items.Add(_RibbonBotonHerramientaBD = boton("BD", Resources.MI_Configurar, _MenuItemHerramientaBD_Click));
-            grupoAplicacion.Items.Add(_RibbonBotonNotificar = boton(Resources.FContenedorCliente_NotificacionProveedor, Resources.MI_Informar, MenuEnlaces_Click));
+            grupoAplicacion.Items.Add(_RibbonBotonNotificar = boton(Resources.FContenedorCliente_NotificacionProveedor, Resources.MI_Informar, delegate { MenuEnlaces_Click(_MenuItemNotificar, EventArgs.Empty); }));
             _RibbonBotonAyudaMenu = boton("Ayuda", Resources.Book, null);
             _RibbonBotonAyudaMenu.ButtonType = GroupButtonType.DropDown;
             grupoAplicacion.Items.Add(_RibbonBotonAyudaMenu);

@@ -8,5 +8,5 @@ dotnet build -v q examples/Controles/Controles.csproj || exit 1
 BD=$(mktemp -u /tmp/controles-XXXXXX.db)
 iniciar_bd 14331 "$BD" --schema examples/Controles/Datos.sql || exit 1
 X="xvfb-run -a"; [ -n "$DISPLAY" ] && X=   # with no display, a virtual one
-(cd examples/Controles/bin/Debug/net48 && $X mono Controles.exe "$@")
+(cd examples/Controles/bin/Debug/net48 && LANG=es_ES.UTF-8 $X mono Controles.exe "$@")
 kill $SQL; rm -f "$BD" "$BD"-wal "$BD"-shm

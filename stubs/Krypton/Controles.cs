@@ -39,11 +39,11 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonWrapLabel : KryptonLabel
     {
-        protected override void OnParentChanged(EventArgs e)
+        // wraps within the width its parent leaves (measured at that width, as it changes)
+        public override Size GetPreferredSize(Size proposedSize)
         {
-            base.OnParentChanged(e);
-            // wraps within the width its parent leaves
-            if (Parent != null && AutoSize) MaximumSize = new Size(Math.Max(Parent.ClientSize.Width - Left, 50), 0);
+            if (Parent != null && AutoSize) proposedSize.Width = Math.Max(Parent.ClientSize.Width - Left, 50);
+            return base.GetPreferredSize(proposedSize);
         }
     }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text;
 using log4net;
 using log4net.Appender;
 using log4net.Layout;
@@ -7,7 +8,8 @@ using log4net.Layout;
 namespace PelveBex
 {
     /// <summary>
-    /// Application log: a text file beside the program (NombreFichero), written through log4net.
+    /// Application log: a text file in the Log folder beside the program (NombreFichero, relative
+    /// to the program's folder, where the log commands open it), written through log4net.
     /// LogInfoDebug only writes when the log runs at debug level.
     /// </summary>
     public static class PGLog
@@ -18,7 +20,7 @@ namespace PelveBex
 
         static PGLog()
         {
-            NombreFichero = "PelveBex.log";
+            NombreFichero = Path.Combine("Log", "PelveBex.log");
             if (!LogManager.GetRepository().Configured)
             {
                 PatternLayout formato = new PatternLayout("%date [%thread] %-5level %message%newline%exception");
@@ -26,6 +28,8 @@ namespace PelveBex
                 RollingFileAppender fichero = new RollingFileAppender();
                 fichero.File = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, NombreFichero);
                 fichero.AppendToFile = true;
+                // Spanish text, whatever character set the system gives the program's language
+                fichero.Encoding = Encoding.UTF8;
                 fichero.MaxSizeRollBackups = 5;
                 fichero.MaximumFileSize = "10MB";
                 fichero.LockingModel = new FileAppender.MinimalLock();

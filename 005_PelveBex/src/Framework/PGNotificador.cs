@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Net.Configuration;
 using System.Net.Mail;
 using System.Text;
 using System.Threading;
@@ -12,8 +13,9 @@ namespace PelveBex
 {
     /// <summary>
     /// A notice to the supplier (an error report or another message) sent by e-mail with a
-    /// screenshot. The mail server is the one in the configuration's system.net/mailSettings; the
-    /// address it goes to is the appSettings key "PGNotificador.Destinatario".
+    /// screenshot. The mail server (or the pickup folder the message is left in) is the one in the
+    /// configuration's system.net/mailSettings; the address it goes to is the appSettings key
+    /// "PGNotificador.Destinatario".
     /// </summary>
     public class PGNotificador
     {
@@ -65,6 +67,14 @@ namespace PelveBex
                 using (MailMessage mensaje = new MailMessage())
                 using (SmtpClient smtp = new SmtpClient())
                 {
+                    // Mono's SmtpClient takes the host and sender of mailSettings but not a pickup
+                    // folder delivery: that one is set here (and the folder made where missing).
+                    SmtpSection correo = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+                    if (correo != null && correo.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
+                    {
+                        smtp.DeliveryMethod = correo.DeliveryMethod;
+                        smtp.PickupDirectoryLocation = Directory.CreateDirectory(correo.SpecifiedPickupDirectory.PickupDirectoryLocation).FullName;
+                    }
                     mensaje.To.Add(destinatario);
                     mensaje.Subject = (Tipo == TipoNotificacion.Error ? "[Error] " : "") + (Cabecera ?? Responsable);
                     StringBuilder texto = new StringBuilder();
