@@ -29,6 +29,18 @@ namespace ComponentFactory.Krypton.Toolkit
             base.OnCellPainting(e);
             e.Handled = true;
         }
+        // Windows Forms raises a click's CellContentClick, where a check-box cell toggles its value,
+        // before its CellMouseClick; Mono raises it after, so a box that a CellMouseClick handler
+        // had just set was toggled once more. The cell's mouse click waits for the rest of the click.
+        DataGridViewCellMouseEventArgs _ClickEnCelda;
+        protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e) { _ClickEnCelda = e; }
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            DataGridViewCellMouseEventArgs click = _ClickEnCelda;
+            _ClickEnCelda = null;
+            if (click != null) base.OnCellMouseClick(click);
+        }
         public DataGridViewStyles GridStyles { get; } = new DataGridViewStyles();
         public bool HideOuterBorders { get; set; }
         public PaletteState StateCommon
@@ -43,5 +55,20 @@ namespace ComponentFactory.Krypton.Toolkit
     }
 
     public class KryptonDataGridViewTextBoxColumn : DataGridViewTextBoxColumn { }
-    public class KryptonDataGridViewCheckBoxColumn : DataGridViewCheckBoxColumn { }
+    public class KryptonDataGridViewCheckBoxColumn : DataGridViewCheckBoxColumn
+    {
+        public KryptonDataGridViewCheckBoxColumn() { CellTemplate = new KryptonDataGridViewCheckBoxCell(); }
+    }
+
+    // Mono's EndEdit commits a check box's pending edit again even after code has set its value
+    // (Windows Forms commits only an edit still pending): the value set becomes the edit too.
+    public class KryptonDataGridViewCheckBoxCell : DataGridViewCheckBoxCell
+    {
+        protected override bool SetValue(int rowIndex, object value)
+        {
+            bool r = base.SetValue(rowIndex, value);
+            PrepareEditingCellForEdit(false);
+            return r;
+        }
+    }
 }
