@@ -99,6 +99,13 @@ namespace PelveBex
             }
         }
 
+        /// <summary>Mono's ShowDialog disables every open form, a form shown inside the dialog too.</summary>
+        protected override void OnLoad(System.EventArgs e)
+        {
+            if (Control is Form) Control.Enabled = true;
+            base.OnLoad(e);
+        }
+
         /// <summary>Shows the dialog; true when it was accepted.</summary>
         public bool Mostrar(string titulo, string descripcion, Control control)
         {
