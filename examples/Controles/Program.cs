@@ -235,7 +235,9 @@ namespace Ejemplos
         }
 
         // The presence groups (PREA_Grupo) as a tree; a group made, edited or deleted with the
-        // panel's buttons is stored at once, as the window's handlers store it.
+        // panel's buttons or the tree's menu is stored at once, as the window's handlers store
+        // it. The tree's menu takes its icons from the client's main window, which a module
+        // window hands the control: here one that is not shown.
         static Control Organigrama()
         {
             BDDataContext dc = new BDDataContext();
@@ -243,7 +245,7 @@ namespace Ejemplos
             control.OnGrupoNuevo += (s, e) => { dc.PREA_Grupos.InsertOnSubmit(e.Grupo); dc.SubmitChanges(); };
             control.OnGrupoEditado += (s, e) => dc.SubmitChanges();
             control.OnGrupoEliminado += (s, e) => { dc.PREA_Grupos.DeleteOnSubmit(e.Grupo); dc.SubmitChanges(); };
-            control.Load += (s, e) => control.CargarInfoArbolGrupos(null, dc.PREA_Grupos.ToList());
+            control.Load += (s, e) => control.CargarInfoArbolGrupos(new PelveBex.PGFContenedorCliente(typeof(PALicencia)), dc.PREA_Grupos.ToList());
             return control;
         }
 

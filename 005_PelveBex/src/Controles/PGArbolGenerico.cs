@@ -197,7 +197,9 @@ namespace PelveBex.ArbolGenerico
             }
         }
 
-        /// <summary>Adds the object under its parent's node, with the image of that key.</summary>
+        /// <summary>Adds the object under its parent's node, with the image of that key.
+        /// NodoSeleccionado repaints the selected node (the parent the caller added to) opened on
+        /// its new child; the selection stays.</summary>
         public void InsertarObjeto(object objeto, string claveImagen, TipoRepintado repintado)
         {
             if (ListaNodos == null) ListaNodos = new List<object>();
@@ -206,8 +208,8 @@ namespace PelveBex.ArbolGenerico
             if (claveImagen != null) nodo.ImageKey = nodo.SelectedImageKey = claveImagen;
             TreeNode padre = BuscarObjetoEnArbol(Valor(objeto, CampoObjetoPadre));
             (padre == null ? _Arbol.Nodes : padre.Nodes).Add(nodo);
-            if (repintado == TipoRepintado.NodoSeleccionado)
-                _Arbol.SelectedNode = nodo;
+            if (repintado == TipoRepintado.NodoSeleccionado && _Arbol.SelectedNode != null)
+                _Arbol.SelectedNode.Expand();
         }
 
         /// <summary>Shows the object's new text and description, and moves it if its parent changed.</summary>
