@@ -274,8 +274,22 @@ namespace Ejemplos
             {
                 if (!control.Validar()) { estado.Text = "Hay campos incorrectos"; return; }
                 control.LeerDatosDeControles();
-                dc.TAR_VersionTarifas.InsertOnSubmit(ExtensionBD.CrearVersionTarifa(control.Operador, dc.TAR_VersionTarifaTiempos.Count() + 1));
-                dc.SubmitChanges();
+                // As a module window does, an error of the save is shown and the tab stays open;
+                // each save has its own context, so a refused version is not sent again.
+                try
+                {
+                    using (BDDataContext dcVersion = new BDDataContext())
+                    {
+                        dcVersion.TAR_VersionTarifas.InsertOnSubmit(ExtensionBD.CrearVersionTarifa(control.Operador, dcVersion.TAR_VersionTarifaTiempos.Count() + 1));
+                        dcVersion.SubmitChanges();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    PelveBex.PGMessageBox.Error(ex.Message);
+                    estado.Text = "";
+                    return;
+                }
                 estado.Text = "Versión guardada";
             }, out estado);
             control.Modificado += (s, modificado) => estado.Text = modificado ? "Modificado" : "";
