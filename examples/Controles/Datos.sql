@@ -65,9 +65,7 @@ INSERT INTO [dbo].[PLA_Zona] ([Nombre], [EsPlano], [EsObjetoDePlano], [Posicion]
 GO
 INSERT INTO [dbo].[PLA_Zona] ([Nombre], [IDPadre], [EsPlano], [EsObjetoDePlano], [Posicion], [IDTipoZona]) VALUES (N'Habitación 101', 1, 0, 1, 1, 2)
 GO
-SET IDENTITY_INSERT [dbo].[PGT_Modulo_TablaTipos] ON
-INSERT INTO [dbo].[PGT_Modulo_TablaTipos] ([ID], [IDModulo], [Tabla], [Nombre]) VALUES (1, 1, N'CLI_TipoRelacionContacto', N'Relaciones de contacto')
-SET IDENTITY_INSERT [dbo].[PGT_Modulo_TablaTipos] OFF
+INSERT INTO [dbo].[PGT_Modulo_TablaTipos] ([IDModulo], [Tabla], [Nombre]) VALUES (1, N'CLI_TipoRelacionContacto', N'Relaciones de contacto')
 GO
 INSERT INTO [dbo].[CLI_TipoRelacionContacto] ([Nombre]) VALUES (N'Hijo/a')
 GO

@@ -103,7 +103,21 @@ namespace SqlServerStandIn
             {
                 var c = columnas[i];
                 if (i > 0) sb.Append(", ");
-                sb.Append(c.Sql(pkRowid && c.Nombre.Equals(pk[0], StringComparison.OrdinalIgnoreCase)));
+                bool rowid = pkRowid && c.Nombre.Equals(pk[0], StringComparison.OrdinalIgnoreCase);
+                if (c.Identidad && !rowid)
+                {
+                    // an identity that is not the key (the rowid) is numbered on insert as SQL
+                    // Server numbers it: one past the highest it gave (kept in __tsql_identidad, so
+                    // a number deleted does not come again) or that was written (IDENTITY_INSERT);
+                    // the column takes NULL until then
+                    c.NoNulo = false;
+                    string t = "'" + tabla.Replace("'", "''") + "'", n = "[" + c.Nombre + "]";
+                    sqls.Add("INSERT OR REPLACE INTO __tsql_identidad (tabla, columna, valor) VALUES (" + t + ", '" + c.Nombre.Replace("'", "''") + "', 0)");
+                    sqls.Add("CREATE TRIGGER [__tsql_id_" + tabla + "] AFTER INSERT ON [" + tabla + "] FOR EACH ROW WHEN NEW." + n + " IS NULL BEGIN "
+                        + "UPDATE __tsql_identidad SET valor = max(valor, ifnull((SELECT max(" + n + ") FROM [" + tabla + "]), 0)) + 1 WHERE tabla = " + t + "; "
+                        + "UPDATE [" + tabla + "] SET " + n + " = (SELECT valor FROM __tsql_identidad WHERE tabla = " + t + ") WHERE rowid = NEW.rowid; END");
+                }
+                sb.Append(c.Sql(rowid));
                 if (c.Tipo != null && (c.Tipo.StartsWith("rowversion") || c.Tipo.StartsWith("timestamp")))
                     sqls.Add("CREATE TRIGGER [__tsql_rv_" + tabla + "_" + c.Nombre + "] AFTER UPDATE ON [" + tabla + "] BEGIN UPDATE [" + tabla + "] SET [" + c.Nombre + "] = randomblob(8) WHERE rowid = NEW.rowid; END");
             }

@@ -24,6 +24,7 @@ namespace SqlServerStandIn
         private Dictionary<string, string> _tiposColumna;
         private HashSet<string> _tablas;
         private Dictionary<string, KeyValuePair<string, string>> _objetos;
+        private Dictionary<string, string> _identidades;
         private readonly object _cerrojo = new object();
 
         public Motor(string ruta)
@@ -33,6 +34,7 @@ namespace SqlServerStandIn
             {
                 Ejecutar(c, "PRAGMA journal_mode=WAL");
                 Ejecutar(c, "CREATE TABLE IF NOT EXISTS __tsql_objeto (nombre TEXT PRIMARY KEY COLLATE NOCASE, tipo TEXT, definicion TEXT)");
+                Ejecutar(c, "CREATE TABLE IF NOT EXISTS __tsql_identidad (tabla TEXT PRIMARY KEY COLLATE NOCASE, columna TEXT, valor INTEGER)");
                 Ejecutar(c, "CREATE VIEW IF NOT EXISTS sysobjects AS SELECT name AS name, (CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'X' END) AS xtype, rowid AS id FROM sqlite_master WHERE type IN ('table','view') AND name NOT LIKE '\\_\\_tsql%' ESCAPE '\\' AND name NOT LIKE 'sqlite%' AND name NOT LIKE 'sys%' AND name NOT LIKE 'information\\_schema%' ESCAPE '\\' UNION ALL SELECT nombre, (CASE tipo WHEN 'PROCEDURE' THEN 'P' ELSE 'FN' END), -rowid FROM __tsql_objeto");
                 Ejecutar(c, "CREATE VIEW IF NOT EXISTS sys_objects AS SELECT name, id AS object_id, (CASE xtype WHEN 'U' THEN 'U ' WHEN 'V' THEN 'V ' WHEN 'P' THEN 'P ' ELSE 'FN' END) AS type, 1 AS schema_id FROM sysobjects");
                 Ejecutar(c, "CREATE VIEW IF NOT EXISTS sys_tables AS SELECT name, id AS object_id, 1 AS schema_id, 'U ' AS type FROM sysobjects WHERE xtype = 'U'");
@@ -70,7 +72,7 @@ namespace SqlServerStandIn
             return c;
         }
 
-        public void Invalidar() { lock (_cerrojo) { _tiposColumna = null; _tablas = null; _objetos = null; } }
+        public void Invalidar() { lock (_cerrojo) { _tiposColumna = null; _tablas = null; _objetos = null; _identidades = null; } }
 
         private void Cargar(SqliteConnection c)
         {
@@ -93,7 +95,21 @@ namespace SqlServerStandIn
                     tablas.Add(rd.GetString(0));
                     objetos[rd.GetString(0)] = new KeyValuePair<string, string>(rd.GetString(1), rd.GetString(2));
                 }
-            _tiposColumna = tipos; _tablas = tablas; _objetos = objetos;
+            var identidades = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            using (var cmd = new SqliteCommand("SELECT tabla, columna FROM __tsql_identidad", c))
+            using (var rd = cmd.ExecuteReader())
+                while (rd.Read()) identidades[rd.GetString(0)] = rd.GetString(1);
+            _tiposColumna = tipos; _tablas = tablas; _objetos = objetos; _identidades = identidades;
+        }
+
+        /// <summary>The identity column of a table that is not its key (numbered by the stand-in), or null.</summary>
+        public string ColumnaIdentidad(SqliteConnection c, string tabla)
+        {
+            lock (_cerrojo)
+            {
+                if (_identidades == null) Cargar(c);
+                return _identidades.TryGetValue(tabla, out string columna) ? columna : null;
+            }
         }
 
         /// <summary>T-SQL type of a column (by name, or table.name), from the declared types.</summary>

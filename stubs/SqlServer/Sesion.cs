@@ -20,6 +20,9 @@ namespace SqlServerStandIn
         /// <summary>How many batches of this session ended in an error.</summary>
         public int Errores;
         private string _ordenFecha = "mdy";
+        /// <summary>The number the last insert gave an identity column that is not a key (what
+        /// SCOPE_IDENTITY() and @@IDENTITY then give), else null.</summary>
+        private long? _identidad;
         private Dictionary<string, KeyValuePair<object, string>> _parametros = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, KeyValuePair<object, string>> _variables = new Dictionary<string, KeyValuePair<object, string>>(StringComparer.OrdinalIgnoreCase);
 
@@ -38,7 +41,7 @@ namespace SqlServerStandIn
         public void Reiniciar()
         {
             if (_transaccion != 0) { try { Motor.Ejecutar(_con, "ROLLBACK"); } catch { } _transaccion = 0; }
-            DateFirst = 7; _ordenFecha = "mdy"; _fmtOnly = false; _navegacion = false; _variables.Clear();
+            DateFirst = 7; _ordenFecha = "mdy"; _fmtOnly = false; _navegacion = false; _variables.Clear(); _identidad = null;
         }
 
         public void Comenzar(Respuesta r)
@@ -115,6 +118,7 @@ namespace SqlServerStandIn
             int estado = 0;
             TipoSql.OrdenFecha = _ordenFecha;
             Traductor.DefinicionFuncion = n => _motor.Definicion(_con, n, "FUNCTION");
+            Traductor.Identidad = () => _identidad;
             try
             {
                 var sentencias = Traductor.Sentencias(Traductor.Tokens(sql));
@@ -299,6 +303,13 @@ namespace SqlServerStandIn
                     r.Done(0x11, k == "INSERT" ? 0xC3 : k == "UPDATE" ? 0xC5 : k == "DELETE" ? 0xC4 : 0xC1, Math.Max(0, filas), done);
                 }
             }
+            if (k == "INSERT")
+            {
+                // INSERT [INTO] t ...: the identity the stand-in gave, read from the row inserted
+                var t = Traductor.QuitarEsquema(s);
+                string tabla = t[t[1].Es("INTO") ? 2 : 1].Texto, columna = _motor.ColumnaIdentidad(_con, tabla);
+                _identidad = columna == null ? null : (long?)Convert.ToInt64(Escalar(Traductor.Tokens("[" + columna + "] FROM [" + tabla + "] WHERE rowid = last_insert_rowid()")));
+            }
         }
 
         private string TipoParametro(string nombre)
@@ -354,8 +365,12 @@ namespace SqlServerStandIn
             r.B(0x81); r.U16(tipos.Length);
             for (int i = 0; i < tipos.Length; i++)
             {
-                bool nulo = esquema == null || !(esquema.Rows[i]["AllowDBNull"] is bool n) || n;
-                r.I32(0); r.U16((tipos[i].Nombre == "rowversion" ? 0x0A : 0x08) | (nulo ? 1 : 0));
+                // an identity column (SQLite's autoincrement key or one the stand-in numbers) is
+                // flagged so, and never null, as SQL Server describes it
+                bool identidad = esquema != null && (esquema.Rows[i]["IsAutoIncrement"] is bool a && a
+                    || esquema.Rows[i]["BaseTableName"] is string tabla && string.Equals(_motor.ColumnaIdentidad(_con, tabla), esquema.Rows[i]["BaseColumnName"] as string, StringComparison.OrdinalIgnoreCase));
+                bool nulo = !identidad && (esquema == null || !(esquema.Rows[i]["AllowDBNull"] is bool n) || n);
+                r.I32(0); r.U16((tipos[i].Nombre == "rowversion" ? 0x0A : 0x08) | (nulo ? 1 : 0) | (identidad ? 0x10 : 0));
                 tipos[i].EscribirInfo(r);
                 r.BVarchar(rd.GetName(i));
             }

@@ -33,6 +33,8 @@ namespace SqlServerStandIn
     {
         /// <summary>The definitions of the functions made with CREATE FUNCTION.</summary>
         [ThreadStatic] public static Func<string, string> DefinicionFuncion;
+        /// <summary>The number the session's last insert gave an identity that is not a key, if any.</summary>
+        [ThreadStatic] public static Func<long?> Identidad;
 
         static readonly string[] Dobles = { "<=", ">=", "<>", "!=", "!<", "!>", "||", "+=", "-=" };
 
@@ -212,6 +214,7 @@ namespace SqlServerStandIn
                     {
                         r.Add(t); r.Add(sig); r.Add(new Token(TipoToken.Cadena, ts[i + 2].Texto, "")); i += 2; continue;
                     }
+                    if (f == "SCOPE_IDENTITY" && Identidad?.Invoke() is long id) { r.Add(new Token(TipoToken.Numero, id.ToString(), t.Espacio)); i = Cierre(ts, i + 1); continue; }
                     if (f == "SCOPE_IDENTITY") { r.Add(new Token(TipoToken.Palabra, "last_insert_rowid", t.Espacio)); continue; }
                     if (f == "LEFT" || f == "RIGHT") { r.Add(new Token(TipoToken.Palabra, "TSQL_" + f, t.Espacio)); continue; }
                     if (f == "STRING_AGG") { r.Add(new Token(TipoToken.Palabra, "group_concat", t.Espacio)); continue; }
@@ -224,7 +227,7 @@ namespace SqlServerStandIn
                 if (t.Tipo == TipoToken.Variable)
                 {
                     string v = t.Texto.ToUpperInvariant();
-                    if (v == "@@IDENTITY") { r.Add(new Token(TipoToken.Palabra, "last_insert_rowid()", t.Espacio)); continue; }
+                    if (v == "@@IDENTITY") { r.Add(new Token(TipoToken.Palabra, Identidad?.Invoke()?.ToString() ?? "last_insert_rowid()", t.Espacio)); continue; }
                     if (v == "@@ROWCOUNT") { r.Add(new Token(TipoToken.Palabra, "changes()", t.Espacio)); continue; }
                     if (v == "@@VERSION") { r.Add(new Token(TipoToken.Cadena, "Microsoft SQL Server stand-in (SQLite)", t.Espacio)); continue; }
                     if (v == "@@DATEFIRST") { r.Add(new Token(TipoToken.Palabra, "TSQL_DATEFIRST()", t.Espacio)); continue; }
