@@ -32,19 +32,22 @@ namespace PelveBex
         public PGControlPanelGestion()
         {
             _Cabecera.Dock = DockStyle.Top;
-            _Barra.Dock = DockStyle.Top;
-            _Barra.Height = 30;
+            // The buttons sit in the header strip, first thing on its left, as Krypton's header
+            // buttons do: callers place their control below it (ControlTipos at y = 40).
+            _Barra.Dock = DockStyle.Left;
+            _Barra.AutoSize = true;
+            _Barra.WrapContents = false;
             _Barra.FlowDirection = FlowDirection.LeftToRight;
-            _BNuevo = Boton(Properties.Resources.BotonNuevo, "", delegate { if (BotonNuevoPulsado != null) BotonNuevoPulsado(this); });
-            _BEditar = Boton(Properties.Resources.MI_Editar, "", delegate { if (BotonEditarPulsado != null) BotonEditarPulsado(this); });
-            _BEliminar = Boton(Properties.Resources.BotonEliminar, "", delegate { if (BotonEliminarPulsado != null) BotonEliminarPulsado(this); });
+            _BNuevo = Boton(Properties.Resources.BotonNuevo, "Nuevo", delegate { if (BotonNuevoPulsado != null) BotonNuevoPulsado(this); });
+            _BEditar = Boton(Properties.Resources.MI_Editar, "Editar", delegate { if (BotonEditarPulsado != null) BotonEditarPulsado(this); });
+            _BEliminar = Boton(Properties.Resources.BotonEliminar, "Eliminar", delegate { if (BotonEliminarPulsado != null) BotonEliminarPulsado(this); });
             _BSubir = Boton(null, "▲", delegate { if (BotonSubirPulsado != null) BotonSubirPulsado(this); });
             _BBajar = Boton(null, "▼", delegate { if (BotonBajarPulsado != null) BotonBajarPulsado(this); });
             _BExtra1 = Boton(null, "", delegate { if (BotonExtra1Pulsado != null) BotonExtra1Pulsado(this); });
             _BExtra2 = Boton(null, "", delegate { if (BotonExtra2Pulsado != null) BotonExtra2Pulsado(this); });
             _BExtra1.Visible = false;
             _BExtra2.Visible = false;
-            Controls.Add(_Barra);
+            _Cabecera.Controls.Add(_Barra);
             Controls.Add(_Cabecera);
         }
 
@@ -55,6 +58,7 @@ namespace PelveBex
             b.Text = texto;
             b.AutoSize = true;
             b.Height = 26;
+            b.Margin = new Padding(1);
             b.Click += click;
             _Barra.Controls.Add(b);
             return b;
