@@ -45,10 +45,61 @@ namespace BellaTix.Tests
             return null;
         }
 
+        private static IEnumerable<T> Todos<T>(Control padre) where T : Control
+        {
+            foreach (Control c in padre.Controls)
+            {
+                if (c is T) yield return (T)c;
+                foreach (T t in Todos<T>(c)) yield return t;
+            }
+        }
+
+        // A left click at that point of the control: the press and release the window system
+        // hands its window, through the control's own mouse handling.
+        private static void Click(Control control, System.Drawing.Point punto)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int mensaje in new[] { 0x0201, 0x0202 })   // WM_LBUTTONDOWN, WM_LBUTTONUP
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, mensaje, (IntPtr)(mensaje == 0x0201 ? 1 : 0), (IntPtr)((punto.Y << 16) | punto.X)) });
+            Application.DoEvents();
+        }
+
         private static void Click(DataGridView dgv, int fila, int columna)
         {
-            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(dgv, new object[] { new DataGridViewCellMouseEventArgs(columna, fila, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+            System.Drawing.Rectangle r = dgv.GetCellDisplayRectangle(columna, fila, false);
+            Click(dgv, new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2));
+        }
+
+        // Whether a user sees the control and can use it: enabled, and what a click at its middle
+        // meets in its window, nothing covering it nor cutting it off.
+        private static bool EnPantalla(Control c)
+        {
+            Control en = c.TopLevelControl;
+            System.Drawing.Point p = en.PointToClient(c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2)));
+            for (Control h; (h = en.GetChildAtPoint(p, GetChildAtPointSkip.Invisible)) != null; en = h)
+                p = h.PointToClient(en.PointToScreen(p));
+            return c.Enabled && (en == c || c.Contains(en));
+        }
+
+        // A user presses the button that reads that text (in view).
+        private static void PulsarBoton(Control padre, string texto)
+        {
+            Button b = Todos<Button>(padre).Single(x => x.Text == texto && x.Visible);
+            Assert.True(EnPantalla(b), texto);
+            b.PerformClick();
+            Exception fallo = _FalloEnDialogo;
+            _FalloEnDialogo = null;
+            if (fallo != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(fallo).Throw();
+        }
+
+        // The box beside a field's label, where a user types its value (in view).
+        private static Control Editor(GestorClase gc, string campo)
+        {
+            Control etiqueta = Todos<Label>(gc).First(l => l.Text == gc[campo].Etiqueta);
+            TableLayoutPanel tabla = (TableLayoutPanel)etiqueta.Parent;
+            Control editor = tabla.GetControlFromPosition(tabla.GetColumn(etiqueta) + 1, tabla.GetRow(etiqueta));
+            Assert.True(EnPantalla(editor), campo);
+            return editor;
         }
 
         // ControlDireccion: a user fills the city but not the street; the address is refused with
@@ -84,7 +135,7 @@ namespace BellaTix.Tests
                     Application.DoEvents();
 
                     Assert.False(control.Validar());
-                    Assert.Equal(string.Format(BellaTix.Properties.Resources.ControlDireccion_ElCampo0EsObligatorioYNoPuedeDejarseVacio, gc["Calle"].Etiqueta), gc["Calle"].Error);
+                    Assert.Equal(string.Format(BellaTix.Properties.Resources.ControlDireccion_ElCampo0EsObligatorioYNoPuedeDejarseVacio, "Calle"), gc["Calle"].Error);
 
                     gc["Calle"].Valor = "Calle Mayor";
                     gc["Numero"].Valor = "7";
@@ -150,6 +201,8 @@ namespace BellaTix.Tests
                     int filaHistorial = dgv.Rows.Cast<DataGridViewRow>().Single(r => ((ElementoConPermisos)r.Tag).IDElemento == 901).Index;
                     Click(dgv, filaHistorial, dgv.Columns["Modificar"].Index);
                     Click(dgv, filaResidentes, dgv.Columns["Ver"].Index);
+                    // the boxes show what was clicked (what is then read back)
+                    Assert.Equal(new[] { CheckState.Unchecked, CheckState.Checked }, new[] { (CheckState)dgv.Rows[filaHistorial].Cells["Modificar"].Value, (CheckState)dgv.Rows[filaResidentes].Cells["Ver"].Value });
                     control.LeerDatosDeControles();
                 }
 
@@ -334,8 +387,10 @@ namespace BellaTix.Tests
         }
     
 
-        // While a modal dialog or message box is up, hands it to 'accion' (on the UI thread).
-        private static void AlAbrirse(Action<Form> accion)
+        // While a modal dialog or message box is up, hands it to 'accion' (on the UI thread); a
+        // failure there closes it and is raised by the PulsarBoton that opened it. Disposed, it
+        // waits no more.
+        private static Timer AlAbrirse(Action<Form> accion)
         {
             Timer t = new Timer { Interval = 100 };
             t.Tick += (s, e) =>
@@ -344,26 +399,30 @@ namespace BellaTix.Tests
                 if (modal == null) return;
                 t.Stop();
                 t.Dispose();
-                accion(modal);
+                try { accion(modal); }
+                catch (Exception ex) { _FalloEnDialogo = ex; modal.DialogResult = DialogResult.Cancel; }
             };
             t.Start();
+            return t;
         }
+
+        private static Exception _FalloEnDialogo;
 
         private static void Pulsar(object control, string campo)
         {
             ((Button)control.GetType().GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control)).PerformClick();
         }
 
-        // ControlTipos: the module's type table (PGT_Modulo_TablaTipos) on its tab; a user adds a
-        // row in the edit dialog and saves; reopened, edits it and deletes another after saying
-        // yes, and saves: the table holds each change.
+        // ControlTipos: the module's type table (PGT_Modulo_TablaTipos) on its tab; a user presses
+        // Nuevo (its buttons in view above the grid), names the row in the edit dialog and saves;
+        // then, as it stands, edits that row, deletes another after saying yes, and saves: the
+        // table holds each change.
         [Fact]
         public void ControlTipos_NuevoEditarEliminar_LaTablaLoGuarda()
         {
             using (BDDataContext dc = new BDDataContext())
             {
-                // ID is an identity column outside the key, which the stand-in does not number: given here.
-                dc.ExecuteCommand("SET IDENTITY_INSERT [dbo].[PGT_Modulo_TablaTipos] ON; INSERT INTO [dbo].[PGT_Modulo_TablaTipos] ([ID], [IDModulo], [Tabla], [Nombre]) VALUES ({0}, {1}, {2}, {3}); SET IDENTITY_INSERT [dbo].[PGT_Modulo_TablaTipos] OFF", 1, 1, "CLI_TipoRelacionContacto", "Relaciones");
+                dc.PGT_Modulo_TablaTipos.InsertOnSubmit(new PGT_Modulo_TablaTipo { IDModulo = 1, Tabla = "CLI_TipoRelacionContacto", Nombre = "Relaciones" });
                 dc.CLI_TipoRelacionContactos.InsertOnSubmit(new CLI_TipoRelacionContacto { Nombre = "Vecino" });
                 dc.SubmitChanges();
             }
@@ -376,32 +435,31 @@ namespace BellaTix.Tests
                 control.EscribirDatosEnControles();
                 PGControlPanelGestion panel = Hijo<PGControlPanelGestion>(control);
                 DataGridView dgv = Hijo<DataGridView>(panel);
+                Func<string, int> fila = nombre => dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Nombre"].Value == nombre).Index;
 
-                AlAbrirse(d => { Hijo<GestorClase>(d)["Nombre"].Valor = "Hijo"; Pulsar(d, "_BAceptar"); });
-                Pulsar(panel, "_BNuevo");
-                Assert.True(control.GuardarDatosEnBD());
+                AlAbrirse(d => { Editor(Hijo<GestorClase>(d), "Nombre").Text = "Hijo"; PulsarBoton(d, "Aceptar"); });
+                PulsarBoton(panel, "Nuevo");
+                using (AlAbrirse(d => d.Close()))   // the error a failed save shows
+                    Assert.True(control.GuardarDatosEnBD());
                 Assert.Equal(new[] { "Hijo", "Vecino" }, nombres());
 
-                // Opened again, as the window does: the new row's ID comes from the database.
-                control.LeerDatosDeBD();
-                control.EscribirDatosEnControles();
-                panel = Hijo<PGControlPanelGestion>(control);
-                dgv = Hijo<DataGridView>(panel);
-                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)((System.Data.DataRow)r.Tag)["Nombre"] == "Hijo").Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                AlAbrirse(d => { Hijo<GestorClase>(d)["Nombre"].Valor = "Hija"; Pulsar(d, "_BAceptar"); });
-                Pulsar(panel, "_BEditar");
-                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)((System.Data.DataRow)r.Tag)["Nombre"] == "Vecino").Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Click(dgv, fila("Hijo"), dgv.Columns["Nombre"].Index);
+                AlAbrirse(d => { Editor(Hijo<GestorClase>(d), "Nombre").Text = "Hija"; PulsarBoton(d, "Aceptar"); });
+                PulsarBoton(panel, "Editar");
+                Click(dgv, fila("Vecino"), dgv.Columns["Nombre"].Index);
                 AlAbrirse(d => d.DialogResult = DialogResult.Yes);   // the question: yes
-                Pulsar(panel, "_BEliminar");
-                Assert.True(control.GuardarDatosEnBD());
+                PulsarBoton(panel, "Eliminar");
+                using (AlAbrirse(d => d.Close()))
+                    Assert.True(control.GuardarDatosEnBD());
             }
             Assert.Equal(new[] { "Hija" }, nombres());
         }
     
 
-        // GestorInfoPersonalizada: a user adds a custom text field (label, type, length) to the
-        // clients in FEditarCampo and saves: PAC_Configuracion_CamposExtra holds it and the
-        // column Campo_<ID> exists in CLI_Cliente_CamposExtra afterwards.
+        // GestorInfoPersonalizada: a user presses Nuevo and, in FEditarCampo, types a custom text
+        // field's label, picks its type and types its length (each box in view and taking
+        // typing), accepts and saves: PAC_Configuracion_CamposExtra holds it and the column
+        // Campo_<ID> exists in CLI_Cliente_CamposExtra afterwards.
         [Fact]
         public void GestorInfoPersonalizada_NuevoCampo_LaColumnaExiste()
         {
@@ -411,14 +469,14 @@ namespace BellaTix.Tests
                 control.EscribirDatosEnControles();
                 AlAbrirse(d =>
                 {
-                    Control editor = ((PGDialogoModal)d).Control;
-                    GestorClase gc = (GestorClase)editor.GetType().GetField("_GCInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
-                    gc["Etiqueta"].Valor = "Alergias";
-                    gc["Tipo"].Valor = PAC_Configuracion_CamposExtra.DaCadenaEnum(PAC_Configuracion_CamposExtra.EnumTipoSistema.Texto);
-                    gc["Parametros"].Valor = "100";
-                    Pulsar(d, "_BAceptar");
+                    GestorClase gc = Hijo<GestorClase>(d);
+                    Editor(gc, "Etiqueta").Text = "Alergias";
+                    ComboBox tipo = (ComboBox)Editor(gc, "Tipo");
+                    tipo.SelectedIndex = tipo.FindStringExact(BellaTix.Properties.Resources.GestorInfoPer_TipoTexto);
+                    Editor(gc, "Parametros").Text = "100";
+                    PulsarBoton(d, "Aceptar");
                 });
-                Pulsar(Hijo<PGControlPanelGestion>(control), "_BNuevo");
+                PulsarBoton(Hijo<PGControlPanelGestion>(control), "Nuevo");
                 Assert.True(control.GuardarCambios());
             }
 
@@ -437,36 +495,42 @@ namespace BellaTix.Tests
         }
 
 
-        // ControlOrganigrama: the presence-group tree read from PREA_Grupo; with the root
-        // selected a user presses Nuevo, names the group in its dialog and accepts: the group
-        // hangs from the root in the tree and in the list, and, stored as the window's
-        // OnGrupoNuevo handler stores it, the table holds it under the root. A second group of
-        // the same name is refused with the code's message.
+        // ControlOrganigrama: the presence-group tree read from PREA_Grupo, handed, as a module
+        // window hands it, the client's main window; a user clicks the root (its menu opens),
+        // presses Nuevo, names the group in its dialog and accepts: the group hangs from the root
+        // in the tree and in the list, beside the root's other group, and, stored as the
+        // window's OnGrupoNuevo handler stores it, the table holds it under the root. A second
+        // group of the same name is refused with the code's message.
         [Fact]
         public void ControlOrganigrama_NuevoGrupo_CuelgaDelSeleccionadoYLaTablaLoGuarda()
         {
             using (BDDataContext dc = new BDDataContext())
             {
-                dc.PREA_Grupos.InsertOnSubmit(new PREA_Grupo { Nombre = "Residencia Norte", Posicion = 0 });
+                PREA_Grupo raiz = new PREA_Grupo { Nombre = "Residencia Norte", Posicion = 0 };
+                dc.PREA_Grupos.InsertOnSubmit(new PREA_Grupo { Nombre = "Comedor", Posicion = 0, IDGrupoPadrePREA_Grupo = raiz });
                 dc.SubmitChanges();
             }
 
             using (BDDataContext dc = new BDDataContext())
+            using (PGFContenedorCliente principal = new PGFContenedorCliente(typeof(PALicencia)))
             {
                 ControlOrganigrama control = new ControlOrganigrama();
                 control.OnGrupoNuevo += (s, e) => { dc.PREA_Grupos.InsertOnSubmit(e.Grupo); dc.SubmitChanges(); };
                 using (Form f = EnFormulario(control))
                 {
-                    control.CargarInfoArbolGrupos(null, dc.PREA_Grupos.Where(x => x.Nombre == "Residencia Norte").ToList());
+                    control.CargarInfoArbolGrupos(PGFContenedorCliente.IContenedorCliente, dc.PREA_Grupos.Where(x => x.Nombre == "Residencia Norte" || x.Nombre == "Comedor").ToList());
+                    TreeView arbol = Hijo<TreeView>(control);
+                    System.Drawing.Rectangle nodo = arbol.Nodes[0].Bounds;
+                    Click(arbol, new System.Drawing.Point(nodo.X + nodo.Width / 2, nodo.Y + nodo.Height / 2));
                     PGControlPanelGestion panel = (PGControlPanelGestion)control.Controls.Find("_PanelGrupos", true)[0];
-                    AlAbrirse(d => { Hijo<GestorClase>(d)["Nombre"].Valor = "Planta baja"; Pulsar(d, "_BAceptar"); });
-                    Pulsar(panel, "_BNuevo");
+                    AlAbrirse(d => { Editor(Hijo<GestorClase>(d), "Nombre").Text = "Planta baja"; PulsarBoton(d, "Aceptar"); });
+                    PulsarBoton(panel, "Nuevo");
                     DataGridView dgv = (DataGridView)control.Controls.Find("_DGVGrupos", true)[0];
-                    Assert.Equal(new[] { "Planta baja" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Col_Grupos_Nombre"].Value).ToArray());
+                    Assert.Equal(new[] { "Comedor", "Planta baja" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Col_Grupos_Nombre"].Value).ToArray());
 
                     string error = null;
-                    AlAbrirse(d => { GestorClase gc = Hijo<GestorClase>(d); gc["Nombre"].Valor = "PLANTA BAJA"; Pulsar(d, "_BAceptar"); error = gc["Nombre"].Error; d.DialogResult = DialogResult.Cancel; });
-                    Pulsar(panel, "_BNuevo");
+                    AlAbrirse(d => { GestorClase gc = Hijo<GestorClase>(d); Editor(gc, "Nombre").Text = "PLANTA BAJA"; PulsarBoton(d, "Aceptar"); error = gc["Nombre"].Error; PulsarBoton(d, "Cancelar"); });
+                    PulsarBoton(panel, "Nuevo");
                     Assert.Equal(BellaTix.Properties.Resources.FConfiguracion_YaExisteUnGrupoDePresenciaConEseNombre, error);
                 }
             }
