@@ -240,7 +240,9 @@ namespace Ejemplos
         }
 
         // The presence groups (PREA_Grupo) as a tree; a group made, edited or deleted with the
-        // panel's buttons is stored at once, as the window's handlers store it.
+        // panel's buttons or the tree's menu is stored at once, as the window's handlers store
+        // it. The tree's menu takes its icons from the client's main window, which a module
+        // window hands the control: here one that is not shown.
         static Control Organigrama()
         {
             BDDataContext dc = new BDDataContext();
@@ -248,7 +250,7 @@ namespace Ejemplos
             control.OnGrupoNuevo += (s, e) => { dc.PREA_Grupos.InsertOnSubmit(e.Grupo); dc.SubmitChanges(); };
             control.OnGrupoEditado += (s, e) => dc.SubmitChanges();
             control.OnGrupoEliminado += (s, e) => { dc.PREA_Grupos.DeleteOnSubmit(e.Grupo); dc.SubmitChanges(); };
-            control.Load += (s, e) => control.CargarInfoArbolGrupos(null, dc.PREA_Grupos.ToList());
+            control.Load += (s, e) => control.CargarInfoArbolGrupos(new PelveBex.PGFContenedorCliente(typeof(PALicencia)), dc.PREA_Grupos.ToList());
             return control;
         }
 
@@ -277,8 +279,22 @@ namespace Ejemplos
             {
                 if (!control.Validar()) { estado.Text = "Hay campos incorrectos"; return; }
                 control.LeerDatosDeControles();
-                dc.TAR_VersionTarifas.InsertOnSubmit(ExtensionBD.CrearVersionTarifa(control.Operador, dc.TAR_VersionTarifaTiempos.Count() + 1));
-                dc.SubmitChanges();
+                // As a module window does, an error of the save is shown and the tab stays open;
+                // each save has its own context, so a refused version is not sent again.
+                try
+                {
+                    using (BDDataContext dcVersion = new BDDataContext())
+                    {
+                        dcVersion.TAR_VersionTarifas.InsertOnSubmit(ExtensionBD.CrearVersionTarifa(control.Operador, dcVersion.TAR_VersionTarifaTiempos.Count() + 1));
+                        dcVersion.SubmitChanges();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    PelveBex.PGMessageBox.Error(ex.Message);
+                    estado.Text = "";
+                    return;
+                }
                 estado.Text = "Versión guardada";
             }, out estado);
             control.Modificado += (s, modificado) => estado.Text = modificado ? "Modificado" : "";
