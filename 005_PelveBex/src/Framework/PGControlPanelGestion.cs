@@ -95,10 +95,10 @@ namespace PelveBex
         public bool BotonEliminarEnabled { get { return _BEliminar.Enabled; } set { _BEliminar.Enabled = value && !_SoloLectura; } }
         public bool BotonSubirVisible { get { return _BSubir.Visible; } set { _BSubir.Visible = value; } }
         public bool BotonSubirEnabled { get { return _BSubir.Enabled; } set { _BSubir.Enabled = value; } }
-        public string BotonSubirTexto { get { return _BSubir.Text; } set { _BSubir.Text = value; } }
+        public string BotonSubirTexto { get { return _BSubir.Text; } set { _BSubir.Text = string.IsNullOrEmpty(value) ? "▲" : value; } }   // no text: the arrow
         public bool BotonBajarVisible { get { return _BBajar.Visible; } set { _BBajar.Visible = value; } }
         public bool BotonBajarEnabled { get { return _BBajar.Enabled; } set { _BBajar.Enabled = value; } }
-        public string BotonBajarTexto { get { return _BBajar.Text; } set { _BBajar.Text = value; } }
+        public string BotonBajarTexto { get { return _BBajar.Text; } set { _BBajar.Text = string.IsNullOrEmpty(value) ? "▼" : value; } }   // no text: the arrow
         public bool BotonExtra1Visible { get { return _BExtra1.Visible; } set { _BExtra1.Visible = value; } }
         public bool BotonExtra1Enabled { get { return _BExtra1.Enabled; } set { _BExtra1.Enabled = value && !_SoloLectura; } }
         public Image BotonExtra1Imagen { get { return _BExtra1.Values.Image; } set { _BExtra1.Values.Image = value; } }
