@@ -36,13 +36,7 @@ namespace BellaTix.Tests
 
         private static T Hijo<T>(Control padre) where T : Control
         {
-            foreach (Control c in padre.Controls)
-            {
-                if (c is T) return (T)c;
-                T t = Hijo<T>(c);
-                if (t != null) return t;
-            }
-            return null;
+            return Todos<T>(padre).FirstOrDefault();
         }
 
         private static IEnumerable<T> Todos<T>(Control padre) where T : Control
