@@ -74,10 +74,16 @@ namespace Microsoft.Reporting.WinForms
         public byte[] Render(string format, string deviceInfo, out string mimeType, out string encoding,
                              out string fileNameExtension, out string[] streams, out Warning[] warnings)
         {
+            return Render(format, Preparar(), out mimeType, out encoding, out fileNameExtension, out streams, out warnings);
+        }
+
+        /// <summary>Renders content already prepared (the report a viewer shows).</summary>
+        internal static byte[] Render(string format, ContenidoInforme c, out string mimeType, out string encoding,
+                                      out string fileNameExtension, out string[] streams, out Warning[] warnings)
+        {
             streams = new string[0];
             warnings = new Warning[0];
             encoding = null;
-            ContenidoInforme c = Preparar();
             switch ((format ?? "").ToUpperInvariant())
             {
                 case "PDF":

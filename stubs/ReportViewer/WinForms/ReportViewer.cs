@@ -61,8 +61,15 @@ namespace Microsoft.Reporting.WinForms
             var imprimir = new ToolStripButton("Imprimir") { Name = "print" };
             imprimir.Click += (s, e) => PrintDialog();
             var exportar = new ToolStripDropDownButton("Exportar") { Name = "export" };
-            exportar.DropDownItems.Add("PDF", null, (s, e) => Exportar(new RenderingExtension("PDF", "PDF")));
-            exportar.DropDownItems.Add("Excel", null, (s, e) => Exportar(new RenderingExtension("EXCEL", "Excel")));
+            // the formats are laid afresh at each opening, before the handlers callers add to it
+            EventHandler formatos = (o, a) =>
+            {
+                exportar.DropDownItems.Clear();
+                exportar.DropDownItems.Add("PDF", null, (s, e) => Exportar(new RenderingExtension("PDF", "PDF")));
+                exportar.DropDownItems.Add("Excel", null, (s, e) => Exportar(new RenderingExtension("EXCEL", "Excel")));
+            };
+            formatos(null, EventArgs.Empty);
+            exportar.DropDownOpening += formatos;
             _Barra.Items.Add(imprimir);
             _Barra.Items.Add(exportar);
             Controls.Add(_Rejilla);
@@ -131,7 +138,8 @@ namespace Microsoft.Reporting.WinForms
             try
             {
                 string mime, enc, ext; string[] streams; Warning[] w;
-                byte[] datos = LocalReport.Render(extension.Name, null, out mime, out enc, out ext, out streams, out w);
+                // the report as shown (processed at RefreshReport), not its data sources read again
+                byte[] datos = LocalReport.Render(extension.Name, _Contenido ?? LocalReport.Preparar(), out mime, out enc, out ext, out streams, out w);
                 using (var dlg = new SaveFileDialog { Filter = extension.LocalizedName + " (*." + ext + ")|*." + ext, DefaultExt = ext })
                     if (dlg.ShowDialog(this) == DialogResult.OK) File.WriteAllBytes(dlg.FileName, datos);
             }
