@@ -110,6 +110,8 @@ namespace ComponentFactory.Krypton.Ribbon
             {
                 var lanzador = new Button { Text = "»", Bounds = new Rectangle(ancho - 18, alto - 18, 16, 16), FlatStyle = FlatStyle.Flat };
                 lanzador.FlatAppearance.BorderSize = 0;
+                // Mono leaves a 16 px button too little room for its text and draws none: the glyph is drawn here
+                lanzador.Paint += (s, e) => TextRenderer.DrawText(e.Graphics, lanzador.Text, lanzador.Font, lanzador.ClientRectangle, lanzador.ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
                 lanzador.Click += (s, e) => DialogBoxLauncherClick?.Invoke(this, e);
                 g.Controls.Add(lanzador);
             }
