@@ -386,6 +386,7 @@ namespace PelveBex
                 tabla.BackColor = Color.Transparent;
                 tabla.Margin = new Padding(0);
                 tabla.RowCount = 0;
+                tabla.ControlAdded += IconoErrorFueraDeCeldas;
                 _TablasColumnas.Add(tabla);
                 _TLPanel.Controls.Add(tabla, i, 0);
             }
@@ -415,6 +416,27 @@ namespace PelveBex
             _TLPanel.PerformLayout();
             // The control is as tall as its fields, so a dialog or panel that holds it shows them all.
             Height = (MostrarCabecera ? _HCabecera.Height : 0) + _LSeparacion.Height + _TLPanel.GetPreferredSize(new Size(Width, 0)).Height + Padding.Vertical;
+        }
+
+        /// <summary>
+        /// Mono's ErrorProvider, unlike Windows's, puts its icon window into the value control's
+        /// parent, a column's table, whose layout gives it a cell of its own and moves the fields
+        /// after it. Once shown (after the ErrorProvider has ordered it among the table's controls),
+        /// the window becomes one of the table's implicit controls, which the layout does not place:
+        /// it stays where the ErrorProvider puts it, beside its field.
+        /// </summary>
+        private static void IconoErrorFueraDeCeldas(object sender, ControlEventArgs e)
+        {
+            Control tabla = (Control)sender, icono = e.Control;
+            if (icono.GetType().DeclaringType != typeof(ErrorProvider))
+                return;
+            icono.VisibleChanged += delegate
+            {
+                if (!icono.Visible || !tabla.Controls.Contains(icono))
+                    return;
+                tabla.Controls.Remove(icono);
+                typeof(Control.ControlCollection).GetMethod("AddImplicit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabla.Controls, new object[] { icono });
+            };
         }
 
         #endregion
