@@ -16,6 +16,8 @@ namespace BellaTix.Controles
         public VisorTarifas()
         {
             InitializeComponent();
+            // The Prefijos page docks _HPrefijos (Fill) last, below the "Tipo de tarifa" filter docked at its top.
+            _HPrefijos.BringToFront();
         }
 
         #region Variables
