@@ -377,6 +377,11 @@ namespace BD
                 PAC_TipoDiaInclusion_PAC_TipoDia1s.First().EliminarDeBD(DC);
             }
 
+            while (PAC_DiaEspecials.Count > 0)
+            {
+                PAC_DiaEspecials.First().EliminarDeBD(DC);
+            }
+
             if (ID == 0)
                 DC.PAC_TipoDias.InsertOnSubmit(this);
 
