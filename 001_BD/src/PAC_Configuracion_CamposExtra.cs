@@ -265,17 +265,17 @@ namespace BD
         {
             string columna = NombreSql(NombreCampo);
             string restriccion = NombreSql("DF_" + tabla + "_" + NombreCampo);
-            string script = string.Format("ALTER TABLE {0}\nALTER COLUMN {1} {2}\nGO\n", tabla, columna,
-                ConvertirTipoASql(Tipo, Parametros));
             PAC_Configuracion_CamposExtra original = dc.PAC_Configuracion_CamposExtras.GetOriginalEntityState(this);
-            // SQL Server has no statement to change a default constraint in place, so a changed
-            // default is dropped and recreated under the same name.
-            if (original.ValorDefecto != ValorDefecto)
+            // SQL Server refuses to alter a column that a default constraint depends on, and has no
+            // statement to change a default in place, so an existing default is dropped before the
+            // ALTER COLUMN and recreated afterwards under the same name.
+            string script = "";
+            if (original.ValorDefecto != null)
             {
-                if (original.ValorDefecto != null)
-                {
-                    script += string.Format("ALTER TABLE {0}\nDROP CONSTRAINT {1}\nGO\n", tabla, restriccion);
-                }
+                script += string.Format("ALTER TABLE {0}\nDROP CONSTRAINT {1}\nGO\n", tabla, restriccion);
+            }
+            script += string.Format("ALTER TABLE {0}\nALTER COLUMN {1} {2}\nGO\n", tabla, columna,
+                ConvertirTipoASql(Tipo, Parametros));
                 if (ValorDefecto != null)
                 {
                     // This block repeats the one in GenerarScriptNuevaColumna. Both must stay in
@@ -301,7 +301,6 @@ namespace BD
                     }
                     script += "GO\n";
                 }
-            }
             return script;
         }
 
