@@ -91,17 +91,15 @@ namespace BD {
 		/// <summary>
 		/// Dates are compared by day only, and every assignment of the plaza is loaded and filtered
 		/// in memory. The first pass keeps open-ended assignments and those ending on or after
-		/// fechaIni. When fechaFin is given, assignments starting on or before it are appended as
-		/// well.
+		/// fechaIni. When fechaFin is given, only those that also start on or before it are kept.
 		/// </summary>
 		public List<PLA_AsignacionPlaza> ListaAsignacionesEnFechas(BDDataContext DC, DateTime fechaIni, DateTime? fechaFin) {
 			List<PLA_AsignacionPlaza> asignaciones = DC.PLA_AsignacionPlazas.Where(x => x.IDPlaza == ID).ToList();
 			List<PLA_AsignacionPlaza> retValue = asignaciones.Where(x => x.FechaFin == null || x.FechaFin.Value.Date >= fechaIni.Date).ToList();
 			if(fechaFin != null)
-				retValue.AddRange(asignaciones.Where(x => x.FechaInicio.Date <= fechaFin.Value.Date));
+				retValue = retValue.Where(x => x.FechaInicio.Date <= fechaFin.Value.Date).ToList();
 
-			// An assignment meeting both conditions is appended as the same object twice, and
-			// Distinct drops the repeat.
+			// Distinct drops any repeated object.
 			return retValue.Distinct().ToList();
 		}
 
