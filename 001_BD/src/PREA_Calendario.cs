@@ -138,7 +138,7 @@ namespace BD {
 				listaDias.RemoveAll(x => l.Select(y => y.Fecha.Date).Contains(x.Date));
 
 				// Snapshot of the dates still open after the worker's own entries. It feeds the
-				// originals list of each profile search and is never trimmed afterwards.
+				// originals list of each profile search and loses the dates each assignment fills.
 				var conjuntoDias = listaDias.ToList();
 
 				if (listaDias.Count == 0)
@@ -198,6 +198,7 @@ namespace BD {
 						// Dates filled through this assignment's profile leave the list, so a
 						// later overlapping assignment cannot add them again.
 						listaDias.RemoveAll(x => l.Select(y => y.Fecha.Date).Contains(x.Date));
+						conjuntoDias.RemoveAll(x => l.Select(y => y.Fecha.Date).Contains(x.Date));
 					}
 				}
 
