@@ -67,7 +67,7 @@ namespace BD
         /// <summary>
         /// Only queues deletions; nothing reaches the database until SubmitChanges. The calendar
         /// goes first, then the vacation rows, then each profile with its link row, and finally the
-        /// site.
+        /// site. The day-type link rows are queued with the vacation rows.
         /// </summary>
         public void EliminarDeBD(BDDataContext DC)
         {
@@ -76,6 +76,7 @@ namespace BD
                 CalendarioAsociado.EliminarDeBD(DC);
             }
             DC.PREA_Vacaciones_Sedes.DeleteAllOnSubmit(PREA_Vacaciones_Sedes);
+            DC.GetTable<PREA_TipoJornada_Sede>().DeleteAllOnSubmit(PREA_TipoJornada_Sedes);
             // The loop ends only because clearing r.PREA_Sede takes r out of this set. A foreach
             // would break as the set changes underneath it.
             while (PREA_Perfil_Sedes.Count > 0)
