@@ -473,7 +473,9 @@ namespace BD
 		public System.Collections.Generic.List<REC_TipoRecurso> ListaTiposRecursoHijo
 		{
 			get{
-				return this.REC_TipoRecurso_TipoRecursoPadres.Select(x => x.REC_TipoRecurso).Distinct().ToList();
+				if(this.REC_TipoRecursoPadre == null)
+					return new System.Collections.Generic.List<REC_TipoRecurso>();
+				return this.REC_TipoRecursoPadre.REC_TipoRecurso_TipoRecursoPadres.Select(x => x.REC_TipoRecurso).Distinct().ToList();
 			}
 		}
 		/// <summary>
