@@ -174,6 +174,10 @@ namespace BD
 				// No existe el trabajador
 				return false;
 
+			if (o.PGT_Usuario == null)
+				// El trabajador no tiene usuario
+				return false;
+
 			var a = BuscarTrabajadorEnGrupo(o);
 			if (a != null)
 				// Ya esta insertado el trabajador
