@@ -460,7 +460,7 @@ namespace BD
             var listaDias = this.ListaJornadas(dc, fecha, fecha, false); //Llamada SQL días trabajador
 
             //Borramos los fichajes teóricos de estos días
-            dc.PREA_FichajeTeoricos.Where(x => x.IDTrabajador == this.IDPersona && x.Fecha.Date == fecha).ToList().ForEach(x => x.EliminarDeBD(dc));
+            dc.PREA_FichajeTeoricos.Where(x => x.IDTrabajador == this.IDPersona && x.Fecha.Date == fecha.Date).ToList().ForEach(x => x.EliminarDeBD(dc));
 
             List<PREA_TipoJornada> listaTipoJornada;
             // Days marked for specific workers replace the profile's days for this date. Otherwise
