@@ -745,6 +745,10 @@ namespace BD
 			{
 				if ((this._IDPersonaAcompañAnte != value))
 				{
+					if (this._PAC_Persona.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._IDPersonaAcompañAnte = value;
 					this.SendPropertyChanged("IDPersonaAcompañAnte");
@@ -894,6 +898,10 @@ namespace BD
 			{
 				if ((this._IDPersonaAcompañAnte != value))
 				{
+					if (this._PAC_Persona.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._IDPersonaAcompañAnte = value;
 					this.SendPropertyChanged("IDPersonaAcompañAnte");
