@@ -134,7 +134,9 @@ namespace InterfazBD
             ACC_Acceso acc = new ACC_Acceso();
             acc.Codigo = "";
             acc.Fecha = d;
-            // Needs at least one entry reader, otherwise _LectorEntrada is null and this throws.
+            // Without any entry reader there is no resource to attach the access to.
+            if (_LectorEntrada == null)
+                return;
             acc.IDRecurso = _LectorEntrada.ID;
             acc.IDTipoEstado = (byte)Enumerados.EstadoTarjetas.ENABLED;
             acc.IDTipoIdentificacion = (byte)Enumerados.TipoIdentificacion.INTERNAL_CODE;
