@@ -9,6 +9,7 @@ using System.Data.SqlClient;
 using System.Configuration;
 using System.Transactions;
 using System.Text;
+using System.Text.RegularExpressions;
 
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -348,9 +349,9 @@ namespace InterfazBD
         public static void EjecutarScript(DataContext bd, string script)
         {
             // Batches are split on GO lines, as SSMS does, because ExecuteCommand cannot run a
-            // script containing GO. Only the exact uppercase "GO" at a line start or end is
-            // recognised. A line like "GO -- x" or "go" is sent to the server unchanged.
-            string[] strScripts = script.Replace("\r\n", "\n").Split(new string[] { "GO\n", "\nGO" }, StringSplitOptions.RemoveEmptyEntries);
+            // script containing GO. Only a line holding just the uppercase "GO", with blanks or a
+            // trailing "--" comment, is recognised. A line like "go" is sent to the server unchanged.
+            string[] strScripts = Regex.Split(script.Replace("\r\n", "\n"), "^[ \t]*GO[ \t]*(?:--.*)?$", RegexOptions.Multiline).Where(s => s.Trim().Length != 0).ToArray();
             int numScript = 0;
             try
             {
