@@ -5,7 +5,7 @@ namespace InterfazWEB.Clases
     /// </summary>
     public class Profesional : Objeto
     {
-        public string Nombre { set; get; }
+        public override string Nombre { set; get; }
 
         #region Constructor
         public Profesional()
