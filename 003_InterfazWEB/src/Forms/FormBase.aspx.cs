@@ -174,10 +174,10 @@ namespace InterfazWEB.Forms
                     if (pi != null)
                         pi.SetValue(objeto, objetoActualizar, null);
                 }
-                else if (ctl.GetType().ToString() == "System. System.Web.UI.WebControls.GridView")
+                else if (ctl.GetType().ToString() == "System.Web.UI.WebControls.GridView")
                 {
                     GridView gv = ctl as GridView;
-                    string sPropiedad = (ctl as TextBox).ID.Substring(3);
+                    string sPropiedad = gv.ID.Substring(3);
 
                     object valor = objeto.GetValor(sPropiedad);
 
@@ -211,7 +211,7 @@ namespace InterfazWEB.Forms
                             // Coge la linea e
                             GridViewRow row = gv.Rows[i];
                             int n = 0;
-                            for (; i < gv.Columns.Count; i++)
+                            for (; n < gv.Columns.Count; n++)
                             {
                                 row.Cells[n].Text = (string)(lst.Get(i, n));
                             }
