@@ -1,4 +1,5 @@
 using System;
+using System.Web;
 using System.Web.UI.WebControls;
 using InterfazWEB.Clases;
 
@@ -62,12 +63,12 @@ namespace InterfazWEB.Forms
                 // IDs are built from Identificador with different prefixes. Two objects with the
                 // same Identificador would produce duplicate control IDs.
                 lb.ID = "lb"  + clase.Identificador;
-                lb.Text = clase.Nombre;
+                lb.Text = HttpUtility.HtmlEncode(clase.Nombre);
                 lb.Font.Name = "Arial";
                 lb.Font.Size = FontUnit.Medium;
                 // The click runs the client function with type and identifier. "return false"
                 // stops the LinkButton from posting back itself.
-                lb.OnClientClick = "OnPulsadoObjeto('" + clase.GetTipo().ToString() + "' , '" + clase.Identificador + "'); return false";
+                lb.OnClientClick = "OnPulsadoObjeto('" + HttpUtility.JavaScriptStringEncode(clase.GetTipo().ToString()) + "' , '" + HttpUtility.JavaScriptStringEncode(clase.Identificador) + "'); return false";
 
                 TableRow tablaRow = new TableRow();
                 TableCell tablaCell = new TableCell();
@@ -78,12 +79,12 @@ namespace InterfazWEB.Forms
 
                 lb = new LinkButton();
                 lb.ID = "des"  + clase.Identificador;
-                lb.Text = clase.Descripcion;
+                lb.Text = HttpUtility.HtmlEncode(clase.Descripcion);
                 lb.Font.Name = "Arial";
                 lb.Font.Size = FontUnit.Medium;
                 lb.Font.Overline = false;
                 lb.ForeColor = System.Drawing.Color.FromArgb(0, 150, 0);
-                lb.OnClientClick = "OnPulsadoObjeto('" + clase.GetTipo().ToString() + "' , '" + clase.Identificador + "'); return false";
+                lb.OnClientClick = "OnPulsadoObjeto('" + HttpUtility.JavaScriptStringEncode(clase.GetTipo().ToString()) + "' , '" + HttpUtility.JavaScriptStringEncode(clase.Identificador) + "'); return false";
 
                 tablaRow = new TableRow();
                 tablaCell = new TableCell();
@@ -93,12 +94,12 @@ namespace InterfazWEB.Forms
 
                 lb = new LinkButton();
                 lb.ID = "infoAd" + clase.Identificador;
-                lb.Text = clase.Descripcion;
+                lb.Text = HttpUtility.HtmlEncode(clase.Descripcion);
                 lb.Font.Name = "Arial";
                 lb.Font.Size = FontUnit.Small;
                 lb.Font.Overline = false;
                 lb.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
-                lb.OnClientClick = "OnPulsadoObjeto('" + clase.GetTipo().ToString() + "' , '" + clase.Identificador + "'); return false";
+                lb.OnClientClick = "OnPulsadoObjeto('" + HttpUtility.JavaScriptStringEncode(clase.GetTipo().ToString()) + "' , '" + HttpUtility.JavaScriptStringEncode(clase.Identificador) + "'); return false";
 
                 tablaRow = new TableRow();
                 tablaCell = new TableCell();
