@@ -266,7 +266,7 @@ namespace InterfazWEB
 				String idModulo = modulo.ID.ToString();
 				// This keeps only the current module's reports, sorted by name. The module IDs are
 				// compared as text.
-				List<PGT_Informe> listaInformesModulo = informes.Where(x => x.PGT_Vista.PGT_Modulo.ID.ToString() == idModulo).OrderBy(x => x.Nombre).ToList();
+				List<PGT_Informe> listaInformesModulo = informes.Where(x => x.PGT_Vista != null && x.PGT_Vista.PGT_Modulo.ID.ToString() == idModulo).OrderBy(x => x.Nombre).ToList();
 
 
 				foreach (PGT_Informe informe in listaInformesModulo)
