@@ -359,7 +359,8 @@ namespace BellaTix
                 private List<TJornada> _ListaJornadas = new List<TJornada>();
                 public List<TJornada> ListaJornadas
                 {
-                    get ; set;
+                    get { return _ListaJornadas; }
+                    set { _ListaJornadas = value; }
                 }
 
                 public DatosPresenciaTipoJornada(BD.TRA_Trabajador trabajador, DateTime? fechaIni, DateTime? fechaFin)
