@@ -142,8 +142,9 @@ namespace BellaTix
                         //Insertado del paciente nuevo
                         BD.PAC_Persona perso = new BD.PAC_Persona();
                         perso.Nombre = pacienteWS.FirstName;
-                        perso.Apellidos = pacienteWS.LastName;
-                        perso.Documento = "documento del ws";
+                        perso.Apellido1 = pacienteWS.LastName;
+                        perso.Documento = documento;
+                        perso.IDTipoDocumento = idTipoDocumento;
 
                         //Convierto la fecha de nacimiento del WS en una fecha valida para el programa.
                         //Si falla, lo dejo como vacio. Tampoco es neceario
@@ -162,6 +163,7 @@ namespace BellaTix
                         // query joins CLI_Cliente, so a person without a client row would not come
                         // back.
                         perso.CLI_Cliente = new BD.CLI_Cliente();
+                        bd.PAC_Personas.InsertOnSubmit(perso);
                         // The submit happens before the query is run again, so the re-read can see
                         // the row just stored.
                         bd.SubmitChanges();
