@@ -250,10 +250,9 @@ namespace BellaTix
                                 "       V.Modelo, V.Color, VI.Dentro, vi.fecha, v.Observaciones, p.Activo as Alta" +
                                 " FROM VIS_Vehiculo V " +
                                 "LEFT JOIN PAC_Persona P ON (V.IDPersonaConductor = P.ID) " +
-                                "LEFT JOIN (SELECT top 1 IDVehiculo, Dentro, MAX(FechaInicio) fecha " +
-                                "           FROM VIS_Visita " +
+                                "LEFT JOIN (SELECT IDVehiculo, Dentro, MAX(FechaInicio) fecha " +
+                                "           FROM VIS_Visita vv WHERE Dentro = (SELECT top 1 Dentro FROM VIS_Visita WHERE IDVehiculo = vv.IDVehiculo order by Dentro desc) " +
                                 "           group by IDVehiculo, dentro " +
-                                "           order by Dentro desc" +
                                 ") vi ON (VI.IDVehiculo = V.ID)"
                 };
 
