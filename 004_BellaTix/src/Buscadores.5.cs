@@ -60,7 +60,7 @@ namespace BellaTix
 
             // The result list below has no ID column; IDAcceso and IDPersona are its hidden key
             // fields.
-            configBuscador.CampoID = "ID";
+            configBuscador.CampoID = "IDAcceso";
         
             configBuscador.CamposResultado.Add(new PGCampoResultado("IDAcceso", "IDAcceso", false));
             configBuscador.CamposResultado.Add(new PGCampoResultado("IDPersona", "IDPersona", false));
