@@ -91,7 +91,7 @@ namespace BellaTix
                 }
                 else
                 {
-                    lista = bd.ACC_Accesos.Where(x => x.Permitido).ToList();
+                    lista = bd.ACC_Accesos.Where(x => x.Permitido).OrderBy(x => x.Fecha).ToList();
                 }
 
                 
@@ -329,7 +329,9 @@ namespace BellaTix
                     {
                         // Module 11000 holds the time-and-attendance configuration. When nothing
                         // is stored, a default instance is created instead.
-                        _Config = (BellaTix.Clases.ConfiguracionModuloPresencia)bd.PGT_Modulos.FirstOrDefault(x => x.ID == 11000).LeerConfiguracion();
+                        var modulo = bd.PGT_Modulos.FirstOrDefault(x => x.ID == 11000);
+                        if (modulo != null)
+                            _Config = (BellaTix.Clases.ConfiguracionModuloPresencia)modulo.LeerConfiguracion();
                         if (_Config == null)
                             _Config = (BellaTix.Clases.ConfiguracionModuloPresencia)PelveBex.PGObjetoSerializableXML.CrearInstancia("ConfiguracionModuloPresencia");
                     }
