@@ -616,7 +616,7 @@ namespace BellaTix
                         if (contRetrasosSinComp.Valor == -1)
                             contRetrasosSinComp.Valor = 0;
 
-                        if (contRetrasosSinComp.Valor > 0 && contAusencias.Valor <= margen)
+                        if (contRetrasosSinComp.Valor > 0 && contRetrasosSinComp.Valor <= margen)
                         {
                             if (tipoHorasSaldo.Valor >= 0)
                                 contRetrasosSinComp.Valor = 0;
