@@ -210,7 +210,7 @@ namespace BellaTix
                                     Resources.Acciones_Apartado_Grupo
                                 )
                     },
-                    CampoID = "Fecha",
+                    CampoID = "ID",
                     CampoOrden = "Fecha",
                     OrdenarAscendente = true,
                     BusquedaPorCamposVisible = true,
