@@ -242,7 +242,7 @@ WHERE p.ID in (
                 // with text specific to this view.
                 buscador.Titulo = "Vista de Vacaciones parciales";
                 buscador.Descripcion = "Vista que muestra las vacaciones del trabajador incluyendo las obtenidas utilizando horas de vacacaciones (y no unicamente jornadas completas)";                
-                buscador.CamposResultado.Add(new PGCampoResultado("Fecha", "Fecha", true, PGCampoResultado.FormatoResultado.HoraCompleta, PGCampoResultado.AccionFooter.Ninguna));
+                buscador.CamposResultado.Add(new PGCampoResultado("Fecha", "Fecha", true));
                 buscador.CamposResultado.Add(new PGCampoResultado("DiaCompleto", "DiaCompleto", false));
                 buscador.CamposResultado.Add(new PGCampoResultado("MinutosTeoricosDia", "Teórico diario", true, PGCampoResultado.FormatoResultado.Real1, PGCampoResultado.AccionFooter.Ninguna));
                 // The holiday minutes are summed in the footer, while the daily theoretical
