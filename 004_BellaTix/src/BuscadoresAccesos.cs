@@ -39,7 +39,7 @@ namespace BellaTix
                     // Managers see their own group, every descendant group, and all client records
                     // whatever their group. For group 5 with children 7 and 9 this builds "IDGrupo
                     // IN (5,7,9) OR IDPersona IN (...)".
-                    query = "IDGrupo IN (" + string.Join(",", grupos) + ") OR IDPersona IN (" + string.Join(",", clientes) + ")";
+                    query = "IDGrupo IN (" + string.Join(",", grupos) + ")" + (clientes.Length > 0 ? " OR IDPersona IN (" + string.Join(",", clientes) + ")" : "");
                 }
                 // CurrentRows leaves out deleted rows, and the empty sort keeps the source row
                 // order.
@@ -66,13 +66,14 @@ namespace BellaTix
                     int IDResponsable = 0;
                     using (SqlDataReader reader = cmd.ExecuteReader())
                     {
-                        // Only the first membership row is read, so a worker in several groups is
-                        // judged by whichever row comes back first.
-                        if (reader.Read())
+                        // The first membership row in which the worker is manager gives the group.
+                        while (reader.Read())
                         {
-                            IDResponsable = reader.GetInt32(0);
-                            if (!reader.GetBoolean(1))
-                                IDResponsable = 0;
+                            if (reader.GetBoolean(1))
+                            {
+                                IDResponsable = reader.GetInt32(0);
+                                break;
+                            }
                         }
                     }
                     return IDResponsable;
