@@ -88,7 +88,7 @@ namespace BellaTix
                 // contract.
                 PGConfigBuscadorSQL buscador = new PGConfigBuscadorSQL("SELECT p.ID, pt.Nombre as PuestoTrabajo, p.NombreCompleto, p.Apellido1, p.Apellido2, p.Nombre, p.Documento, p.NSS, p.FechaNacimiento, " +
                         " d.Direccion, d.Ciudad as Localidad, prov.Nombre as Provincia, d.CodigoPostal, p.TelefonoFijo, p.TelefonoMovil, " +
-                        " p.Observaciones, p.Activo FROM PAC_Persona p JOIN TRA_Trabajador t ON p.ID = t.IDPersona LEFT JOIN PAC_Direccion d ON p.IDDireccion = d.ID " +
+                        " p.Observaciones, p.Activo AS Alta FROM PAC_Persona p JOIN TRA_Trabajador t ON p.ID = t.IDPersona LEFT JOIN PAC_Direccion d ON p.IDDireccion = d.ID " +
                         "LEFT JOIN PAC_Provincia prov ON d.IDProvincia = prov.ID "+
                         "LEFT JOIN TRA_ContratoTrabajador ct ON ct.IDTrabajador = t.IDPersona AND ct.FechaAlta < GETDATE() and (ct.FechaBaja is null or ct.FechaBaja > GETDATE()) " +
                         "LEFT JOIN TRA_PuestoTrabajo pt ON ct.IDPuestoTrabajo = pt.ID");
@@ -102,8 +102,8 @@ namespace BellaTix
                 buscador.CamposBusqueda.Add(PGCampoBusqueda.InsertarDescripcion(new PGCampoBusqueda_Cadena("CodigoPostal", Resources.Buscadores_CodigoPostal), Resources.Buscadores_IntroduzcaElCodigoPostalDeLaDireccionDelTrabaj_Etc));
                 buscador.CamposBusqueda.Add(PGCampoBusqueda.InsertarDescripcion(new PGCampoBusqueda_Cadena("TelefonoFijo", Resources.ControlDatosPersonales_Telefono), Resources.Buscadores_IntroduzcaElTelefonoFijoDelTrabajador));
                 buscador.CamposBusqueda.Add(PGCampoBusqueda.InsertarDescripcion(new PGCampoBusqueda_Cadena("TelefonoMovil", Resources.ControlDatosPersonales_TelefonoMovil), Resources.Buscadores_IntroduzcaElTelefonoMovilDelTrabajador));
-                // The query selects p.Activo with no "Alta" alias, so this filter depends on how
-                // the search component maps "Alta".
+                // The "Alta" filter maps to p.Activo through the alias in the SELECT, so the
+                // alias must stay in step with this field name.
                 buscador.CamposBusqueda.Add(PGCampoBusqueda.InsertarDescripcion(new PGCampoBusqueda_SiNo("Alta", Resources.Buscadores_Alta), Resources.Buscadores_SeleccionaSiSeBuscanTrabajadoresDeAltaODeBaja));
                 buscador.CampoID = "ID";
                 // Ordered by first surname instead of full name, to match the split name columns
