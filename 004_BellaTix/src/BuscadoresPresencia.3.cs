@@ -355,8 +355,8 @@ FROM PAC_Persona p
                     listaTrabajador.AddRange(dc.TRA_Trabajadors.Where(x => x.PREA_Perfil_Trabajador == null).Select(x => x.IDPersona));
 
                 // Workers without a profile were already added above when
-                // incluirTrabajadoresSinPerfil is set. If the combined list is empty, no WHERE
-                // clause is appended and the view keeps every row of the query.
+                // incluirTrabajadoresSinPerfil is set. If the combined list is empty, a WHERE
+                // clause that matches no row is appended.
                 if (listaTrabajador.Count > 0)
                 {
                     string listaTrabs = "";
@@ -378,6 +378,10 @@ FROM PAC_Persona p
                     filtroTrabajador += listaTrabs + ")";
 
                     (buscador as PGConfigBuscadorSQL).VistaSQL += filtroTrabajador;
+                }
+                else
+                {
+                    (buscador as PGConfigBuscadorSQL).VistaSQL += "WHERE 1 = 0";
                 }
 
                 return buscador;
