@@ -246,7 +246,7 @@ namespace BellaTix
                 buscador.VistaSQL = @$"SELECT p.ID, p.Imagen, p.NombreCompleto, p.Documento, p.Activo as Alta 
                 FROM PREA_Perfil_Trabajador pt 
                 LEFT JOIN (
-                    SELECT p.ID, I.Icono32 AS Imagen,p.NombreCompleto, p.Documento
+                    SELECT p.ID, I.Icono32 AS Imagen,p.NombreCompleto, p.Documento, p.Activo
                     FROM PAC_PERSONA p
                     LEFT JOIN PAC_TipoDocumento td ON p.IDTipoDocumento = td.ID
                     LEFT JOIN PAC_Imagen I ON p.IDImagen = I.ID
