@@ -64,7 +64,7 @@ namespace BellaTix
 
                 if (usuario.Count > 0)
                 {
-                    lTrabOK.RemoveAll(x => !usuario.Select(u => u.ToUpper()).Any(u => x.PGT_Usuario.Login.ToUpper().Contains(u)));
+                    lTrabOK.RemoveAll(x => x.PGT_Usuario == null || !usuario.Select(u => u.ToUpper()).Any(u => x.PGT_Usuario.Login.ToUpper().Contains(u)));
                 }
 
                 if (pin.Count > 0)
