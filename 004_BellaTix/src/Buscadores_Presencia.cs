@@ -105,7 +105,7 @@ namespace BellaTix {
                                     // left as it is for this field and filtering moves on to the
                                     // next one.
                                     value = int.Parse(cb.Valor.ToString());
-                                } catch { nueva = tabla; continue; }
+                                } catch { nueva = tabla.ToList(); continue; }
 
                                 // Each numeric field narrows the result of the previous one, so a
                                 // record survives only if it meets every threshold. The kept
@@ -180,7 +180,7 @@ namespace BellaTix {
 
                             bool yaMeterlo = false;
                             for (int i = 0; i < MostrarTiposHoraId.Count; i++) {
-                                if (datoPresencia.ListaTH.FirstOrDefault(x => x.Tipo == Info_Contador.TipoContador.Contador && x.ID == MostrarTiposHoraId[i]).Valor != 0) {
+                                if ((datoPresencia.ListaTH.FirstOrDefault(x => x.Tipo == Info_Contador.TipoContador.Contador && x.ID == MostrarTiposHoraId[i])?.Valor ?? 0) != 0) {
                                     nueva.Add(datoPresencia);
                                     yaMeterlo = true;
                                     break;
