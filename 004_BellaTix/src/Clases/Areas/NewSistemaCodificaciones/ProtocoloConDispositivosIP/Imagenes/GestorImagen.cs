@@ -169,7 +169,7 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
                return GetImagenJPEG(bitmap);
 
             // When no scaling was done, the header uses the original picture's size.
-            retorno.AddRange(GenerarCabecera((dimX == 0) ? imagen.Width : dimX, (dimY == 0) ? imagen.Height : dimY, formato));
+            retorno.AddRange(GenerarCabecera(bitmap.Width, bitmap.Height, formato));
 
             for (int j = 0; j < bitmap.Height; ++j)
             {
