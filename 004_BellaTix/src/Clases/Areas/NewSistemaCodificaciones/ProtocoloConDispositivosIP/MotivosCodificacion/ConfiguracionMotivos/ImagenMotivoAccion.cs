@@ -74,9 +74,9 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
 
         public bool EsIgual(Image imagen)
         {
-            // Uses the stored width but the maximum height, so the result can differ from the
-            // bytes produced by the Imagen setter.
-            byte[] newImagen = GestorImagen.TransformarImagen(imagen, _DimImagenX, this.DimMaxImagenY, (GestorImagen.TipoFormato)this.FormatoImagen);
+            // Uses the stored width and height, so the same image gives the bytes produced by the
+            // Imagen setter.
+            byte[] newImagen = GestorImagen.TransformarImagen(imagen, _DimImagenX, _DimImagenY, (GestorImagen.TipoFormato)this.FormatoImagen);
             return EsIgual(newImagen);
         }
 
