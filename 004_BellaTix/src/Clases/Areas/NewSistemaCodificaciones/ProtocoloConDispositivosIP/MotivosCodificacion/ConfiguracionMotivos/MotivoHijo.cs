@@ -164,25 +164,25 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
         public bool EsIgual(MotivoHijo motivoHijo)
         {
          
-            if (this.Identificador == motivoHijo.Identificador)
+            if (this.Identificador != motivoHijo.Identificador)
                 return false;
-            if (this.IdPadre == motivoHijo.IdPadre)
+            if (this.IdPadre != motivoHijo.IdPadre)
                 return false;
-            if (this.Texto == motivoHijo.Texto)
+            if (this.Texto != motivoHijo.Texto)
                 return false;
-            if (this.Prioridad == motivoHijo.Prioridad)
+            if (this.Prioridad != motivoHijo.Prioridad)
                 return false;
             if (this.GetTipo() != motivoHijo.GetTipo())
                 return false;
             if (this.PermitirVacio != motivoHijo.PermitirVacio)
                 return false;
-            if( Tipo != TipoParametro.Booleano && this.PermitirVacio == motivoHijo.PermitirVacio)
+            if( Tipo != TipoParametro.Booleano && this.PermitirVacio != motivoHijo.PermitirVacio)
                 return false;
 
             if (!EsIgualConfiguracion(motivoHijo))
                 return false;
 
-            if (EsIgualMotivos(motivoHijo))
+            if (!EsIgualMotivos(motivoHijo))
                 return false;
 
             return EsMismaImagen(motivoHijo.BufferImagen);
