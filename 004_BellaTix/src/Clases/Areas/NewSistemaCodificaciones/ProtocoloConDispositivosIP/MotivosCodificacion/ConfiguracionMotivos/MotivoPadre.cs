@@ -166,7 +166,7 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
                 return false;
             if (this.GetTipoOrigen() != motivoPadre.GetTipoOrigen())
                 return false;
-            if (this.GetTipoPersonal() == motivoPadre.GetTipoPersonal())
+            if (this.GetTipoPersonal() != motivoPadre.GetTipoPersonal())
                 return false;
             if (this.Texto != motivoPadre.Texto)
                 return false;
@@ -186,7 +186,8 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
                        
             }        
 
-            EsMismaImagen(motivoPadre.BufferImagen);
+            if (!EsMismaImagen(motivoPadre.BufferImagen))
+                return false;
             return true;
         }
 
