@@ -102,8 +102,7 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
             padre.Texto = motivoHelpnex.Nombre;
             padre.Prioridad = motivoHelpnex.Prioridad;
             padre.DimImagenX = anchura;
-            // Both image dimensions take anchura; altura is not used here.
-            padre.DimImagenY = anchura;
+            padre.DimImagenY = altura;
             // Reasons with an icon code keep the native format; only the others use the requested
             // format.
             if (motivoHelpnex.CodigoImagen.HasValue) padre.FormatoImagen = (int)GestorImagen.TipoFormato.Nativo;
