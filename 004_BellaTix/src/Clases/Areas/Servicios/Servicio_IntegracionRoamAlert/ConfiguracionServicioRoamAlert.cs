@@ -29,7 +29,7 @@ namespace BellaTix.Clases.Areas.Servicios.Servicio_IntegracionRoamAlert
 
         [PelveBex.GestorClase.Min(1)]
         [CategoryAttribute("01_Configuracion_Localizacion")]
-        public uint TiempoActualizacion { get; set; } = 3;
+        public uint TiempoActualizacion { get; set; } = 5;
 
         /// <summary>
         /// Builds one entry per serial port present on this machine when read, so the list changes
@@ -316,7 +316,7 @@ namespace BellaTix.Clases.Areas.Servicios.Servicio_IntegracionRoamAlert
         public override void Validar()
         {
             // A TiempoActualizacion of 3 or 4 passes the Min(1) attribute but fails here. The
-            // default of 3 therefore fails validation until it is raised.
+            // default of 5 passes validation.
             if (this.TiempoActualizacion < 5)
             {
                 throw new Exception(Resources.ServicioIntegracionRoamAlert_ElTiempoDeActualizacionDebeSerMayorDe5Segundos);
