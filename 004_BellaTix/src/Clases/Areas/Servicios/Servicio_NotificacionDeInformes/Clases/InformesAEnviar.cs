@@ -40,10 +40,9 @@ namespace BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDeInformes.Clases
         public int IdInformeAEnviar
         {
             get { return _IdInformeAEnviar; }
-            // The value passed in is ignored. The ID is looked up from InformeAEnviar, so that
-            // must be set first; if the text matches no report, FirstOrDefault returns null and
-            // the access to .Valor throws.
-            set { _IdInformeAEnviar = (int)ListaInformes.FirstOrDefault(x => x.Texto == InformeAEnviar).Valor; }
+            // The ID is looked up from InformeAEnviar, so that must be set first; if the text
+            // matches no report, the value passed in is kept.
+            set { var informe = ListaInformes.FirstOrDefault(x => x.Texto == InformeAEnviar); _IdInformeAEnviar = informe != null ? (int)informe.Valor : value; }
         }
         int _IdInformeAEnviar;
 
