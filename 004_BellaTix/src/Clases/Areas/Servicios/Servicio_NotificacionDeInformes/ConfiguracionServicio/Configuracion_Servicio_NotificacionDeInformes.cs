@@ -274,12 +274,13 @@ namespace BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDeInformes.Config
         }
 
         /// <summary>
-        /// Delegates validation to each report. It requires ListaInformesEnviar to be non-null,
+        /// Delegates validation to each report. Nothing is validated when ListaInformesEnviar is null,
         /// since that list has no initialiser.
         /// </summary>
         public override void Validar()
         {
-            ListaInformesEnviar.ForEach(informe => informe.Validar());
+            if (ListaInformesEnviar != null)
+                ListaInformesEnviar.ForEach(informe => informe.Validar());
         }
     }
 }
