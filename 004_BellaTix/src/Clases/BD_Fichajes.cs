@@ -346,12 +346,11 @@ namespace BellaTix.Clases
                         ret.FirstOrDefault(x => x.Identificador == i).Lista.AddRange(CargarFichajesTeoricos(kp.Value, i));
                         i++;
                     }
-                    while (i <= alternativasMax)
+                    while (dic.Count > 0 && i <= alternativasMax)
                     {
-                        // Alternative 1 always exists here because a day is stored only after
-                        // CargarFichajesAlternativos runs, and it numbers from 1. A day stored
-                        // with an empty dictionary never reaches this loop, since alternativasMax
-                        // would have to exceed 0 while i starts at 1.
+                        // Alternative 1 exists whenever the dictionary is not empty, because
+                        // CargarFichajesAlternativos numbers from 1. A day stored with an empty
+                        // dictionary skips this loop and adds no marks.
                         ret.FirstOrDefault(x => x.Identificador == i).Lista.AddRange(CargarFichajesTeoricos(dic.First(x => x.Key == 1).Value, i));
                         i++;
                     }
