@@ -281,7 +281,7 @@ namespace BellaTix.Clases
         }
 
         /// <summary>
-        /// The body is the same as the one above, so this returns the same days.
+        /// Keeps the days whose latest request, by request date, hands them to this employee.
         /// </summary>
         public static List<BD.PREA_DiasCalendario> DiasIntercambiadoTrabajador(BD.TRA_Trabajador trabajador)
         {
@@ -295,15 +295,15 @@ namespace BellaTix.Clases
             {
                 try
                 {
-                    BD.PREA_IntercambioTurno ultimoIntercambio = dia.PREA_IntercambioTurnos.Union(dia.PREA_IntercambioTurno_PREA_DiasCalendario1s).OrderBy(x => x.FechaSolicitudIntercambio).FirstOrDefault();
+                    BD.PREA_IntercambioTurno ultimoIntercambio = dia.PREA_IntercambioTurnos.Union(dia.PREA_IntercambioTurno_PREA_DiasCalendario1s).OrderByDescending(x => x.FechaSolicitudIntercambio).FirstOrDefault();
                     if (ultimoIntercambio.PREA_DiasCalendario == dia)
                     {
-                        if (ultimoIntercambio.TRA_Trabajador == trabajador)
+                        if (ultimoIntercambio.IDTrabajadorCambioTRA_Trabajador == trabajador)
                         {
                             diasTrabajadorFinal.Add(dia);
                         }
                     }
-                    else if (ultimoIntercambio.IDDiasCalendarioCambioPREA_DiasCalendario == dia && ultimoIntercambio.IDTrabajadorCambioTRA_Trabajador == trabajador)
+                    else if (ultimoIntercambio.IDDiasCalendarioCambioPREA_DiasCalendario == dia && ultimoIntercambio.TRA_Trabajador == trabajador)
                     {
                         diasTrabajadorFinal.Add(dia);
                     }
