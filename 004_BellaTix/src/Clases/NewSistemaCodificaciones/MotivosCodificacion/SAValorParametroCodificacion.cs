@@ -126,16 +126,32 @@ namespace BellaTix.Clases.NewSistemaCodificaciones.MotivosCodificacion
                         dc.SBA_TipoMotivoAccionParam_ValorAvisos.InsertOnSubmit(valorAviso);
                     }
                     valorAviso.SBA_TipoMotivoAccionParam = param;
+                    if (valorAviso.ID == 0)
+                    {
+                        valorAviso.SBA_Aviso = uso.Aviso;
+                    }
                     valorAviso.Valor = ValorString;
                     break;
-                // Each call inserts a new coding row and never updates an existing one. Calling it
-                // twice for the same trigger stores duplicates.
+                // A value loaded from an existing coding row updates that row. Otherwise a new
+                // coding row is inserted.
                 case UsoDelTipoMotivoAccion.UsoDelTipo.Codificacion:
-                    SBA_TipoMotivoAccionParam_ValorCodificacion codificacion = new SBA_TipoMotivoAccionParam_ValorCodificacion();
+                    SBA_TipoMotivoAccionParam_ValorCodificacion codificacion = null;
+                    if (ID != 0)
+                    {
+                        codificacion = dc.SBA_TipoMotivoAccionParam_ValorCodificacions?.FirstOrDefault(x => x.ID == ID);
+                    }
+                    bool nuevaCodificacion = codificacion == null;
+                    if (nuevaCodificacion)
+                    {
+                        codificacion = new SBA_TipoMotivoAccionParam_ValorCodificacion();
+                    }
                     codificacion.SBA_TipoMotivoAccionParam = param;
                     codificacion.SBA_DisparoAviso = uso.DisparoAviso;
                     codificacion.Valor = ValorString;
-                    dc.SBA_TipoMotivoAccionParam_ValorCodificacions.InsertOnSubmit(codificacion);
+                    if (nuevaCodificacion)
+                    {
+                        dc.SBA_TipoMotivoAccionParam_ValorCodificacions.InsertOnSubmit(codificacion);
+                    }
                     break;
             }
         }
