@@ -119,6 +119,7 @@ namespace BellaTix.Clases
                     if (perfil.MinutosFinJornada != null)
                     {
                         cierre = perfil.MinutosFinJornada.Value - apertura;
+                        if (cierre < 0) cierre += 1440;
                     }
                     else
                     {
@@ -189,14 +190,14 @@ namespace BellaTix.Clases
                     // The day's value comes back as -1 when nothing is recorded for that day. Such
                     // days add neither to the total nor to contador.
                     procesador.GetAusenciaByFecha(f, 0, out retrasoEncontrado);
-                    // For each day with a record, the count for the whole ini to fin range is
-                    // added, not the count for that single day.
-                    if (retrasoEncontrado != -1) contador = contador + procesador.GetNumAusenciasEntreFechas(ini, fin, flexibilidad.Value);
+                    // When any day has a record, contador holds the count for the whole ini to fin
+                    // range once, so a shift running past midnight still pairs its start and end.
+                    if (retrasoEncontrado != -1) contador = procesador.GetNumAusenciasEntreFechas(ini, fin, flexibilidad.Value);
                 }
                 else
                 {
                     procesador.GetRetrasoByFecha(f, 0, out retrasoEncontrado);
-                    if (retrasoEncontrado != -1) contador = contador + procesador.GetNumRetrasosEntreFechas(ini, fin, flexibilidad.Value);
+                    if (retrasoEncontrado != -1) contador = procesador.GetNumRetrasosEntreFechas(ini, fin, flexibilidad.Value);
                 }
 
                 if (retrasoEncontrado != -1)
