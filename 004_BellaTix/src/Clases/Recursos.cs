@@ -286,8 +286,8 @@ namespace BellaTix.Clases
                 if (recurso == null)
                     return null;
 
-                if (eliminarTarjetasAnteriores && recCodigo != null)
-                   DesasignarTodasTarjetasMenosUna(persona, recCodigo.IDRecurso);
+                if (eliminarTarjetasAnteriores)
+                   DesasignarTodasTarjetasMenosUna(persona, recurso.ID);
 
                 if (!AsignarRecursoPersona(recurso, persona, modoSilencioso))
                     return null;
@@ -1014,6 +1014,7 @@ namespace BellaTix.Clases
                 if (contenedor != null)
                     contenedor.ComenzarProgresoAccion(Resources.ValidacionRecurso_ValidandoRecursos);
                 int totalOperaciones = listaRecursos.Count;
+                var listaCompleta = listaRecursos.ToList();
                 while (listaRecursos.Count > 0)
                 {
                     if (contenedor != null)
@@ -1024,7 +1025,7 @@ namespace BellaTix.Clases
                     if (recurso.Configuracion == null)
                         continue;
 
-                    var retAux = ValidarConfiguracionRecurso(recurso, listaRecursos, recurso.Recurso.PLA_Zona, recurso.Recurso.PLA_Zona != null, listaRecursos.FirstOrDefault(x => recurso.Recurso.IDRecursoPadreREC_Recurso == recurso.Recurso));
+                    var retAux = ValidarConfiguracionRecurso(recurso, listaRecursos, recurso.Recurso.PLA_Zona, recurso.Recurso.PLA_Zona != null, listaCompleta.FirstOrDefault(x => recurso.Recurso.IDRecursoPadreREC_Recurso == x.Recurso));
                     foreach (string m in retAux)
                     {
                         // Each message is prefixed with the resource name and its zone name. The
