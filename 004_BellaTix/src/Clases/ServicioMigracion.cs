@@ -968,6 +968,7 @@ namespace BellaTix.Clases
                     DataTable dt = new DataTable();
                     da.Fill(dt);
 
+                    _LCentros.Clear();
                     foreach (DataRow dr in dt.Rows)
                     {
                         // IdCentro is unboxed straight to int, so the column must hold integers
@@ -975,7 +976,7 @@ namespace BellaTix.Clases
                         _LCentros.Add(new ParCombo(dr["Centro"].ToString().Trim(), (int)dr["IdCentro"]));
                     }
 
-                    ((CampoCombo)gc["IDCentroMadrid"]).SetDataSource(new List<ParCombo>(), "Texto", "Valor");
+                    ((CampoCombo)gc["IDCentroMadrid"]).SetDataSource(_LCentros.ToList(), "Texto", "Valor");
                     ((CampoCombo)gc["IDCentroBarcelona"]).SetDataSource(_LCentros.ToList(), "Texto", "Valor");
                     ((CampoCombo)gc["IDCentroCentral"]).SetDataSource(_LCentros.ToList(), "Texto", "Valor");
                     ((CampoComboCheck)gc["ListaCentrosASedes"]).SetDataSource(_LCentros.OrderBy(x => x.Texto).ToList(), "Texto", "Valor");
