@@ -160,10 +160,30 @@ namespace BellaTix.ConfiguracionRecursosXML
                 }
                 else
                 {
-                    return GetIdTerminal(conexionDatos, zonaAux.IDPadrePLA_Zona.ID);
+                    return GetIdTerminalZona(conexionDatos, zonaAux.IDPadrePLA_Zona.ID);
                 }
             }
 
+        }
+
+        /// <summary>
+        /// Walks up the zone tree from the given zone until a zone holds a resource of type -500,
+        /// and returns that resource's ID, or null if the chain ends without finding one.
+        /// </summary>
+        private int? GetIdTerminalZona(BDDataContext conexionDatos, int idZona)
+        {
+            REC_Recurso terminal = (from x in conexionDatos.REC_Recursos
+                                    where x.IDTipoRecurso == -500
+                                    && x.IDZona == idZona
+                                    select x).FirstOrDefault();
+            if (terminal != null)
+                return terminal.ID;
+            PLA_Zona zonaAux = (from x in conexionDatos.PLA_Zonas
+                                where x.ID == idZona
+                                select x).FirstOrDefault();
+            if (zonaAux == null || zonaAux.IDPadrePLA_Zona == null)
+                return null;
+            return GetIdTerminalZona(conexionDatos, zonaAux.IDPadrePLA_Zona.ID);
         }
 
         /// <summary>
