@@ -836,9 +836,9 @@ namespace BellaTix.ConfiguracionRecursosXML
                 // The pulse count must be present and at least 1.
                 if (!this._NumeroPulsos.HasValue || this._NumeroPulsos <= 0)
                     throw new Excepcion_Propiedad("NumeroPulsos", Resources.ConfiguracionRecursoXML_ElNpmeroDeImpulsosDebeSerMayorQue0);
-                // The pulse duration must be present and not above 25. Only these two bounds on
-                // the duration are checked here.
-                if (!this._DuracionPulso.HasValue)
+                // The pulse duration must be present, above 0 and not above 25. Only these bounds
+                // on the duration are checked here.
+                if (!this._DuracionPulso.HasValue || this._DuracionPulso <= 0)
                     throw new Excepcion_Propiedad("DuracionPulso", Resources.ConfiguracionRecursoXML_LaDuracionDelPulsoDebeSerMayorQue0);
                 if (this._DuracionPulso > 25)
                     throw new Excepcion_Propiedad("DuracionPulso", Resources.ConfiguracionRecursoXML_LaDuracionDelPulsoNoPuedeSerSuperiorA25Segundo_Etc);
