@@ -72,7 +72,7 @@ namespace BellaTix.ConfiguracionRecursosXML
 			ConfiguracionRecursoXML configAValidar, BD.PLA_Zona zona_actual, BD.REC_Recurso recursoPadre_Actual)
 		{
 			//No puede haber dos recursos con el mismo código.
-			if (_CodigoRF == null)
+			if (String.IsNullOrEmpty(_CodigoRF))
 			{
 				return;
 			}
