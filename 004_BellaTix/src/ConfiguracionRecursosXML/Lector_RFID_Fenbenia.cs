@@ -187,9 +187,15 @@ namespace BellaTix.ConfiguracionRecursosXML
             if (gc["ModuloDestinoCA"] != null)
                 gc["ModuloDestinoCA"].ValorCambiado += new GestorClase.Delegate_ValorCambiado(OnCambiadoModuloControlarAcceso);
             ActualizarEstadoCA(gc);
-            // Unlike the event handler, this call does not check whether ModuloDestinoCA or its
-            // value is null before casting it.
-            CambiadoModuloControlarAcceso(gc);
+            // Like the event handler, this call is skipped when ModuloDestinoCA or its value is
+            // null. The loaded serial of a wired module is kept.
+            if (gc["ModuloDestinoCA"] != null && gc["ModuloDestinoCA"].Valor != null)
+            {
+                object serieGuardada = gc["NumeroSerieSalida"].Valor;
+                CambiadoModuloControlarAcceso(gc);
+                if (((int)gc["ModuloDestinoCA"].Valor) != (int)ModuloCableado.TERMINAL)
+                    gc["NumeroSerieSalida"].Valor = serieGuardada;
+            }
         }
 
         void CambiadoModuloControlarAcceso(GestorClase gc)  // Desde Terminal no hay numero de serie y la lista de salidas son las entradas de la controladora
@@ -248,7 +254,7 @@ namespace BellaTix.ConfiguracionRecursosXML
                 gc["SalidaControlAccesos"].Visible = true;
                 // The serial field stays hidden when the output goes to the controller, even if
                 // the access section is shown.
-                gc["NumeroSerieSalida"].Visible = ((int)gc["ModuloDestinoCA"].Valor) != (int)ModuloCableado.TERMINAL;
+                gc["NumeroSerieSalida"].Visible = gc["ModuloDestinoCA"].Valor != null && ((int)gc["ModuloDestinoCA"].Valor) != (int)ModuloCableado.TERMINAL;
                 gc["CalendarioApertura"].Visible = true;
                 
             }
