@@ -101,7 +101,7 @@ namespace BellaTix.ConfiguracionRecursosXML
                 if (NumeroPulsosUCR == null || NumeroPulsosUCR <= 0)
                     throw new Excepcion_Propiedad("NumeroPulsosUCR", Resources.ConfiguracionRecursoXML_ElNpmeroDeImpulsosDebeSerMayorQue0);
 
-                if (UsarPuntoAccesoUCR == true)
+                if (UsarPuntoAccesoUCR == false)
                 {
                     if (DuracionPulsoONUCR == null)
                         throw new Excepcion_Propiedad("DuracionPulsoONUCR", Resources.ConfiguracionRecursoXML_LaDuracionDelPulsoDebeSerMayorQue0);
