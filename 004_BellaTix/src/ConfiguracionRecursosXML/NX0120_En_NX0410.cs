@@ -189,11 +189,10 @@ namespace BellaTix.ConfiguracionRecursosXML
                 if (this.UsarPuntoAccesoSecundario == false)
                 {
                     // When the secondary output is not a configured access point and all of its
-                    // fields are null, the secondary access counts as unused. Validar returns
-                    // here, so the incident output check at the end of the method is never reached
-                    // on this path.
-                    if (this.NSerieModuloESSecundario == null && this.SalidaModuloCASecundario == null && this.NumeroPulsosSecundario == null && this.DuracionPulsoOFFSecundario == null && this.DuracionPulsoONSecundario == null)
-                        return;
+                    // fields are null, the secondary access counts as unused and the secondary
+                    // checks below are skipped.
+                    if (!(this.NSerieModuloESSecundario == null && this.SalidaModuloCASecundario == null && this.NumeroPulsosSecundario == null && this.DuracionPulsoOFFSecundario == null && this.DuracionPulsoONSecundario == null))
+                    {
 
                     // Once any secondary field has a value, the pulse count must be above zero and
                     // both durations must be set and at most 25. For example,
@@ -216,6 +215,7 @@ namespace BellaTix.ConfiguracionRecursosXML
                         throw new Excepcion_Propiedad("NSerieModuloESSecundario", "Si vas a usar el acceso secundario, rellena el número de serie del elemento cuya salida habilita el acceso con un valor correcto. Si no, deja todos los campos vacios.");
                     else if (this.SalidaModuloCASecundario == null)
                         throw new Excepcion_Propiedad("SalidaModuloCASecundario ", "Si vas a usar el acceso secundario, rellena la salida del elemento que habilita el acceso con un valor correcto. Si no, deja todos los campos vacios.");
+                    }
                 }
                 else 
                 {
