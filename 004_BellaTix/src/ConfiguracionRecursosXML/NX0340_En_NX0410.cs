@@ -464,13 +464,13 @@ namespace BellaTix.ConfiguracionRecursosXML
         }
 
         /// <summary>
-        /// Checks the door-opening settings before saving. It runs them only when Accion is exactly
-        /// ACCESOS and then always calls base.Validar(). Each failure throws Excepcion_Propiedad
+        /// Checks the door-opening settings before saving. It runs them only when Accion is
+        /// ACCESOS or ACCESOS_Y_PRESENCIA and then always calls base.Validar(). Each failure throws Excepcion_Propiedad
         /// with the failing property's name, so only the first problem found is reported.
         /// </summary>
         internal override void Validar()
         {
-            if (this.Accion == AccionTarjeta.ACCESOS)
+            if (this.Accion == AccionTarjeta.ACCESOS || this.Accion == AccionTarjeta.ACCESOS_Y_PRESENCIA)
             {
                 // When AperturaPorLlamada is false, none of the call settings are checked. The
                 // main and secondary settings below are checked in either case.
