@@ -393,9 +393,9 @@ namespace BellaTix.ConfiguracionRecursosXML
         }
         internal void ValidarAccionesTarjetero()
         {
-            // Card checks apply only to ACCESOS. ACCESOS_Y_PRESENCIA (6) skips them here, even
-            // though ActualizarEstadoTarjetero shows the access fields for it.
-            if (Accion == AccionTarjeta.ACCESOS)
+            // Card checks apply to ACCESOS and ACCESOS_Y_PRESENCIA (6), the actions for which
+            // ActualizarEstadoTarjetero shows the access fields.
+            if (Accion == AccionTarjeta.ACCESOS || Accion == AccionTarjeta.ACCESOS_Y_PRESENCIA)
             {
                 // Null counts as "not false", so a null UsarPuntoAcceso takes the access-point
                 // branch and requires PuntoAcceso.
