@@ -260,11 +260,15 @@ namespace BellaTix.ConfiguracionRecursosXML
             {
                 throw new Excepcion_Propiedad("SegundosComprobacion", Resources.ConfiguracionRecursoXML_ElTiempoEntreComprobacionesTieneQueEstarCompre_Etc);
             }
-            if (string.IsNullOrEmpty(NSerieModuloES))
+            if (UsarPuntoAcceso && PuntoAcceso.HasValue == false)
+            {
+                throw new Excepcion_Propiedad("PuntoAcceso", "Rellena el punto de acceso");
+            }
+            if (!UsarPuntoAcceso && string.IsNullOrEmpty(NSerieModuloES))
             {
                 throw new Excepcion_Propiedad("NSerieModuloES", Resources.MensajeError_NSerieModuloESNX0361);
             }
-            if (SalidaModuloCA.HasValue == false )
+            if (!UsarPuntoAcceso && SalidaModuloCA.HasValue == false )
             {
                 throw new Excepcion_Propiedad("SalidaModuloCA", Resources.MensajeError_SalidaModuloCANX0361);
             }
