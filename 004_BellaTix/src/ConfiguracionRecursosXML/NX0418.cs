@@ -101,12 +101,11 @@ namespace BellaTix.ConfiguracionRecursosXML
         public string NombreSIP { get; set; }
 
         /// <summary>
-        /// A non-empty default password is set here, so a new terminal carries it until it is
-        /// changed.
+        /// No default password is set here, so a new terminal has none until one is entered.
         /// </summary>
         [Category("02VoIP")]
         [TagParametro(8103)]
-        public string ContrasenaSIP { get; set; } = "abc123";
+        public string ContrasenaSIP { get; set; }
 
         /// <summary>
         /// The minimum of 1 means a re-registration time of zero is never accepted.
