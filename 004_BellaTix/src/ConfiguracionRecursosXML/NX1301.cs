@@ -307,11 +307,11 @@ namespace BellaTix.ConfiguracionRecursosXML
                 {
                     using (BDDataContext bd = new BDDataContext())
                     {
-                        // Expects the stored ID to exist. If the zone has been deleted, zona is
-                        // null and reading Nombre throws.
+                        // If the zone has been deleted, zona is null and the button text is left
+                        // empty.
                         var zona = bd.PLA_Zonas.FirstOrDefault(x => x.ID == this.ZonaPlano.Value);
 
-                        c.TextoBoton = zona.Nombre;
+                        c.TextoBoton = zona != null ? zona.Nombre : "";
                     }
                 }
                 // The button is swapped into the layout before the click handler is attached.
