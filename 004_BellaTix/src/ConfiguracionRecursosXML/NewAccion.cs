@@ -552,10 +552,10 @@ namespace BellaTix.ConfiguracionRecursosXML {
 			if (Origen == -1) {
 				strPrimerRegistro = 0x1000;
 				if (EventoOrigen == 0xB0 || EventoOrigen == 0xB1) {
-					// For presence events 0xB0 and 0xB1, the zone goes in bits 16 and above, and
+					// For presence events 0xB0 and 0xB1, the zone goes in bits 8-11, and
 					// the code is rewritten to 0xC0 or 0xD0 plus the presence bits (blue 4, yellow
 					// 2, green 1).
-					strPrimerRegistro += (ZonaOrigen << 16);
+					strPrimerRegistro += (ZonaOrigen << 8);
 					if (EventoOrigen == 0xB0) {
 						strPrimerRegistro += 0xC0;
 					} else {
