@@ -177,9 +177,9 @@ namespace BellaTix.ConfiguracionRecursosXML
                 {
                     using (BDDataContext context = new BDDataContext())
                     {
-                        // A deleted zone gives null here, and reading Nombre then throws.
+                        // A deleted zone gives null here, and the button text is then left empty.
                         var zona = context.PLA_Zonas.FirstOrDefault(x => x.ID == ZonaPlano.Value);
-                        campo.TextoBoton = zona.Nombre;
+                        campo.TextoBoton = zona != null ? zona.Nombre : "";
                     }
                 }
 
