@@ -200,10 +200,10 @@ namespace BellaTix.ConfiguracionRecursosXML
                 {
                     using (BDDataContext context = new BDDataContext())
                     {
-                        // FirstOrDefault gives null if the zone was deleted, and the next line
-                        // then throws NullReferenceException.
+                        // FirstOrDefault gives null if the zone was deleted, and the button text
+                        // is then left empty.
                         var zona = context.PLA_Zonas.FirstOrDefault(x => x.ID == ZonaPlano.Value);
-                        campo.TextoBoton = zona.Nombre;
+                        campo.TextoBoton = zona != null ? zona.Nombre : "";
                     }
                 }
 
