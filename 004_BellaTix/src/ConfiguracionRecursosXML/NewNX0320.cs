@@ -166,10 +166,10 @@ namespace BellaTix.ConfiguracionRecursosXML
                 {
                     using (BD.BDDataContext db=new BD.BDDataContext())
                     {
-                        // This assumes the stored zone ID still exists; a deleted zone leaves a
-                        // null here.
+                        // The stored zone ID may no longer exist; a deleted zone leaves a
+                        // null here and the button text is left empty.
                         BD.PLA_Zona zona = db.PLA_Zonas.FirstOrDefault(x => x.ID == ZonaPlano.Value);
-                        gcZonaPlano.TextoBoton = zona.Nombre;
+                        gcZonaPlano.TextoBoton = zona != null ? zona.Nombre : "";
                     }
                 }
                 gc.Configuracion.Replace(gc["ZonaPlano"], gcZonaPlano);
