@@ -98,7 +98,7 @@ namespace BellaTix.ConfiguracionRecursosXML
                 ParCombo p = new ParCombo("Europa/Madrid", "Europe/Madrid");
                 resultado.Add(p);
 
-                p = new ParCombo("América/Lima", "America/lima");
+                p = new ParCombo("América/Lima", "America/Lima");
                 resultado.Add(p);
 
                 return resultado;
