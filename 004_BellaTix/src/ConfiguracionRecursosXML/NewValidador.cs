@@ -22,10 +22,10 @@ namespace BellaTix.ConfiguracionRecursosXML
         /// </summary>
         private static string ValidarNumeroSerie(string numeroSerie, int idTipoRecurso)
         {
-            int num = 0;
-            // A serial that does not parse as a signed int, such as a value above int.MaxValue, is
-            // treated like an empty one. An empty or null serial leaves num at 0.
-            if (!string.IsNullOrEmpty(numeroSerie) && !int.TryParse(numeroSerie, out num))
+            uint num = 0;
+            // A serial that does not parse as an unsigned int is treated like an empty one. An
+            // empty or null serial leaves num at 0.
+            if (!string.IsNullOrEmpty(numeroSerie) && !uint.TryParse(numeroSerie, out num))
             {
                 num = 0;
             }
@@ -152,7 +152,7 @@ namespace BellaTix.ConfiguracionRecursosXML
 
             // Example: type -510, serial "218103809". 218103809 & 0xFF000000 = 218103808, which
             // matches, so "218103809" is returned unchanged.
-            if ((int)(4278190080u & (uint)num) == num2)
+            if ((4278190080u & (uint)num) == num2)
             {
                 return string.Format("{0:0000000000}", numeroSerie);
             }
@@ -198,9 +198,8 @@ namespace BellaTix.ConfiguracionRecursosXML
             int posicionRecurso = GetPosicion(configRecurso);
             int posOtroRecurso = GetPosicion(configOtroRecurso);
 
-            // Two configurations that both return -1 also compare equal, so a pair of resources
-            // with no bus position throws here too.
-            if (posicionRecurso == posOtroRecurso)
+            // Resources with no bus position (-1) are not on the bus, so they never collide.
+            if (posicionRecurso != -1 && posicionRecurso == posOtroRecurso)
             {
                 EnviarExcepcionErrorValidacionRecurso(RecursosGestorClase.HayUnDispositivoQueOcupaLaPosiciónDeBusAsignada, nombreOtroRecurso);
             }
