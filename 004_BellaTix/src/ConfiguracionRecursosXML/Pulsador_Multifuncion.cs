@@ -249,7 +249,7 @@ namespace BellaTix.ConfiguracionRecursosXML
 				}
 				if (gc["Posicion"] != null && gc["Accion"] != null)
 				{
-					gc["Posicion"].Visible = ((int)gc["Accion"].Valor) != 0;// (AccionEntrada.ALARMA);
+					gc["Posicion"].Visible = ((int)gc["Accion"].Valor) != 4;// (AccionEntrada.NINGUNA);
 				}
 				if (gc["Polaridad"] != null && gc["Accion"] != null)
 				{
