@@ -243,11 +243,10 @@ namespace BellaTix.ConfiguracionRecursosXML
             Mensaje7,
             Mensaje8,
             /// <summary>
-            /// Mensaje9 is explicitly 4 and so shares its value with Mensaje5; Mensaje10 = 9 makes
-            /// Mensaje11 10 and Mensaje12 11, which leaves 8 unused and makes Mensaje9 and Mensaje5
-            /// indistinguishable once stored.
+            /// Mensaje9 is explicitly 8, following Mensaje8; Mensaje10 = 9 makes
+            /// Mensaje11 10 and Mensaje12 11.
             /// </summary>
-            Mensaje9 = 4,
+            Mensaje9 = 8,
             Mensaje10 = 9,
             Mensaje11,
             Mensaje12
@@ -264,10 +263,10 @@ namespace BellaTix.ConfiguracionRecursosXML
             Mensaje7,
             Mensaje8,
             /// <summary>
-            /// Same numbering as TMensajeAperturaForzada: Mensaje9 equals Mensaje5 (4), and
+            /// Same numbering as TMensajeAperturaForzada: Mensaje9 is 8, and
             /// Mensaje10 to Mensaje12 take 9 to 11.
             /// </summary>
-            Mensaje9 = 4,
+            Mensaje9 = 8,
             Mensaje10 = 9,
             Mensaje11,
             Mensaje12
