@@ -72,15 +72,15 @@ namespace BellaTix.ConfiguracionRecursosXML
             }
 
             // XOR fails when exactly one end of the time window is set; both set or both empty are
-            // accepted. .Value throws if Rango1 itself is null.
-            if (Rango1.Value.Desde != null ^ Rango1.Value.Hasta != null)
+            // accepted. An unset Rango1 is accepted.
+            if (Rango1.HasValue && (Rango1.Value.Desde != null ^ Rango1.Value.Hasta != null))
             {
                 throw new Excepcion_Propiedad("Rango1", Resources.ConfiguracionRecursoXML_AmbasCasillasDeLaHoraDebenEstarMarcadasODesmar_Etc);
             }
 
-            // Same both-or-neither rule for the second window, with the same throw if Rango2 is
-            // null.
-            if (Rango2.Value.Desde != null ^ Rango2.Value.Hasta != null)
+            // Same both-or-neither rule for the second window; an unset Rango2 is likewise
+            // accepted.
+            if (Rango2.HasValue && (Rango2.Value.Desde != null ^ Rango2.Value.Hasta != null))
             {
                 throw new Excepcion_Propiedad("Rango2", Resources.ConfiguracionRecursoXML_AmbasCasillasDeLaHoraDebenEstarMarcadasODesmar_Etc);
             }
