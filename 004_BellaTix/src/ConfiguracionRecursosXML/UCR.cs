@@ -96,7 +96,7 @@ namespace BellaTix.ConfiguracionRecursosXML
 					}
 					break;
 				case TipoModeloUCR.BA14:
-					int ipos=CodigoRF.IndexOf('.');
+					int ipos = CodigoRF == null ? -1 : CodigoRF.IndexOf('.');
                     if (ipos == -1)
                     {
 						throw new Excepcion_Propiedad(RecursosGestorClase.CodigoRF, Resources.ConfiguracionRecursoXML_ElCodigoRFParaUnaUCRDeTipoBA14TieneDosEnterosC_Etc);
