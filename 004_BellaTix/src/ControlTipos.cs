@@ -255,7 +255,7 @@ namespace BellaTix
                 string consulta = String.Format("SELECT {1} FROM {0}{2}{3}", tpmt.Tabla, campos.ToString(), where, wheres);
                 
                 // La estructura para cojer disponible
-                DataTable dt = new DataTable();
+                DataTable dt = new DataTable(tpmt.Tabla);
 
                 // Cargamos todos los datos disponibles
                 SqlDataAdapter _Adapter = new SqlDataAdapter(consulta, conn);
