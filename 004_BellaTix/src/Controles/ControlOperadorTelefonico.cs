@@ -1058,6 +1058,9 @@ namespace BellaTix.Controles
             GestorClase gc = ( obj as PGDialogoModal ).Control as GestorClase;
             PrefijoDestino prefijo = gc.Objeto as PrefijoDestino;
 
+            if( !gc.ValidarCampos() )
+                return false;
+
             // A prefix may not start with '+'.
             if( gc[ "Prefijo" ].Valor.ToString()[ 0 ] == '+' )
             {
