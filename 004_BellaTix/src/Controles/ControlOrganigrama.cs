@@ -107,8 +107,7 @@ namespace BellaTix.Controles
             _MenuGrupos.Items.Clear();
             _MenuGrupos.Items.Add(itemPrincipal = new KryptonContextMenuItems());
 
-            using (var heading = new KryptonContextMenuHeading(BellaTix.Properties.Resources.FConfiguracion_GestionDeGruposDePresencia))
-                itemPrincipal.Items.Add(heading);
+            itemPrincipal.Items.Add(new KryptonContextMenuHeading(BellaTix.Properties.Resources.FConfiguracion_GestionDeGruposDePresencia));
 
             item = PGUtilidades.CrearMenuItem(BellaTix.Properties.Resources.FConfiguracion_NuevoGrupo, BellaTix.Properties.Resources.FConfiguracion_CreaUnNuevoGrupoDePresenciaQueSeraHijoDelNodoS_Etc,
                            ContenedorCliente.CrearIconoCompuesto(PelveBex.Properties.Resources.Carpeta, PGTipoIcono.Nuevo, sz), null, ItemNuevoGrupo_Click);
