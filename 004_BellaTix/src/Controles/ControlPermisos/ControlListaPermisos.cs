@@ -118,12 +118,25 @@ namespace BellaTix.Controles.ControlPermisos
         ///     Muestra los elementos en el control
         /// </summary>
         private void MostrarElementosAGestionar() {
-            // Rows are added from the highest IDElemento down. A child is placed under its parent
-            // only when the parent's row already exists at that point; otherwise it is appended at
-            // the end.
-            foreach(ElementoConPermisos elemento in ListaItems.OrderByDescending(x=>x.IDElemento)) {
+            // Rows are added level by level, parents before their children whatever their IDs, and
+            // within a level from the highest IDElemento down. A child is placed under its parent
+            // when the parent's row exists; one whose parent is not listed is appended at the end.
+            foreach(ElementoConPermisos elemento in ListaItems.OrderBy(x=>DaNivel(x)).ThenByDescending(x=>x.IDElemento)) {
                 InsertarFilaPermisoEnDataGridView(elemento);
             }
+        }
+
+        /// <summary>
+        ///     Devuelve cuántos antecesores del elemento hay en ListaItems
+        /// </summary>
+        private int DaNivel(ElementoConPermisos elemento) {
+            int nivel = 0;
+            while(elemento.IDElementoPadre != null && nivel < ListaItems.Count) {
+                elemento = ListaItems.FirstOrDefault(x => x.IDElemento == elemento.IDElementoPadre.Value);
+                if(elemento == null) { break; }
+                nivel++;
+            }
+            return nivel;
         }
 
         /// <summary>
@@ -302,9 +315,9 @@ namespace BellaTix.Controles.ControlPermisos
             // Indeterminate counts as set, so a click moves both Checked and Indeterminate to
             // Unchecked, and only Unchecked to Checked.
             if(
-                ((CheckState)_DGVPermisos.Rows[fila].Cells[idColumnaPermiso].Value ==
+                ((_DGVPermisos.Rows[fila].Cells[idColumnaPermiso].Value as CheckState?) ==
                  CheckState.Indeterminate) ||
-                ((CheckState)_DGVPermisos.Rows[fila].Cells[idColumnaPermiso].Value == CheckState.Checked)) {
+                ((_DGVPermisos.Rows[fila].Cells[idColumnaPermiso].Value as CheckState?) == CheckState.Checked)) {
                 estadoCheck = CheckState.Unchecked;
             } else {
                 estadoCheck = CheckState.Checked;
