@@ -672,6 +672,7 @@ namespace BellaTix.Controles
                         e.Graphics.DrawString(fecha.Value.Day.ToString(), _FormatoCeldaGenerica.Fuente, brocha, new Point(e.CellBounds.X + e.CellBounds.Width / 2 - sz.Width / 2, e.CellBounds.Y + e.CellBounds.Height / 2 - sz.Height / 2));
                     }
                 }
+                e.Handled = true;
             }
             #endregion
             #region Pintar datos
