@@ -381,7 +381,7 @@ namespace BellaTix.Controles
             // the site's number, read either bare or behind _PrefijoCentro. Every LongitudPrefijo
             // must have a value no longer than _TelefonoCentro, or .Value or Substring throws.
             // Longest matches come first.
-            foreach (BD.TAR_PrefijoDestino pd in _VersionTarifaTiempo.TAR_ReglaLlamadas.Select(x => x.IDGrupoOrigenTAR_GrupoPrefijo).Union(_VersionTarifaTiempo.TAR_ReglaLlamadas.Select(x => x.TAR_GrupoPrefijo)).SelectMany(x => x.TAR_PrefijoDestinos).ToList().Where(y => _TelefonoCentro.Substring(0, y.LongitudPrefijo.Value) == y.Prefijo || _PrefijoCentro + _TelefonoCentro.Substring(0, y.LongitudPrefijo.Value) == y.Prefijo).ToList().OrderByDescending(x => x.LongitudPrefijo))
+            foreach (BD.TAR_PrefijoDestino pd in _VersionTarifaTiempo.TAR_ReglaLlamadas.Select(x => x.IDGrupoOrigenTAR_GrupoPrefijo).Union(_VersionTarifaTiempo.TAR_ReglaLlamadas.Select(x => x.TAR_GrupoPrefijo)).SelectMany(x => x.TAR_PrefijoDestinos).ToList().Where(y => _TelefonoCentro.Substring(0, y.LongitudPrefijo.Value) == y.Prefijo || (_PrefijoCentro + _TelefonoCentro).Substring(0, y.LongitudPrefijo.Value) == y.Prefijo).ToList().OrderByDescending(x => x.LongitudPrefijo))
             {
                 List<BD.TAR_GrupoPrefijo> lGruposUsados = new List<BD.TAR_GrupoPrefijo>();
                 if (!lGruposUsados.Contains(pd.TAR_GrupoPrefijo))
