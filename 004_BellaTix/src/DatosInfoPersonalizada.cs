@@ -153,9 +153,9 @@ namespace BellaTix
         /// <returns>True si se ha podido modificar </returns>
         public bool ActualizarValorCampoPorEtiqueta(string nombreEtiqueta, string tipo, string valor)
         {
-            // The label is searched across every configured field, not only those of
-            // TablaGestionada; with repeated labels the first match wins.
-            PAC_Configuracion_CamposExtra configuracionCampo = _DC.PAC_Configuracion_CamposExtras.FirstOrDefault(x => x.Etiqueta == nombreEtiqueta);
+            // The label is searched only among the fields configured for TablaGestionada;
+            // with repeated labels the first match wins.
+            PAC_Configuracion_CamposExtra configuracionCampo = _DC.PAC_Configuracion_CamposExtras.FirstOrDefault(x => x.Tabla == TablaGestionada && x.Etiqueta == nombreEtiqueta);
             if (configuracionCampo==null)
             {
                 return false;
