@@ -101,7 +101,7 @@ namespace BellaTix
             }
             p.Documento = doc;
 
-            PAC_Persona p2 = DC.PAC_Personas.FirstOrDefault(x => x.Documento == doc);
+            PAC_Persona p2 = string.IsNullOrEmpty(doc) ? null : DC.PAC_Personas.FirstOrDefault(x => x.Documento == doc);
             personaYaExiste = p2 != null;
 
             if (personaYaExiste)
@@ -222,7 +222,7 @@ namespace BellaTix
                     calle = calle + aSal[k] + " ";
                 }
 
-                da.Calle = calle.Substring(0, calle.Length - 1);
+                da.Calle = calle.Length > 0 ? calle.Substring(0, calle.Length - 1) : "";
 
                 if (numero < iLong)
                 {
