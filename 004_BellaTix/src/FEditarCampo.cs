@@ -94,7 +94,7 @@ namespace BellaTix
             }
             // Contains is case-sensitive, so a label differing only in case passes. This field's
             // own label must not be in the list, or an unchanged label is rejected.
-            if (_ListaEtiquetas.Contains(_Cce.Etiqueta))
+            if (_ListaEtiquetas.Contains((string)_GCInfo["Etiqueta"].Valor))
             {
                 _GCInfo["Etiqueta"].Error = Properties.Resources.NombreCampoRepetido;
                 bCorrecto = false;
