@@ -705,7 +705,7 @@ namespace BellaTix
         {
             int indice = _KNInfoPersonalizada.SelectedIndex;
             // Si está en su primera posicion no hacemos nada
-            if (_KNInfoPersonalizada.SelectedIndex == 0)
+            if (indice <= 0)
                 return;
 
             KryptonPage pag = _KNInfoPersonalizada.SelectedPage;
