@@ -172,6 +172,8 @@ namespace BellaTix.NewServicioConfiguracionIP
             ActualizarClientesSiCambios = false;
             ActualizarAgendasSiCambios = false;
 
+            MaxNumeroPlacasActualizandoFirmware = 1;
+
             PuertoUDP = 10376;
             HoraInicioConfiguracion = null;
             HoraFinConfiguracion = null;
