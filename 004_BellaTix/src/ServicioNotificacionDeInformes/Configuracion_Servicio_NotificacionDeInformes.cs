@@ -371,7 +371,7 @@ namespace BellaTix.ServicioNotificacionDeInformes
                 set
                 {
                     var informe = ListaInformes.FirstOrDefault(x => x.Texto == this.InformeAEnviar);
-                    int Id = (int)informe.Valor;
+                    int Id = informe != null ? (int)informe.Valor : value;
                     _IdInformeAEnviar = Id;
                 }
             }
