@@ -131,13 +131,13 @@ namespace BellaTix.ServicioNotificacionDeInformes
 
                 dato = new Resultado();
                 dato.Titulo = Properties.Resources.ServicioNotificacionDeInformes_AlarmasPorCliente;
-                dato.Valor = MediaAlarmasPorCliente.ToString("#,#");
+                dato.Valor = MediaAlarmasPorCliente.ToString("#,0");
                 dato.Comentario = Properties.Resources.ServicioNotificacionDeInformes_MediaDeAlarmasPorClienteEnElPeriodo;
                 res.Add(dato);
 
                 dato = new Resultado();
                 dato.Titulo = Properties.Resources.ServicioNotificacionDeInformes_NDeClientesQueHanGeneradoAlarmas;
-                dato.Valor = TotalClientesConAlarmas.ToString("#,#");
+                dato.Valor = TotalClientesConAlarmas.ToString("#,0");
                 dato.Comentario = Properties.Resources.ServicioNotificacionDeInformes_NDeClientesQueHanGeneradoAlarmasDuranteElPerio_Etc;
                 res.Add(dato);
 
