@@ -178,7 +178,7 @@ namespace BellaTix.ServicioTelefonia
                 while ((largo & 1023) != 0)
                     largo++;
                 r = new byte[largo];
-                Array.Copy(zn5, r, largo);
+                Array.Copy(zn5, r, Math.Min(largo, zn5.Length));
             }
             else
             {
