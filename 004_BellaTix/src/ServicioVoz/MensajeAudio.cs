@@ -108,10 +108,10 @@ namespace BellaTix.ServicioVoz
                 mensaje.Datos = new byte[this.Datos.Length * 2];
                 for (int i = 0; i < this.Datos.Length; i++)
                 {
-                    // 8-bit sample goes into the high byte of a little-endian 16-bit sample with a
-                    // zero low byte, e.g. 0x7F becomes 0x7F00.
+                    // Unsigned 8-bit sample is re-centred and goes into the high byte of a
+                    // little-endian 16-bit sample with a zero low byte, e.g. 0xFF becomes 0x7F00.
                     mensaje.Datos[2 * i] = 0;
-                    mensaje.Datos[2 * i + 1] = this.Datos[i];
+                    mensaje.Datos[2 * i + 1] = (Byte)(this.Datos[i] ^ 0x80);
                 }
                 return mensaje;
             }
@@ -125,7 +125,7 @@ namespace BellaTix.ServicioVoz
                 {
                     // Keeps only the high byte of each little-endian 16-bit sample; an odd
                     // trailing byte is dropped.
-                    mensaje.Datos[i] = this.Datos[2 * i + 1];
+                    mensaje.Datos[i] = (Byte)(this.Datos[2 * i + 1] ^ 0x80);
                 }
                 return mensaje;
             }
@@ -149,9 +149,10 @@ namespace BellaTix.ServicioVoz
             Double incremento = (double)FrecuenciaOrigen / (double)FrecuenciaDestino;
             Double pos = 0;
             // Example: 1000 bytes from 8000 Hz to 16000 Hz gives 2000, then rounded up to a frame
-            // multiple; an exact multiple still gains one extra frame.
+            // multiple; an exact multiple is kept as is.
             long longitud = ((long)this.Datos.Length * FrecuenciaDestino) / FrecuenciaOrigen;
-            longitud += Tamaño - longitud % Tamaño;
+            if (longitud % Tamaño != 0)
+                longitud += Tamaño - longitud % Tamaño;
             MensajeAudio mensaje = new MensajeAudio();
             mensaje.Formato = this.Formato;
             mensaje.Formato.Frecuencia = FrecuenciaDestino;
@@ -197,9 +198,9 @@ namespace BellaTix.ServicioVoz
                 {
                     for (int i = 0; i < this.Datos.Length / 2; i++)
                     {
-                        // 8-bit samples are treated as signed here.
-                        SByte CanalDer = (SByte)Datos[2 * i];
-                        Int32 CanalIzq = (SByte)Datos[2 * i + 1];
+                        // 8-bit samples are treated as unsigned here.
+                        Byte CanalDer = Datos[2 * i];
+                        Int32 CanalIzq = Datos[2 * i + 1];
                         Int32 Media = (CanalDer + CanalIzq) / 2;
                         mensaje.Datos[i] = (Byte)(Media & 0xFF);
                     }
