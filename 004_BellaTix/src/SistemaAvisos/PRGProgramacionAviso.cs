@@ -215,7 +215,7 @@ namespace BellaTix.SistemaAvisos
             DateTime? fechaSiguiente = _RangoFechas.Desde.Value;
 
             // Si no hay un antiguo valor, devolvemos "Desde". En caso contrario calculamos el siguiente valor
-            if (UltimaFechaDisparo == null) return fechaSiguiente;
+            if (UltimaFechaDisparo == null) return ((_RangoFechas.Hasta != null) && (_RangoFechas.Hasta.Value < fechaSiguiente)) ? null : fechaSiguiente;
 
             // Later dates step from the last firing, not from Desde. Desde 1 Jan 09:00 with Dias
             // and a period of 2 gives 1 Jan, 3 Jan, 5 Jan, all at 09:00.
