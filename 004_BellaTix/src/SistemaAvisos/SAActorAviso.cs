@@ -116,11 +116,11 @@ namespace BellaTix.SistemaAvisos
         }
 
         /// <summary>
-        /// The hash code is the reference-based default, which is inconsistent with Equals.
+        /// The hash code combines the ID and the actor type, consistent with Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return unchecked((ID * 397) ^ IDTipoActor);
         }
     }
 }
