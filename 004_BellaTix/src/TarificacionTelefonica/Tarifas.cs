@@ -134,7 +134,7 @@ namespace BellaTix.TarificacionTelefonica
         {
             // Times are in seconds since midnight, 0..86399. Touching ends count as an overlap,
             // because the checks use <= and >=.
-            if (h2i < h2f)
+            if (h2i < h2f || (h2i == h2f && (h2f == 0 || h2i == 86399)))
             {
                 if (h1i <= h2i && h1f >= h2i)
                     return false;
@@ -634,8 +634,8 @@ namespace BellaTix.TarificacionTelefonica
         #endregion
 
         /// <summary>
-        /// The groups are looked up by ID in op. An ID with no matching group gives null, and
-        /// Validar on it throws a NullReferenceException.
+        /// The groups are looked up by ID in op. An ID with no matching group is reported as a
+        /// group with validation errors.
         /// </summary>
         public bool Validar(OperadorTelefonico op)
         {
@@ -651,12 +651,12 @@ namespace BellaTix.TarificacionTelefonica
 
             //Comprobar que los grupos de prefijos de origen y destino son válidos
 
-            if (!op.BuscarGrupoPrefijos(IDGrupoOrigen).Validar())
+            if (op.BuscarGrupoPrefijos(IDGrupoOrigen) == null || !op.BuscarGrupoPrefijos(IDGrupoOrigen).Validar())
             {
                 ErrorReglaLlamadas += "\n-"+ Properties.Resources.Tarifas_ElGrupoDePrefijosDeOrigenTieneErroresDeValidac_Etc;
                 auxValidar = false;
             }
-            if (!op.BuscarGrupoPrefijos(IDGrupoDestino).Validar())
+            if (op.BuscarGrupoPrefijos(IDGrupoDestino) == null || !op.BuscarGrupoPrefijos(IDGrupoDestino).Validar())
             {
                 ErrorReglaLlamadas += "\n-" + Properties.Resources.Tarifas_ElGrupoDePrefijosDeDestinoTieneErroresDeValida_Etc;
                 auxValidar = false;
