@@ -302,9 +302,10 @@ namespace BellaTix.Zonas
                 return;
             }
 
-            // When the zone is on the plan already shown, the scene is kept and only the selection
-            // changes.
-            if (BDZonaPlanoActual!=null && ZonaPlanoDeZona(bdZona) == BDZonaPlanoActual)
+            // When the zone is on the plan already shown and is not opened as a plan itself, the
+            // scene is kept and only the selection changes.
+            if (BDZonaPlanoActual!=null && ZonaPlanoDeZona(bdZona) == BDZonaPlanoActual
+                && !(bdZona.EsPlano && (forzarZonaComoPlano || !bdZona.EsObjetoDePlano)))
             {
                 BDZonaSeleccionada = bdZona;
                 return;
