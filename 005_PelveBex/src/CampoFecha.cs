@@ -180,7 +180,7 @@ public partial class GestorClase
                     else
                         return new DateTime(fecha.Value.Year, 1, 1, 0, 0, 0, 0);
                 case PGFormatoFecha.Dia_Mes:
-                    return new DateTime(anio, fecha.Value.Month, fecha.Value.Day, hora, minuto, segundo, milisegundo);
+                    return new DateTime(anio, fecha.Value.Month, Math.Min(fecha.Value.Day, DateTime.DaysInMonth(anio, fecha.Value.Month)), hora, minuto, segundo, milisegundo);
                 case PGFormatoFecha.DiaSemana:
                     return fecha.Value; ;
                 case PGFormatoFecha.Fecha:
