@@ -318,7 +318,7 @@ namespace PelveBex.Controles
 
                 // IsSubclassOf includes indirect subclasses, but only TipoDato's own assembly is
                 // searched.
-                IEnumerable<Type> hijas = TipoDato.Assembly.GetTypes().Where(x => x.IsSubclassOf(TipoDato));
+                IEnumerable<Type> hijas = TipoDato.Assembly.GetTypes().Where(x => x.IsSubclassOf(TipoDato) && !x.IsAbstract);
 
                 KryptonContextMenuItems items = new KryptonContextMenuItems();
 
@@ -358,9 +358,9 @@ namespace PelveBex.Controles
             if (!valid)
             {
                 // Accepted keys: digits, the culture's negative sign only with the caret at
-                // position 0, and in FLOAT mode the culture's decimal separator only if the text
+                // position 0 and not in UINT mode, and in FLOAT mode the culture's decimal separator only if the text
                 // has none yet. With a comma separator, "," is accepted once and "." is rejected.
-                valid = KeyChar.Equals(nfi.NegativeSign) && (_Editor as KryptonTextBox).SelectionStart == 0;
+                valid = KeyChar.Equals(nfi.NegativeSign) && _ModoCampo != Modo.UINT && (_Editor as KryptonTextBox).SelectionStart == 0;
             }
             if (!valid)
             {
@@ -386,6 +386,11 @@ namespace PelveBex.Controles
         void item_Click(object sender, EventArgs e)
         {
             Object o = Activator.CreateInstance((sender as KryptonContextMenuItem).Tag as Type);
+            MethodInfo m = o.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance).FirstOrDefault(x => x.Name == "SetPadre");
+            if (m != null)
+            {
+                m.Invoke(o, new object[] { ObjetoPadre });
+            }
             int indice = Lista.Add(o);
             ActualizarLista();
             // Setting SelectedIndex to the value it already has raises no SelectedIndexChanged, so
@@ -491,10 +496,11 @@ namespace PelveBex.Controles
                 break;
                 case Modo.INT:
                     KryptonTextBox ktb = _Editor as KryptonTextBox;
-                    if (_AntIndice != -1 && _AntIndice < Lista.Count)
+                    int valorInt;
+                    if (_AntIndice != -1 && _AntIndice < Lista.Count && int.TryParse(ktb.Text, out valorInt))
                     {
-                        _DatosModificados |= ComprobarDistinto(Lista[_AntIndice], int.Parse(ktb.Text));
-                        Lista[_AntIndice] = int.Parse(ktb.Text);
+                        _DatosModificados |= ComprobarDistinto(Lista[_AntIndice], valorInt);
+                        Lista[_AntIndice] = valorInt;
                         _LBLista.Items[_AntIndice] = ktb.Text;
                     }
                     if (_LBLista.SelectedIndex != -1)
@@ -505,10 +511,11 @@ namespace PelveBex.Controles
                     break;
                 case Modo.UINT:
                     KryptonTextBox ktbu = _Editor as KryptonTextBox;
-                    if (_AntIndice != -1 && _AntIndice < Lista.Count)
+                    uint valorUint;
+                    if (_AntIndice != -1 && _AntIndice < Lista.Count && uint.TryParse(ktbu.Text, out valorUint))
                     {
-                        _DatosModificados |= ComprobarDistinto(Lista[_AntIndice], uint.Parse(ktbu.Text));
-                        Lista[_AntIndice] = uint.Parse(ktbu.Text);
+                        _DatosModificados |= ComprobarDistinto(Lista[_AntIndice], valorUint);
+                        Lista[_AntIndice] = valorUint;
                         _LBLista.Items[_AntIndice] = ktbu.Text;
                     }
                     if (_LBLista.SelectedIndex != -1)
@@ -519,10 +526,11 @@ namespace PelveBex.Controles
                     break;
                 case Modo.FLOAT:
                     KryptonTextBox ktbf = _Editor as KryptonTextBox;
-                    if (_AntIndice != -1 && _AntIndice < Lista.Count)
+                    float valorFloat;
+                    if (_AntIndice != -1 && _AntIndice < Lista.Count && float.TryParse(ktbf.Text, out valorFloat))
                     {
-                        _DatosModificados |= ComprobarDistinto(Lista[_AntIndice], float.Parse(ktbf.Text));
-                        Lista[_AntIndice] = float.Parse(ktbf.Text);
+                        _DatosModificados |= ComprobarDistinto(Lista[_AntIndice], valorFloat);
+                        Lista[_AntIndice] = valorFloat;
                         _LBLista.Items[_AntIndice] = ktbf.Text;
                     }
                     if (_LBLista.SelectedIndex != -1)
@@ -630,6 +638,7 @@ namespace PelveBex.Controles
             if (PGMessageBox.Preguntar(PelveBex.Properties.Resources.EditorListas_EliminarElElementoActual, PelveBex.Properties.Resources.EditorListas_Eliminar))
             {
                 Lista.RemoveAt(pos);
+                _AntIndice = -1;
                 ActualizarLista();
                 // Selection stays at the same position, or moves to the new last item when the
                 // last one was removed; with an empty list it becomes -1.
@@ -699,26 +708,29 @@ namespace PelveBex.Controles
                     break;
                 case Modo.FLOAT:
                     KryptonTextBox ktbf = _Editor as KryptonTextBox;
-                    if (_AntIndice != -1 && _AntIndice < Lista.Count)
+                    float valorFloat;
+                    if (_AntIndice != -1 && _AntIndice < Lista.Count && float.TryParse(ktbf.Text, out valorFloat))
                     {
-                        _DatosModificados |= ComprobarDistinto(Lista[_AntIndice], float.Parse(ktbf.Text));
-                        Lista[_AntIndice] = float.Parse(ktbf.Text);
+                        _DatosModificados |= ComprobarDistinto(Lista[_AntIndice], valorFloat);
+                        Lista[_AntIndice] = valorFloat;
                     }
                     break;
                 case Modo.INT:
                     KryptonTextBox ktb = _Editor as KryptonTextBox;
-                    if (_AntIndice != -1 && _AntIndice < Lista.Count)
+                    int valorInt;
+                    if (_AntIndice != -1 && _AntIndice < Lista.Count && int.TryParse(ktb.Text, out valorInt))
                     {
-                        _DatosModificados |= ComprobarDistinto(Lista[_AntIndice], int.Parse(ktb.Text));
-                        Lista[_AntIndice] = int.Parse(ktb.Text);
+                        _DatosModificados |= ComprobarDistinto(Lista[_AntIndice], valorInt);
+                        Lista[_AntIndice] = valorInt;
                     }
                     break;
                 case Modo.UINT:
                     KryptonTextBox ktbu = _Editor as KryptonTextBox;
-                    if (_AntIndice != -1 && _AntIndice < Lista.Count)
+                    uint valorUint;
+                    if (_AntIndice != -1 && _AntIndice < Lista.Count && uint.TryParse(ktbu.Text, out valorUint))
                     {
-                        _DatosModificados |= ComprobarDistinto(Lista[_AntIndice], uint.Parse(ktbu.Text));
-                        Lista[_AntIndice] = uint.Parse(ktbu.Text);
+                        _DatosModificados |= ComprobarDistinto(Lista[_AntIndice], valorUint);
+                        Lista[_AntIndice] = valorUint;
                     }
                     break;
                 case Modo.TEXTO:
