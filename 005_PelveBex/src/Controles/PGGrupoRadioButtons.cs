@@ -155,6 +155,7 @@ namespace PelveBex.Controles
 			this._ListaValores.Clear();
 			if (_DataSource == null)
 			{
+				CrearRadioButtons();
 				return;
 			}
 			Object dt = this._DataSource;
@@ -199,7 +200,7 @@ namespace PelveBex.Controles
 							{
 								Object vp = pivalor.GetValue(it, null);
 								Object tdisplay = pitexto.GetValue(it, null);
-								_ListaValores.Add(new ParCombo(tdisplay.ToString(), (Object)vp));
+								_ListaValores.Add(new ParCombo(Convert.ToString(tdisplay), (Object)vp));
 							}
 						}
 						else
