@@ -280,7 +280,7 @@ namespace PelveBex
                     // Always stored, even before creation. Once the label exists, its text and
                     // tooltip title follow every change.
                     _Etiqueta = value;
-                    if (_LEtiqueta != null)
+                    if (_LEtiqueta != null && _Contenedor != null)
                     {
                         _LEtiqueta.Text = value;
                         _Contenedor.ToolTip.SetTitulo(_LEtiqueta, value);
@@ -683,21 +683,10 @@ namespace PelveBex
         /// </summary>
         internal virtual void Destruir()
         {
-            // Controls are disposed first, and the container is cleared before the last value is
-            // read.
-            if (_LEtiqueta != null)
-            {
-                _LEtiqueta.Dispose();
-            }
-
-            if (_Valor != null)
-            {
-                _Valor.Dispose();
-            }
-            _Contenedor = null;
-
-            // Valor is read from an already disposed control with no container. Any exception it
-            // raises leaves ValorInicial null instead of propagating.
+            // The last value is read first, then the controls are disposed and the container is
+            // cleared.
+            // Any exception raised while reading Valor leaves ValorInicial null instead of
+            // propagating.
             try
             {
                 if (_Valor != null)
@@ -709,6 +698,17 @@ namespace PelveBex
             {
                 _ValorInicial = null;
             }
+
+            if (_LEtiqueta != null)
+            {
+                _LEtiqueta.Dispose();
+            }
+
+            if (_Valor != null)
+            {
+                _Valor.Dispose();
+            }
+            _Contenedor = null;
         }
         #endregion Destruir
 
