@@ -719,7 +719,7 @@ namespace PelveBex
                 // AutoSize off so the wrap label takes the width of its docked cell and wraps
                 // inside it.
                 control.AutoSize = false;
-                control.Visible = MostrarCampoValor;
+                control.Visible = Visible && MostrarCampoValor;
 
                 contenedor.ToolTip.SetTitulo(_LEtiqueta, Etiqueta);
                 contenedor.ToolTip.SetTexto(_LEtiqueta, TextoAyuda);
