@@ -654,12 +654,12 @@ namespace PelveBex
             }
 
             /// <summary>
-            /// A null parent makes a root node. A parent value not found in the tree yet defers the
+            /// A null or DBNull parent makes a root node. A parent value not found in the tree yet defers the
             /// row to _ListaPendientes.
             /// </summary>
             void AnadirElemento(object display, object value, object parent)
             {
-                if (parent == null)
+                if (parent == null || parent is DBNull)
                 {
                     var tnode = new TreeNode(display.ToString());
                     tnode.Tag = value;
@@ -718,8 +718,7 @@ namespace PelveBex
                         {
                             Type elemento = list[0].GetType();
                             // For DataRow rows a missing parent comes back as DBNull.Value, not
-                            // null. Such rows are therefore parked as pending and end up as roots
-                            // at the end.
+                            // null. AnadirElemento treats such rows as roots as well.
                             if (elemento.IsAssignableFrom(typeof(System.Data.DataRowView)) || elemento.IsAssignableFrom(typeof(System.Data.DataRow)))
                             {
                                 foreach (var item in list)
@@ -752,7 +751,7 @@ namespace PelveBex
                                 PropertyInfo parent_prop = elemento.GetProperty(_ParentMember.BindingField);
                                 foreach (var item in list)
                                 {
-                                    var parent = parent_prop.GetValue(item, null);
+                                    var parent = parent_prop != null ? parent_prop.GetValue(item, null) : null;
 
                                     AnadirElemento(item, item, parent);
                                 }
