@@ -374,9 +374,13 @@ namespace PelveBex
             // Repainting is suspended while the list is replaced. Asociar links the deserialized
             // fields back to this control, because the serializer cannot restore that link.
             this.SuspenderRepintado = true;
-            _Configuracion = (TListaConfiguracion)ser.Deserialize(origen);
-            _Configuracion.Asociar(this);
-            this.SuspenderRepintado = false;
+            try {
+                _Configuracion = (TListaConfiguracion)ser.Deserialize(origen);
+                _Configuracion.Asociar(this);
+            }
+            finally {
+                this.SuspenderRepintado = false;
+            }
         }
         #endregion
 
@@ -616,7 +620,7 @@ namespace PelveBex
                     // fails TryParse and leaves the size as it was. A StringLength attribute read
                     // further down overrides this value.
                     var ent = propiedadOrigen.GetCustomAttributes(false).FirstOrDefault(x => x.GetType() == typeof(System.Data.Linq.Mapping.ColumnAttribute)) as System.Data.Linq.Mapping.ColumnAttribute;
-                    if (ent != null) {
+                    if (ent != null && ent.DbType != null) {
                         if (ent.DbType.Contains("VarChar")) {
                             int inicioParen = ent.DbType.IndexOf('(', ent.DbType.IndexOf("VarChar"));
                             int finParen = ent.DbType.IndexOf(')', ent.DbType.IndexOf("VarChar"));
