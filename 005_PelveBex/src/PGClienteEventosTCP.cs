@@ -91,7 +91,15 @@ namespace PelveBex
             _ClienteTCP = new TcpClient();
             
             EstadoConexion = PGClienteEventosTCP.TEstadoConexion.Conectando;
-            _ClienteTCP.Connect(dirServidor.IP, dirServidor.Puerto);
+            try
+            {
+                _ClienteTCP.Connect(dirServidor.IP, dirServidor.Puerto);
+            }
+            catch
+            {
+                EstadoConexion = PGClienteEventosTCP.TEstadoConexion.Desconectado;
+                throw;
+            }
             
             _ThreadEscucha = new Thread(EscucharThread);
             _ThreadEscucha.Name = "Cliente_Escucha";
