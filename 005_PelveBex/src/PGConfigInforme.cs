@@ -135,14 +135,14 @@ namespace PelveBex
                     return new PGRangoFecha(new DateTime(fecha.Year, 1, 1, 0, 0, 0), new DateTime(fecha.Year, 12, 31, 23, 59, 59));
                 case TipoRangoEspecial.SemanaActual:
                     // The start of the week is found by going back (DayOfWeek − culture
-                    // FirstDayOfWeek) days. On a Wednesday (3) with Monday (1) as first day, this
+                    // FirstDayOfWeek) modulo 7 days. On a Wednesday (3) with Monday (1) as first day, this
                     // goes back 2 days to Monday, and the range runs from Monday 00:00:00 to
                     // Sunday 23:59:59.
-                    fecha = fecha.AddDays(-((double)fecha.DayOfWeek - (int)System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek));
+                    fecha = fecha.AddDays(-((7 + (int)fecha.DayOfWeek - (int)System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek) % 7));
                     DateTime fechaFin = fecha.AddDays(6);
                     return new PGRangoFecha(new DateTime(fecha.Year, fecha.Month, fecha.Day, 0, 0, 0), new DateTime(fechaFin.Year, fechaFin.Month, fechaFin.Day, 23, 59, 59));
                 case TipoRangoEspecial.SemanaAnterior:
-                    fecha = fecha.AddDays(-((double)fecha.DayOfWeek - (int)System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek));
+                    fecha = fecha.AddDays(-((7 + (int)fecha.DayOfWeek - (int)System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek) % 7));
                     // The previous week is the start of the current week minus 7 days, again
                     // spanning 7 days.
                     fecha = fecha.AddDays(-7);
