@@ -55,6 +55,8 @@ namespace PelveBex
 
             PGDireccionTCP direccion = default(PGDireccionTCP);
             PGEvento evento = null;
+            List<PGEvento> eventosAEnviar = new List<PGEvento>();
+            int enviados = 0;
             try
             {
                 direccion = PGDireccionTCP.DeEndPoint((IPEndPoint)destino.ClienteTCP.Client.RemoteEndPoint);
@@ -70,7 +72,8 @@ namespace PelveBex
                         continue;
                     }
 
-                    List<PGEvento> eventosAEnviar = new List<PGEvento>();
+                    eventosAEnviar = new List<PGEvento>();
+                    enviados = 0;
                     lock (this)
                     {
                         while (destino.ColaEventos.Count > 0)
@@ -83,6 +86,7 @@ namespace PelveBex
                     {
                         evento = e;
                         EnviarEventoPorClienteTCP(destino.ClienteTCP, e);
+                        enviados++;
                     }
                 }
             }
@@ -92,7 +96,10 @@ namespace PelveBex
                 {
                     if (EventoEnviadoFallido != null)
                     {
-                        EventoEnviadoFallido(direccion, evento, ex);
+                        foreach (PGEvento pendiente in eventosAEnviar.Skip(enviados))
+                        {
+                            EventoEnviadoFallido(direccion, pendiente, ex);
+                        }
                     }
                 }
             }
