@@ -513,7 +513,6 @@ namespace PelveBex
             using (BD.BDDataContext dc = new BD.BDDataContext())
             {
                 var u = dc.PGT_Usuarios.FirstOrDefault(usu => usu.ID == _Sesion._IDUsuario);
-                u.Opciones = System.Xml.Linq.XElement.Parse(PGObjetoSerializableXML.Serializar(_OpcionesUsuario));
                 dc.SubmitChanges();
 
                 if (u == null)
@@ -551,8 +550,9 @@ namespace PelveBex
                     return false;
                 }
                 _OpcionesUsuario.TAutoBloqueSesionMinutos = int.Parse(gf["TIEMPO_AUTOBLOQUEO"].Valor.ToString());
+                u.Opciones = System.Xml.Linq.XElement.Parse(PGObjetoSerializableXML.Serializar(_OpcionesUsuario));
 
-                // The second submit saves the password change made on u above.
+                // The second submit saves the password change and the options made on u above.
                 dc.SubmitChanges();
                 return true;
             }
