@@ -104,28 +104,29 @@ namespace PelveBex
         }
 
         /// <summary>
-        /// This works on the result table itself. Hidden fields' columns are removed and the
+        /// This works on a copy of the result table. Hidden fields' columns are removed and the
         /// remaining ones are renamed to their titles before a tab-separated file is written.
         /// </summary>
         private void ExportToCSV_Click(object sender, EventArgs e)
         {
+            DataTable tablaExportar = _TableResultados.Copy();
             for (int i = _ConfiguracionBuscador.CamposResultado.Count - 1; i >= 0; i--)
             {
                 var campo = _ConfiguracionBuscador.CamposResultado[i] as PGCampoResultado;
-                int j = _TableResultados.Columns.IndexOf(campo.Campo);
+                int j = tablaExportar.Columns.IndexOf(campo.Campo);
                 if (j >= 0)
                 {
                     if (!campo.Mostrar)
                     {
-                        _TableResultados.Columns.RemoveAt(j);
+                        tablaExportar.Columns.RemoveAt(j);
                     }
                     else
                     {
-                        _TableResultados.Columns[j].ColumnName = campo.Titulo;
+                        tablaExportar.Columns[j].ColumnName = campo.Titulo;
                     }
                 }
             }
-            new ExportarACSV() { Separador = "\t" }.GuardarDataTableEnFichero(_TableResultados, _ConfiguracionBuscador.Titulo, true);
+            new ExportarACSV() { Separador = "\t" }.GuardarDataTableEnFichero(tablaExportar, _ConfiguracionBuscador.Titulo, true);
         }
 
         void Report_ReportError(object sender, ReportErrorEventArgs e)
