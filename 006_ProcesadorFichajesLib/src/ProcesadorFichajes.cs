@@ -509,7 +509,7 @@ namespace ProcesadorFichajesLib
             // The loop runs over a copy, because entries are both added and removed while walking.
             foreach (var item in fichajesProcesados.ToList())
             {
-                if (item.Real != null && item.Teorico != null)
+                if (item.Teorico != null && (item.Real != null || item.TipoAccion == TipoIncidencia.TipoAccion.CambioTipoHora))
                 {
                     if (item.TipoAccion == TipoIncidencia.TipoAccion.InicioPeriodo)
                     {
@@ -882,7 +882,7 @@ namespace ProcesadorFichajesLib
                 DateTime fechaHoraApertura = (new DateTime(fichaje.Fecha.Year, fichaje.Fecha.Month, fichaje.Fecha.Day, this._HoraApertura.Value.Hour, this._HoraApertura.Value.Minute, 0));
                 if (fechaHoraApertura > fichaje.Fecha)
                 {
-                    return false;
+                    fechaHoraApertura = fechaHoraApertura.AddDays(-1);
                 }
                 DateTime fechaHoraCierre = fechaHoraApertura.AddHours(this._NumHorasAbierto).AddMinutes(this._NumMinutosAbierto);
                 if (fechaHoraCierre < fichaje.Fecha)
@@ -1709,7 +1709,7 @@ namespace ProcesadorFichajesLib
                             if (diaEspecial.HoraRealesValidas)
                             {
                                 numMinutosRealesFactor += diaEspecial.MinutosRealesFactor;
-                                numMinutosReales = numMinutosRealesFactor;
+                                numMinutosReales += diaEspecial.MinutosReales;
                             }
                             numIncidencias++;
                         }
@@ -1723,7 +1723,7 @@ namespace ProcesadorFichajesLib
                             if (diaEspecial.HoraRealesValidas)
                             {
                                 numMinutosRealesFactor += diaEspecial.MinutosRealesFactor;
-                                numMinutosReales = numMinutosRealesFactor;
+                                numMinutosReales += diaEspecial.MinutosReales;
                             }
                             numIncidencias++;
                         }
