@@ -157,6 +157,8 @@ namespace InterfazBD
             ACC_Acceso acc = new ACC_Acceso();
             acc.Codigo = "";
             acc.Fecha = d;
+            if (_LectorSalida == null)
+                return;
             acc.IDRecurso = _LectorSalida.ID;
             acc.IDTipoEstado = (byte)Enumerados.EstadoTarjetas.ENABLED;
             acc.IDTipoIdentificacion = (byte)Enumerados.TipoIdentificacion.INTERNAL_CODE;
