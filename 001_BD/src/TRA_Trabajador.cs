@@ -420,7 +420,7 @@ namespace BD
             // already matched to a real clock-in.
             if (this.PerfilPresenciaAsociado.EsHorarioLibre) //Si es horario libre, hay que eliminar todos los teóricos si los hubiera
             {
-                foreach (PREA_FichajeTeorico fTeo in PREA_FichajeTeoricos.Where(x => x.Fecha.Date >= fIni && x.PREA_Fichaje_FichajeTeoricos.Count==0).ToList())
+                foreach (PREA_FichajeTeorico fTeo in PREA_FichajeTeoricos.Where(x => x.Fecha.Date >= fIni.Date && x.PREA_Fichaje_FichajeTeoricos.Count==0).ToList())
                 {
                     PREA_FichajeTeoricos.Remove(fTeo);
                     dc.PREA_FichajeTeoricos.DeleteOnSubmit(fTeo);                    
