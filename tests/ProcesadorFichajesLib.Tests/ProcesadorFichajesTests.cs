@@ -113,5 +113,33 @@ namespace ProcesadorFichajesLib.Tests
             Assert.Equal(A(9, 0), periodo.Inicial);
             Assert.Equal(A(17, 0), periodo.Final);
         }
+
+        [Fact]
+        public void HorarioLibreNocturnoSeCierraConElFinDelDiaSiguiente()
+        {
+            // Centre open from 22:00 for 4 hours; the worker punches in at 23:00 and out at 1:00.
+            var libre = new TipoHora { Identificador = 5, Descripcion = "Libre" };
+            var p = new ProcesadorFichajes { TipoHoraError = Error, TipoHoraNormal = Normal, TipoHoraHorarioLibre = libre };
+            p.SetHoraApertura(22, 0);
+            p.SetHorasCentroAbierto(4, 0);
+            p.Set(Real(11, 23, 0));
+            p.Set(new FichajeReal { Identificador = 12, Fecha = Dia.AddDays(1).AddHours(1) });
+            p.Run(Dia.AddDays(2));
+
+            var periodo = Assert.Single(p.PeriodosTrabajados);
+            Assert.Equal(A(23, 0), periodo.Inicial);
+            Assert.Equal(Dia.AddDays(1).AddHours(1), periodo.Final);
+        }
+
+        [Fact]
+        public void LosMinutosRealesDeUnDiaEspecialPorTipoDeHoraSonLosMismosQueEnElTotal()
+        {
+            var p = new ProcesadorFichajes { TipoHoraError = Error, TipoHoraNormal = Normal };
+            p.DiasEspeciales.Add(new DiaEspecial { Fecha = Dia, TipoHora = Normal, MinutosTeoricos = 300, MinutosTeoricosFactor = 450, MinutosReales = 300, MinutosRealesFactor = 450, HoraRealesValidas = true });
+            p.Run(Dia.AddDays(1));
+
+            p.GetInfoEntreFechasByTipoHora(Dia, Dia, Normal.Identificador, out int reales, out int realesFactor, out int teoricos, out int teoricosFactor, out int incidencias);
+            Assert.Equal(new[] { 300, 450, 300, 450 }, new[] { reales, realesFactor, teoricos, teoricosFactor });
+        }
     }
 }
