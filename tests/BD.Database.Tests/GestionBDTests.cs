@@ -59,5 +59,19 @@ namespace BD.Database.Tests
                 Assert.Equal(48, imagen.TamY);
             }
         }
+
+        [Fact]
+        public void EjecutarScript_SoloCortaLosLotesEnLasLineasGO()
+        {
+            // One column a line, so a line ends in CODIGO; only the GO line ends the batch.
+            using (var bd = new BDDataContext())
+            {
+                GestionBD.EjecutarScript(bd, "INSERT INTO DALRINOR_Etiqueta (\n    Nombre,\n    CODIGO\n) VALUES (N'Puerta principal', N'P1')\nGO\n" +
+                                             "UPDATE DALRINOR_Etiqueta SET Observaciones = N'Entrada' WHERE Codigo = N'P1'\n");
+                var etiqueta = bd.DALRINOR_Etiquetas.Single(x => x.Codigo == "P1");
+                Assert.Equal("Puerta principal", etiqueta.Nombre);
+                Assert.Equal("Entrada", etiqueta.Observaciones);
+            }
+        }
     }
 }
