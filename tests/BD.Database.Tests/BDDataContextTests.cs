@@ -110,5 +110,31 @@ namespace BD.Database.Tests
                 Assert.Equal("Supervisión", tabla.Rows.Cast<DataRow>().Single()["Nombre"]);
             }
         }
+
+        [Fact]
+        public void TipoDia_SeBorraConSusDiasEspeciales()
+        {
+            int idTipo;
+            using (var bd = new BDDataContext())
+            {
+                var tipo = new PAC_TipoDia { Nombre = "Festivos" };
+                tipo.PAC_DiaEspecials.Add(new PAC_DiaEspecial { Descripcion = "Navidad", Dia = 25, Mes = 12, Incluir = true });
+                bd.PAC_TipoDias.InsertOnSubmit(tipo);
+                bd.SubmitChanges();
+                idTipo = tipo.ID;
+            }
+
+            using (var bd = new BDDataContext())
+            {
+                bd.PAC_TipoDias.Single(x => x.ID == idTipo).EliminarDeBD(bd);
+                bd.SubmitChanges();
+            }
+
+            using (var bd = new BDDataContext())
+            {
+                Assert.False(bd.PAC_TipoDias.Any(x => x.ID == idTipo));
+                Assert.False(bd.PAC_DiaEspecials.Any(x => x.IDTipoDia == idTipo));
+            }
+        }
     }
 }
