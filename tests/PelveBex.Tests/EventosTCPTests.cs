@@ -40,5 +40,30 @@ namespace PelveBex.Tests
                 servidor.FinalizarServidor();
             }
         }
+
+        [Fact]
+        public void TrasFallarLaConexionSincronaElClientePuedeConectarDeNuevo()
+        {
+            int puerto = ServidorSql.PuertoLibre();
+            PGServidorEventosTCP servidor = new PGServidorEventosTCP();
+            PGClienteEventosTCP cliente = new PGClienteEventosTCP();
+
+            // nobody listens on the port yet: the connect is refused
+            Assert.ThrowsAny<System.Exception>(() => cliente.ConectarSincrono(new PGDireccionTCP("127.0.0.1", puerto)));
+
+            servidor.IniciarServidor(puerto);
+            try
+            {
+                cliente.ConectarSincrono(new PGDireccionTCP("127.0.0.1", puerto));
+
+                Assert.True(cliente.Conectado);
+                Assert.Equal(PGClienteEventosTCP.TEstadoConexion.Conectado, cliente.EstadoConexion);
+            }
+            finally
+            {
+                cliente.Desconectar();
+                servidor.FinalizarServidor();
+            }
+        }
     }
 }
