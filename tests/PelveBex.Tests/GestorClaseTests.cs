@@ -48,5 +48,23 @@ namespace PelveBex.Tests
                 Assert.Equal(95, residente.Edad);
             }
         }
+
+        [Fact]
+        public void UnCampoDiaMesDevuelveEl29DeFebreroElegidoSinFallar()
+        {
+            using (Form ventana = new Form())
+            {
+                GestorClase gc = new GestorClase();
+                ventana.Controls.Add(gc);
+                GestorClase.CampoFecha campo = new GestorClase.CampoFecha("Cumpleaños", "CUMPLEAÑOS", "", false) { FormatoDateTime = PGFormatoFecha.Dia_Mes };
+                gc.Configuracion.Add(campo);
+                ventana.Show();
+
+                campo.Valor = new System.DateTime(2024, 2, 29);
+
+                // the day and month are kept in the base year 1900, which has no 29 February
+                Assert.Equal(new System.DateTime(1900, 2, 28), campo.Valor);
+            }
+        }
     }
 }
