@@ -7,7 +7,8 @@ namespace InterfazWEB.Tests
     /// What the tests find in the stand-in database (001_BD/sql, whose seed holds the
     /// administrators' profile -1): a user with that profile (a worker too, who uploads absence
     /// justifications), a second user without a profile, one whose password a test changes, and a
-    /// report over the users filtered by login, which UsuariosInforme more users fill past a page.
+    /// report over the users filtered by login, which UsuariosInforme more users fill past a page,
+    /// and a report whose view is gone.
     /// </summary>
     public static class Datos
     {
@@ -16,6 +17,7 @@ namespace InterfazWEB.Tests
         public const string OtroUsuario = "otra.persona";
         public const string UsuarioCambioPassword = "cambio.clave";
         public const string Informe = "Informe web de prueba";
+        public const string InformeSinVista = "Informe de una vista borrada";
         public const int UsuariosInforme = 60;
 
         public static void Sembrar(ServidorSql servidor)
@@ -42,6 +44,7 @@ namespace InterfazWEB.Tests
                 servidor.Ejecutar("INSERT INTO PGT_Usuario (Login, Nombre) VALUES (@p0, N'Usuario del informe')", string.Format("web.{0:00}", i));
             servidor.Ejecutar("INSERT INTO PGT_Vista (ID, Nombre, IDModulo, Configuracion) VALUES (1, N'Usuarios', 11000, @p0)", vista.Serializar());
             servidor.Ejecutar("INSERT INTO PGT_Informe (Nombre, Descripcion, IDVista, Configuracion) VALUES (@p0, N'', 1, @p1)", Informe, informe.Serializar());
+            servidor.Ejecutar("INSERT INTO PGT_Informe (Nombre, Descripcion, IDVista, Configuracion) VALUES (@p0, N'', 99, @p1)", InformeSinVista, informe.Serializar());
         }
     }
 }

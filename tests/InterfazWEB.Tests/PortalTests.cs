@@ -61,6 +61,15 @@ namespace InterfazWEB.Tests
         }
 
         [Fact]
+        public void UnInformeSinVistaNoImpideElMenuListados()
+        {
+            Navegador n = Entrar();
+
+            Assert.Matches("<a>Listados</a>.*<a>Presencia</a>.*>" + Datos.Informe + "</a>", n.Html);
+            Assert.DoesNotContain(Datos.InformeSinVista, n.Html);
+        }
+
+        [Fact]
         public void ElInformeDelMenuMuestraLasFilasQuePasanSuFiltroEnDosPaginas()
         {
             Navegador n = Entrar().Pulsar(Datos.Informe);
