@@ -323,7 +323,7 @@ namespace PelveBex
                                 foreach (var item in list)
                                 {
                                     var value = value_prop.GetValue(item, null);
-                                    var display = display_prop.GetValue(item, null);
+                                    var display = display_prop.GetValue(item, null) ?? "";
                                     _ListBox.Items.Add(display);
                                     _ListaValores.Add(value);
                                 }
@@ -738,7 +738,7 @@ namespace PelveBex
                                 foreach (var item in list)
                                 {
                                     var value = value_prop.GetValue(item, null);
-                                    var display = display_prop.GetValue(item, null);
+                                    var display = display_prop.GetValue(item, null) ?? "";
                                     var parent = parent_prop.GetValue(item, null);
 
                                     AnadirElemento(display, value, parent);
