@@ -164,12 +164,10 @@ namespace BellaTix.ConfiguracionRecursosXML
                 // At least one pulse is required. A null count fails here in the same way as zero.
                 if (!_NumeroPulsos.HasValue || _NumeroPulsos <= 0)
                     throw new Excepcion_Propiedad("NumeroPulsos", Resources.ConfiguracionRecursoXML_ElNpmeroDeImpulsosDebeSerMayorQue0);
-                if (!_DuracionPulso.HasValue)
+                if (!_DuracionPulso.HasValue || _DuracionPulso <= 0)
                     throw new Excepcion_Propiedad("DuracionPulso", Resources.ConfiguracionRecursoXML_LaDuracionDelPulsoDebeSerMayorQue0);
                 else
                 {
-                    // Only null and values above 25 are rejected here. Zero and negative durations
-                    // pass this check.
                     if (_DuracionPulso > 25)
                         throw new Excepcion_Propiedad("DuracionPulso", Resources.ConfiguracionRecursoXML_LaDuracionDelPulsoNoPuedeSerSuperiorA25Segundo_Etc);
                 }
