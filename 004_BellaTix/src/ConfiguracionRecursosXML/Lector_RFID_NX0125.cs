@@ -250,8 +250,8 @@ namespace BellaTix.ConfiguracionRecursosXML
         #region Implementaciones
         /// <summary>
         /// Checks run only when the card grants access. A missing module is an error only with the
-        /// internal relay off. The pulse count must be at least 1, and the pulse length must be set
-        /// and at most 25. A value of 0 or a negative length passes these checks.
+        /// internal relay off. The pulse count must be at least 1, and the pulse length must be
+        /// above 0 and at most 25.
         /// </summary>
         internal override void Validar()
         {
@@ -262,7 +262,7 @@ namespace BellaTix.ConfiguracionRecursosXML
                     if (this.ModuloDestinoCA.HasValue == false && ActivarReleInterno == false) { throw new Excepcion_Propiedad("ModuloDestinoCA", Properties.Resources.ConfiguracionRecursoXML_FaltaSeleccionarUnModuloParaLaAccionDeApertura); }
                 }
                 if (_NumeroPulsos == null || _NumeroPulsos <= 0){ throw new Excepcion_Propiedad("NumeroPulsos", Properties.Resources.ConfiguracionRecursoXML_ElNpmeroDeImpulsosDebeSerMayorQue0); }
-                if (_DuracionPulso == null) { throw new Excepcion_Propiedad("DuracionPulso", Properties.Resources.ConfiguracionRecursoXML_LaDuracionDelPulsoDebeSerMayorQue0); }
+                if (_DuracionPulso == null || _DuracionPulso <= 0) { throw new Excepcion_Propiedad("DuracionPulso", Properties.Resources.ConfiguracionRecursoXML_LaDuracionDelPulsoDebeSerMayorQue0); }
                 if (_DuracionPulso > 25) { throw new Excepcion_Propiedad("DuracionPulso", Properties.Resources.ConfiguracionRecursoXML_LaDuracionDelPulsoNoPuedeSerSuperiorA25Segundo_Etc); }
             }
            
