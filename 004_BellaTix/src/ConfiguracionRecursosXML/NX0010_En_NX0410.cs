@@ -91,9 +91,9 @@ namespace BellaTix.ConfiguracionRecursosXML
 
         internal override void Validar()
         {
-            // The UCR checks run only for ACCESOS; ACCESOS_Y_PRESENCIA shows these fields in the
-            // editor but does not validate them here.
-            if (Accion == NX0120_En_NX0410.AccionTarjeta.ACCESOS)
+            // The UCR checks run for ACCESOS and ACCESOS_Y_PRESENCIA, the actions for which the
+            // editor shows these fields.
+            if (Accion == NX0120_En_NX0410.AccionTarjeta.ACCESOS || Accion == NX0120_En_NX0410.AccionTarjeta.ACCESOS_Y_PRESENCIA)
             {
 
                 // Checked before the mode split, so a UCR pulse count above 0 is required whether
