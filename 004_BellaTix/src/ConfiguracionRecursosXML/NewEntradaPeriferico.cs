@@ -185,7 +185,7 @@ namespace BellaTix.ConfiguracionRecursosXML
                     using (BDDataContext bd = new BDDataContext())
                     {
                         PLA_Zona zona = bd.PLA_Zonas.FirstOrDefault(x => x.ID == ZonaPlano.Value);
-                        cb.TextoBoton = zona.Nombre;
+                        cb.TextoBoton = zona != null ? zona.Nombre : "";
                     }
                 }
 
