@@ -88,5 +88,36 @@ namespace BellaTix.Tests
                 Assert.Empty(dc.GetChangeSet().Inserts);
             }
         }
+
+        // Two units of one type under the same controller: serials of a type whose prefix lies
+        // above the signed int range are accepted, and units with no bus position do not clash.
+        [Fact]
+        public void NewValidador_SerieSobreIntMaxYSinPosicionDeBus_SeAceptan()
+        {
+            var controlador = new REC_Recurso { ID = 1, Nombre = "Controlador" };
+            var recurso = new REC_Recurso { ID = 2, Nombre = "Unidad A", IDTipoRecurso = -300, NSerie = "3539992577" };
+            var otro = new REC_Recurso { ID = 3, Nombre = "Unidad B", IDTipoRecurso = -300, NSerie = "3539992578" };
+
+            NewValidador.Validar(recurso, null, controlador, otro, null, controlador);
+        }
+
+        // A terminal action on a presence event in zone 2 sends the zone in the first register.
+        [Fact]
+        public void NewAccion_EventoPresenciaEnZona_EnviaLaZona()
+        {
+            var accion = new NewAccion { Origen = -1, EventoOrigen = 0xB0, ZonaOrigen = 2, PresenciaAzul = true, Destino = -2 };
+            var configuracion = new List<Protocolo.Configuracion.ParConfig>();
+
+            accion.GetConfiguracion(3, configuracion);
+
+            Assert.Equal((0x12C4 << 16) + 0x6002, int.Parse(configuracion.Single(x => x.IDParametro == 1603).Valor));
+        }
+
+        // A bed sensor whose time windows are left unset, as a new one has them, is valid.
+        [Fact]
+        public void SensorCama_SinRangosHorarios_EsValido()
+        {
+            new Sensor_Cama_NX0320 { Posicion = 1 }.ValidarConfiguracion();
+        }
     }
 }
