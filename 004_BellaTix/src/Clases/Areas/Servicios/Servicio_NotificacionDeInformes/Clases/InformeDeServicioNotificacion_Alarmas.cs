@@ -27,8 +27,6 @@ namespace BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDeInformes.Clases
                 // Alarmas is still a query, so each Count below runs its own query against the
                 // database; none of them reuses the rows.
                 int TotalAlarmas = Alarmas.Count();
-                // With "#,#" a zero count prints as an empty string, not "0", so a period with no
-                // finished alarms shows nothing after the colon.
                 int TotalAlarmasFinalizadas = Alarmas.Where(a => a.Vivo == false).Count();  // Alarmas que ya están finalizadas
                 int TotalAlarmasPendientesDeFinalizar = Alarmas.Where(a => a.Vivo == true).Count(); // Alarmas que todavía estan pendientes de ser finalizadas
 
@@ -38,8 +36,8 @@ namespace BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDeInformes.Clases
                     Titulo = Properties.Resources.ServicioNotificacionDeInformes_AlarmasGeneradas,
                     Valor = TotalAlarmas.ToString(),
                     Comentario = "- " + Properties.Resources.ServicioNotificacionDeInformes_TotalAlarmas + ": " + TotalAlarmas.ToString() +
-                                 "<BR>- " + Properties.Resources.ServicioNotificacionDeInformes_AlarmasFinalizadas + ": " + TotalAlarmasFinalizadas.ToString("#,#") +
-                                 "<BR>- " + Properties.Resources.ServicioNotificacionDeInformes_AlarmasSinFinalizar + ": " + TotalAlarmasPendientesDeFinalizar.ToString("#,#")
+                                 "<BR>- " + Properties.Resources.ServicioNotificacionDeInformes_AlarmasFinalizadas + ": " + TotalAlarmasFinalizadas.ToString("#,0") +
+                                 "<BR>- " + Properties.Resources.ServicioNotificacionDeInformes_AlarmasSinFinalizar + ": " + TotalAlarmasPendientesDeFinalizar.ToString("#,0")
                 });
 
                 // INFORME 2
@@ -145,12 +143,12 @@ namespace BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDeInformes.Clases
 
                 Res.Add(new Resultado {
                     Titulo = Properties.Resources.ServicioNotificacionDeInformes_AlarmasPorCliente,
-                    Valor = AlarmasPorCliente.ToString("#,#"),
+                    Valor = AlarmasPorCliente.ToString("#,0"),
                     Comentario = Properties.Resources.ServicioNotificacionDeInformes_MediaDeAlarmasPorClienteEnElPeriodo,
                 });
                 Res.Add(new Resultado {
                     Titulo = Properties.Resources.ServicioNotificacionDeInformes_NDeClientesQueHanGeneradoAlarmas,
-                    Valor = IDClientes.Count().ToString("#,#"),
+                    Valor = IDClientes.Count().ToString("#,0"),
                     Comentario = Properties.Resources.ServicioNotificacionDeInformes_NDeClientesQueHanGeneradoAlarmasDuranteElPerio_Etc
                 });
 
