@@ -44,8 +44,8 @@ namespace BellaTix.ServicioNotificacionDeInformes
                 dato.Titulo = Properties.Resources.ServicioNotificacionDeInformes_AlarmasGeneradas;
                 dato.Valor = TotalAlarmas.ToString();
                 dato.Comentario = "- " + Properties.Resources.ServicioNotificacionDeInformes_TotalAlarmas + ": " + TotalAlarmas.ToString();
-                dato.Comentario += "<BR>- " + Properties.Resources.ServicioNotificacionDeInformes_AlarmasFinalizadas + ": " + TotalAlarmasFinalizadas.ToString("#,#");
-                dato.Comentario += "<BR>- " + Properties.Resources.ServicioNotificacionDeInformes_AlarmasSinFinalizar + ": " + TotalAlarmasSinFinalizar.ToString("#,#");
+                dato.Comentario += "<BR>- " + Properties.Resources.ServicioNotificacionDeInformes_AlarmasFinalizadas + ": " + TotalAlarmasFinalizadas.ToString("#,0");
+                dato.Comentario += "<BR>- " + Properties.Resources.ServicioNotificacionDeInformes_AlarmasSinFinalizar + ": " + TotalAlarmasSinFinalizar.ToString("#,0");
                 res.Add(dato);
 
                 /** Datos de tiempo promedio en segundos **/
