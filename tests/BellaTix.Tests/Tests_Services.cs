@@ -48,6 +48,40 @@ namespace BellaTix.Tests
             Assert.All(solape.ListaReglas, r => Assert.NotEqual("", r.ErrorRegla));
         }
 
+        // Voice messages: an 8-bit WAV (unsigned samples, 0x80 is silence) converted to 16 bits at
+        // twice the rate keeps silence at 0 and gives every source sample two frames.
+        [Fact]
+        public void MensajeAudio_Wav8BitsA16BitsYDobleFrecuencia_SilencioEnCeroYSinErrores()
+        {
+            var wav = new BellaTix.ServicioVoz.MensajeAudio { Formato = new BellaTix.ServicioVoz.FormatoAudio(8000, false, 8), Datos = new byte[] { 0x80, 0x80, 0xFF, 0x00 } };
+
+            var convertido = wav.ConvertirFormato(new BellaTix.ServicioVoz.FormatoAudio(16000, false, 16));
+
+            Assert.Equal(new BellaTix.ServicioVoz.FormatoAudio(16000, false, 16), convertido.Formato);
+            var muestras = Enumerable.Range(0, 8).Select(i => BitConverter.ToInt16(convertido.Datos, 2 * i)).ToArray();
+            Assert.Equal(new short[] { 0, 0, 0, 0, 0x7F00, 0x7F00, -0x8000, -0x8000 }, muestras);
+        }
+
+        // Stereo to mono on 8-bit audio averages unsigned samples; 16 bits back to 8 gives 0x80 for
+        // silence.
+        [Fact]
+        public void MensajeAudio_Wav8BitsEstereoAMono_MediaSinSigno()
+        {
+            var estereo = new BellaTix.ServicioVoz.MensajeAudio { Formato = new BellaTix.ServicioVoz.FormatoAudio(8000, true, 8), Datos = new byte[] { 0x7F, 0x81, 0x80, 0x80 } };
+            Assert.Equal(new byte[] { 0x80, 0x80 }, estereo.ConvertirFormato(new BellaTix.ServicioVoz.FormatoAudio(8000, false, 8)).Datos);
+
+            var silencio16 = new BellaTix.ServicioVoz.MensajeAudio { Formato = new BellaTix.ServicioVoz.FormatoAudio(8000, false, 16), Datos = new byte[] { 0x00, 0x00, 0x00, 0x7F } };
+            Assert.Equal(new byte[] { 0x80, 0xFF }, silencio16.ConvertirFormato(new BellaTix.ServicioVoz.FormatoAudio(8000, false, 8)).Datos);
+        }
+
+        // A service configuration just created, with its defaults, passes its own validation.
+        [Fact]
+        public void ConfiguracionServicio_Nueva_ValidaConSusValoresPorDefecto()
+        {
+            new BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDeInformes.ConfiguracionServicio.Configuracion_Servicio_NotificacionDeInformes().Validar();
+            new BellaTix.Clases.Areas.Servicios.Servicio_IntegracionRoamAlert.ConfiguracionServicioRoamAlert().Validar();
+        }
+
         private static Regla ReglaTodosLosDias(int h1, int m1, int s1, int h2, int m2, int s2, decimal costeMinuto)
         {
             return new Regla
