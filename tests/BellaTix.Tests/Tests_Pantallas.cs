@@ -727,5 +727,69 @@ namespace BellaTix.Tests
                 Assert.Equal(tarde.ID, asignada.PrimerTipoJornada.ID);
             }
         }
+
+        // ControlListaPermisos with the parent section holding the lower ID (911, children 912
+        // and 913): the children's rows follow their parent's, and a click on the parent's Ver box
+        // sets Ver for both children.
+        [Fact]
+        public void ControlListaPermisos_PadreConIDMenor_ClickEnPadreMarcaLosHijos()
+        {
+            ControlListaPermisos control = new ControlListaPermisos { ListaPermisosAValidar = new List<string> { "Ver" } };
+            control.ListaItems = new[] { 911, 912, 913 }.Select(id => new ElementoConPermisos
+            {
+                IDElemento = id,
+                Nombre = "Apartado " + id,
+                IDElementoPadre = id == 911 ? null : (int?)911,
+                Estilo = new EstiloElementoPermiso { Expandido = true },
+                ListaPermisos = new List<Permiso> { new Permiso { NombrePermiso = "Ver", Permitido = false } },
+            }).ToList();
+            using (Form f = EnFormulario(control))
+            {
+                control.EscribirDatosEnControles();
+                DataGridView dgv = Hijo<DataGridView>(control);
+                Assert.Equal(911, ((ElementoConPermisos)dgv.Rows[0].Tag).IDElemento);
+                Click(dgv, 0, dgv.Columns["Ver"].Index);
+                control.LeerDatosDeControles();
+            }
+            Assert.All(control.ListaItems, el => Assert.True(el.ListaPermisos.Single().Permitido, el.Nombre));
+        }
+
+        // DeltaID: a scan that read neither a DNI nor a passport number gives a new person; the
+        // stored person whose document is empty is neither taken nor changed.
+        [Fact]
+        public void DeltaID_EscaneoSinDocumento_NoTomaLaPersonaConDocumentoVacio()
+        {
+            using (BDDataContext dc = new BDDataContext())
+            {
+                dc.PAC_Personas.InsertOnSubmit(new PAC_Persona { Nombre = "Luis", Apellido1 = "Gómez", Documento = "", Activo = true });
+                dc.SubmitChanges();
+            }
+            using (BDDataContext dc = new BDDataContext())
+            {
+                string xml = "<datos><nombre>MARTA</nombre><apellido1>SANZ</apellido1></datos>";
+                PAC_Persona p = new PAC_Persona();
+                bool existe;
+                DeltaID.DatosXml(dc, ref xml, ref p, out existe);
+                Assert.False(existe);
+                Assert.Equal(0, p.ID);
+                Assert.Equal("Marta", p.Nombre);
+                Assert.Equal("Gómez", dc.PAC_Personas.Single(x => x.Nombre == "Luis").Apellido1);
+            }
+        }
+
+        // Tarifa: a night rule from 22:00:00 to 00:00:00 and a day rule from 00:00:01 to 21:59:59,
+        // every day, cover the day without overlapping: the tariff validates.
+        [Fact]
+        public void Tarifa_ReglaNocturnaHastaMedianoche_ValidaSinSolapes()
+        {
+            Func<TimeSpan, TimeSpan, BellaTix.TarificacionTelefonica.Regla> regla = (inicio, fin) => new BellaTix.TarificacionTelefonica.Regla
+            {
+                Lunes = true, Martes = true, Miercoles = true, Jueves = true, Viernes = true, Sabado = true, Domingo = true,
+                HoraInicio = new DateTime(2010, 1, 1).Add(inicio), HoraFin = new DateTime(2010, 1, 1).Add(fin),
+            };
+            var tarifa = new BellaTix.TarificacionTelefonica.Tarifa { Nombre = "Normal", IDTipoTarifa = 1 };
+            tarifa.ListaReglas = new List<BellaTix.TarificacionTelefonica.Regla> { regla(new TimeSpan(22, 0, 0), TimeSpan.Zero), regla(new TimeSpan(0, 0, 1), new TimeSpan(21, 59, 59)) };
+            Assert.True(tarifa.Validar(), tarifa.ErrorTarifa);
+        }
     }
 }
