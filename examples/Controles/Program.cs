@@ -129,7 +129,7 @@ namespace Ejemplos
                 List<PGT_Permiso_Perfil_Apartado> permisos = dc.PGT_Permiso_Perfil_Apartados.Where(x => x.IDPerfil == perfil.ID).ToList();
                 List<PGT_Apartado> apartados = dc.PGT_Apartados.ToList();
                 control.ListaPermisosAValidar = tipos.Select(x => x.Nombre).ToList();
-                // The section with the highest ID holds the others (rows go in from the highest ID down).
+                // The section with the highest ID holds the others.
                 int idPadre = apartados.Max(x => x.ID);
                 control.ListaItems = apartados.Select(a => new ElementoConPermisos
                 {

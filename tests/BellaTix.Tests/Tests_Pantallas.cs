@@ -151,10 +151,10 @@ namespace BellaTix.Tests
     
 
         // ControlListaPermisos: a profile's permissions on two sections, read from
-        // PGT_Permiso_Perfil_Apartado (rows go in from the highest ID down, so the parent has the
-        // higher one); a click on the Modificar box of the child section clears it,
-        // a click on the parent's Ver box sets Ver for the child too (the cascade), and, written
-        // back as a module window writes it, the table holds the change.
+        // PGT_Permiso_Perfil_Apartado (here the parent has the higher ID); a click on the
+        // Modificar box of the child section clears it, a click on the parent's Ver box sets Ver
+        // for the child too (the cascade), and, written back as a module window writes it, the
+        // table holds the change.
         [Fact]
         public void ControlListaPermisos_ClickEnPermiso_TablaPermisoPerfilApartadoLoGuarda()
         {
