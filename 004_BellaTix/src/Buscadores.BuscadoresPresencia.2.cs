@@ -142,10 +142,10 @@ WHERE p.ID in (
                 DateTime? inicio;
                 DateTime? fin;
                 DevolverFechasRango(campoRango, TipoInforme.Diario, out inicio, out fin);
-                // Module 11000 supplies the attendance configuration. When it cannot be read as
-                // ConfiguracionModuloPresencia, a new instance is created from its type name
-                // instead.
-                ConfiguracionModuloPresencia configuracion = dc.PGT_Modulos.FirstOrDefault(x => x.ID == 11000).LeerConfiguracion() as ConfiguracionModuloPresencia;
+                // Module 11000 supplies the attendance configuration. When it is missing or cannot
+                // be read as ConfiguracionModuloPresencia, a new instance is created from its type
+                // name instead.
+                ConfiguracionModuloPresencia configuracion = dc.PGT_Modulos.FirstOrDefault(x => x.ID == 11000)?.LeerConfiguracion() as ConfiguracionModuloPresencia;
                 if (configuracion == null)
                 {
                     configuracion = PGObjetoSerializableXML.CrearInstancia("ConfiguracionModuloPresencia") as ConfiguracionModuloPresencia;
