@@ -313,7 +313,7 @@ namespace PelveBex
                 }
             }
             catch { }
-            _ClienteTCP.Client.Close();
+            _ClienteTCP.Client?.Close();
             _ClienteTCP.Close();
             EstadoConexion = PGClienteEventosTCP.TEstadoConexion.Desconectado;
             if (EstadoConexionModificado != null)
