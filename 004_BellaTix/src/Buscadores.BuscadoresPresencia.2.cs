@@ -142,10 +142,10 @@ WHERE p.ID in (
                 DateTime? inicio;
                 DateTime? fin;
                 DevolverFechasRango(campoRango, TipoInforme.Diario, out inicio, out fin);
-                // Module 11000 supplies the attendance configuration. When it cannot be read as
-                // ConfiguracionModuloPresencia, a new instance is created from its type name
-                // instead.
-                ConfiguracionModuloPresencia configuracion = dc.PGT_Modulos.FirstOrDefault(x => x.ID == 11000).LeerConfiguracion() as ConfiguracionModuloPresencia;
+                // Module 11000 supplies the attendance configuration. When it is missing or cannot
+                // be read as ConfiguracionModuloPresencia, a new instance is created from its type
+                // name instead.
+                ConfiguracionModuloPresencia configuracion = dc.PGT_Modulos.FirstOrDefault(x => x.ID == 11000)?.LeerConfiguracion() as ConfiguracionModuloPresencia;
                 if (configuracion == null)
                 {
                     configuracion = PGObjetoSerializableXML.CrearInstancia("ConfiguracionModuloPresencia") as ConfiguracionModuloPresencia;
@@ -242,7 +242,7 @@ WHERE p.ID in (
                 // with text specific to this view.
                 buscador.Titulo = "Vista de Vacaciones parciales";
                 buscador.Descripcion = "Vista que muestra las vacaciones del trabajador incluyendo las obtenidas utilizando horas de vacacaciones (y no unicamente jornadas completas)";                
-                buscador.CamposResultado.Add(new PGCampoResultado("Fecha", "Fecha", true, PGCampoResultado.FormatoResultado.HoraCompleta, PGCampoResultado.AccionFooter.Ninguna));
+                buscador.CamposResultado.Add(new PGCampoResultado("Fecha", "Fecha", true));
                 buscador.CamposResultado.Add(new PGCampoResultado("DiaCompleto", "DiaCompleto", false));
                 buscador.CamposResultado.Add(new PGCampoResultado("MinutosTeoricosDia", "Teórico diario", true, PGCampoResultado.FormatoResultado.Real1, PGCampoResultado.AccionFooter.Ninguna));
                 // The holiday minutes are summed in the footer, while the daily theoretical

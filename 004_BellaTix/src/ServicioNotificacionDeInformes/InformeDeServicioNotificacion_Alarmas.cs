@@ -44,8 +44,8 @@ namespace BellaTix.ServicioNotificacionDeInformes
                 dato.Titulo = Properties.Resources.ServicioNotificacionDeInformes_AlarmasGeneradas;
                 dato.Valor = TotalAlarmas.ToString();
                 dato.Comentario = "- " + Properties.Resources.ServicioNotificacionDeInformes_TotalAlarmas + ": " + TotalAlarmas.ToString();
-                dato.Comentario += "<BR>- " + Properties.Resources.ServicioNotificacionDeInformes_AlarmasFinalizadas + ": " + TotalAlarmasFinalizadas.ToString("#,#");
-                dato.Comentario += "<BR>- " + Properties.Resources.ServicioNotificacionDeInformes_AlarmasSinFinalizar + ": " + TotalAlarmasSinFinalizar.ToString("#,#");
+                dato.Comentario += "<BR>- " + Properties.Resources.ServicioNotificacionDeInformes_AlarmasFinalizadas + ": " + TotalAlarmasFinalizadas.ToString("#,0");
+                dato.Comentario += "<BR>- " + Properties.Resources.ServicioNotificacionDeInformes_AlarmasSinFinalizar + ": " + TotalAlarmasSinFinalizar.ToString("#,0");
                 res.Add(dato);
 
                 /** Datos de tiempo promedio en segundos **/
@@ -131,13 +131,13 @@ namespace BellaTix.ServicioNotificacionDeInformes
 
                 dato = new Resultado();
                 dato.Titulo = Properties.Resources.ServicioNotificacionDeInformes_AlarmasPorCliente;
-                dato.Valor = MediaAlarmasPorCliente.ToString("#,#");
+                dato.Valor = MediaAlarmasPorCliente.ToString("#,0");
                 dato.Comentario = Properties.Resources.ServicioNotificacionDeInformes_MediaDeAlarmasPorClienteEnElPeriodo;
                 res.Add(dato);
 
                 dato = new Resultado();
                 dato.Titulo = Properties.Resources.ServicioNotificacionDeInformes_NDeClientesQueHanGeneradoAlarmas;
-                dato.Valor = TotalClientesConAlarmas.ToString("#,#");
+                dato.Valor = TotalClientesConAlarmas.ToString("#,0");
                 dato.Comentario = Properties.Resources.ServicioNotificacionDeInformes_NDeClientesQueHanGeneradoAlarmasDuranteElPerio_Etc;
                 res.Add(dato);
 
