@@ -33,7 +33,7 @@ namespace PelveBex {
             public Size TamañoVentana = new Size(0, 0);
             public string Version;
         }
-#if OTRA_VERSION // copy from another version; the one built is the internal InfoVentanaCliente of PGFContenedorCliente.4.cs (PGBuscador uses it)
+#if OTRA_VERSION // copy from another version; the one built is the internal InfoVentanaCliente of PGFContenedorCliente.Tipos.cs (PGBuscador uses it)
         /// <summary>
         /// Per-section metadata read once at start-up, so windows need not be built again to get
         /// it. Apartado, ClaseEntidad, ConfigBuscador, NombreTipoEntidad and ImagenBuscador are set
