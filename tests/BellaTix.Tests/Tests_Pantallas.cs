@@ -16,7 +16,7 @@ using Xunit;
 namespace BellaTix.Tests
 {
     /// <summary>
-    /// The application's screens (issue 9), each driven as a user drives it, on a form, over the
+    /// The application's screens, each driven as a user drives it, on a form, over the
     /// SQL Server stand-in. Needs a display: xvfb-run -a dotnet test tests/BellaTix.Tests
     /// </summary>
     [Collection("ServidorSql")]
