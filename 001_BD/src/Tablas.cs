@@ -374,7 +374,7 @@ namespace BD
                 // The second test forces the first assignment to run even when it is null, so the
                 // reference becomes marked as assigned and IDCalendario is kept in step from then
                 // on.
-                if ((object)previousValue != (object)value || !_PAC_Calendario.HasLoadedOrAssignedValue)
+                if (previousValue != value || !_PAC_Calendario.HasLoadedOrAssignedValue)
                 {
                     SendPropertyChanging();
                     // The reference is cleared before Remove and set before Add, so any call from

@@ -122,7 +122,7 @@ namespace BD
                 // Rows whose record or date is null are dropped so that .Value below cannot throw.
                 // The count check keeps Min from running on an empty list.
                 var CU = VIS_VisitaPersonas.Where(x => x.ACC_HistoricoPerfilPersona != null && x.ACC_HistoricoPerfilPersona.FechaInicio != null).ToList();
-                return CU.Count > 0 ? (DateTime?)CU.Select(x => x.ACC_HistoricoPerfilPersona.FechaInicio.Value).Min() : null;
+                return CU.Count > 0 ? CU.Select(x => x.ACC_HistoricoPerfilPersona.FechaInicio.Value).Min() : null;
             }
         }
 

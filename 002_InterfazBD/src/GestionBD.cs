@@ -872,8 +872,8 @@ namespace InterfazBD
             // even when the sign bit is set. The low byte, which holds any fourth part, is
             // dropped, so a round trip through text loses it.
             int major = (int)((valor & 0xff000000) >> 24);
-            int minor = (int)((valor & 0xff0000) >> 16);
-            int patch = (int)((valor & 0x00ff00) >> 8);
+            int minor = (valor & 0xff0000) >> 16;
+            int patch = (valor & 0x00ff00) >> 8;
             return String.Format("{0}.{1}.{2}", major, minor, patch);
         }
 
