@@ -186,7 +186,7 @@ namespace BellaTix
                         // Any failure here leaves idsJornadas empty, and then no day-type filter
                         // is applied. That covers a missing field, no values, or values that are
                         // not ints.
-                        idsJornadas = (buscador.CamposBusqueda.FirstOrDefault(x => x.Campo == "IDTipoJornada").Valores as System.Collections.Generic.List<object>).Cast<int>().ToList();
+                        idsJornadas = buscador.CamposBusqueda.FirstOrDefault(x => x.Campo == "IDTipoJornada").Valores.Cast<int>().ToList();
                     }
                     catch { }
                     if (idsJornadas.Count > 0)

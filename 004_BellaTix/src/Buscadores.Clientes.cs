@@ -97,7 +97,7 @@ namespace BellaTix
                 // Only the first selected document type is used, and the combo allows one value;
                 // if nothing is selected or the cast fails, the id stays 0 and the query matches
                 // no document type.
-                idTipoDocumento = (((System.Collections.Generic.List<object>)God.Valores).Cast<int>()).ToList().FirstOrDefault();
+                idTipoDocumento = (God.Valores.Cast<int>()).ToList().FirstOrDefault();
             }
             catch { }
 

@@ -123,12 +123,12 @@ namespace BellaTix
                 List<string>    sTipos = new List<string>();
                 // Only the combo values built above can arrive here. They are localized strings,
                 // so the comparisons below use the same Resources texts.
-                try { sTipos = ((List<object>)buscador.CamposBusqueda.First(x => x.Campo == "Tipo").Valores).Cast<string>().ToList(); }
+                try { sTipos = buscador.CamposBusqueda.First(x => x.Campo == "Tipo").Valores.Cast<string>().ToList(); }
                 catch { }
 
                 List<int>      sEmpresas = new List<int>();
                 // An empty list means "any company". Any cast failure also falls back to that.
-                try { sEmpresas = ((List<object>)buscador.CamposBusqueda.First(x => x.Campo == "Empresa").Valores).Cast<int>().ToList(); }
+                try { sEmpresas = buscador.CamposBusqueda.First(x => x.Campo == "Empresa").Valores.Cast<int>().ToList(); }
                 catch { }
 
 

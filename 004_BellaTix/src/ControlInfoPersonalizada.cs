@@ -83,7 +83,7 @@ namespace BellaTix
                     _TablaConfiguracion = CTX.PAC_Configuracion_CamposExtras.Where(x => x.Tabla == _DIP.TablaGestionada).OrderBy(x => x.Orden).ToList();
 
                     _GCOrigenDatos.TablaOrigen = _DIP.TablaDatos;
-                    _GCOrigenDatos.Fila = (DataRow)_DIP.FilaDatos;
+                    _GCOrigenDatos.Fila = _DIP.FilaDatos;
                     _GC.OrigenDatos = _GCOrigenDatos;
                     // Clearing the previous fields lets repeated calls rebuild the panel from the
                     // current configuration.

@@ -131,7 +131,7 @@ namespace BellaTix
             {
                 // InsertarPaginaTabla sets this layout: the page Tag holds the adapter,
                 // Controls[0] is the management panel, and the grid's Tag holds the DataTable.
-                Control c = kp as Control;
+                Control c = kp;
                 // El adapter lo recuperamos del .Tag del control
                 SqlDataAdapter tabela = c.Tag as SqlDataAdapter;
                 // recuperamos la tabla gestionada en este panel
@@ -294,7 +294,7 @@ namespace BellaTix
         {
             foreach (KryptonPage kp in _KNTablasModulo.Pages)
             {
-                Control c = kp as Control;
+                Control c = kp;
                 // El adapter lo recuperamos del .Tag del control
                 SqlDataAdapter tabela = c.Tag as SqlDataAdapter;
                 // recuperamos la tabla gestionada en este panel

@@ -23,7 +23,7 @@ namespace BellaTix.Clases
             ComprobarTurnosSolapados(
                 BD_Calendario.CrearListaJornadas(listaDias, false, null),
                 diaAAnyadir.Fecha.Date,
-                (TipoJornada)BD_Calendario.CrearTipoJornadaPresencia(diaAAnyadir.PREA_TipoJornada),
+                BD_Calendario.CrearTipoJornadaPresencia(diaAAnyadir.PREA_TipoJornada),
                 nombreTrabajador,
                 mostrarFechas);
         }

@@ -228,7 +228,7 @@ namespace BellaTix.Clases
             int i = idHorasVacaciones;
             // Null means the theoretical minutes for each day are taken from the schedule. Any
             // other setting fixes them at 480 (8 h).
-            int? theor = calculo == ConfiguracionModuloPresencia.SeleccionVacacionesParciales.JornadaCalendario ? null : (int?)480;
+            int? theor = calculo == ConfiguracionModuloPresencia.SeleccionVacacionesParciales.JornadaCalendario ? null : 480;
             return DaVacacionesDiarias(t, p, i, theor);
         }
 

@@ -76,7 +76,7 @@ namespace BellaTix.ConfiguracionRecursosXML
 			}
 			//El código se corresponde con el formato APPP.SSSSSS
 			//La antena solo admite un byte
-			UInt32 ui_CodigoAntena = (UInt32)(Codigo_UInt >> 16 & 0x0000ff);
+			UInt32 ui_CodigoAntena = Codigo_UInt >> 16 & 0x0000ff;
 			if (ui_CodigoAntena != 0)
 			{
 				throw new Excepcion_Propiedad("Codigo", Resources.ConfiguracionRecursoXML_ElCodigoIntroducidoNoCorrespondeAUnaAntenaNX9781);

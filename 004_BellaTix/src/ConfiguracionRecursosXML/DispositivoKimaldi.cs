@@ -140,7 +140,7 @@ namespace BellaTix.ConfiguracionRecursosXML
                 // A new data context is opened on each read, so every time the combo reads this
                 // list it queries the sites table again.
                 BDDataContext bd = new BDDataContext();
-                return (from x in bd.PREA_Sedes select new ParCombo(x.Nombre, (object)x.ID)).ToList();
+                return (from x in bd.PREA_Sedes select new ParCombo(x.Nombre, x.ID)).ToList();
             }
         }
         int? _Sede;

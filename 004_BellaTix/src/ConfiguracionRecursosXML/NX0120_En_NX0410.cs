@@ -25,7 +25,7 @@ namespace BellaTix.ConfiguracionRecursosXML
                 // created each time the list is read.
                 return new BDDataContext().PREA_TipoIncidencias
                     .Where(x => x.IDTipoAccion != 3)
-                    .Select(x => new ParCombo(x.Nombre, (object)x.ID))
+                    .Select(x => new ParCombo(x.Nombre, x.ID))
                     .ToList();
             }
         }
@@ -61,7 +61,7 @@ namespace BellaTix.ConfiguracionRecursosXML
                 // serial number is shown and the ID is stored.
                 return new BDDataContext().REC_Recursos
                     .Where(x => x.IDTipoRecurso == -53)
-                    .Select(x => new ParCombo(x.NSerie, (object)x.ID))
+                    .Select(x => new ParCombo(x.NSerie, x.ID))
                     .ToList();
             }
         }
@@ -77,7 +77,7 @@ namespace BellaTix.ConfiguracionRecursosXML
             {
                 BDDataContext dc = new BDDataContext();
                 return dc.PAC_Calendarios
-                    .Select(x => new ParCombo(x.Nombre, (object)x.ID))
+                    .Select(x => new ParCombo(x.Nombre, x.ID))
                     .ToList();
             }
         }

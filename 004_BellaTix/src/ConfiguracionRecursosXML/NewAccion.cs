@@ -314,7 +314,7 @@ namespace BellaTix.ConfiguracionRecursosXML {
 				} 
 				if (o != null) {
 					((PelveBex.GestorClase.CampoCombo)gc["EventoOrigen"]).DataSource = _TodosEventosOrigen.Get((int)o);
-					((PelveBex.GestorClase.Campo)(PelveBex.GestorClase.CampoCombo)gc["EventoOrigen"]).Valor = this.EventoOrigen;
+					((PelveBex.GestorClase.CampoCombo)gc["EventoOrigen"]).Valor = this.EventoOrigen;
 				}
 			}
 		}
@@ -334,7 +334,7 @@ namespace BellaTix.ConfiguracionRecursosXML {
 				} 
 				if (o != null) {
 					((PelveBex.GestorClase.CampoCombo)gc["EventoDestino"]).DataSource = _TodosEventosDestino.Get((int)o);
-					((PelveBex.GestorClase.Campo)(PelveBex.GestorClase.CampoCombo)gc["EventoDestino"]).Valor = this.EventoDestino;
+					((PelveBex.GestorClase.CampoCombo)gc["EventoDestino"]).Valor = this.EventoDestino;
 				}
 			}
 		}
@@ -667,7 +667,7 @@ namespace BellaTix.ConfiguracionRecursosXML {
 				strSegundoRegistro = 0x6000;
 				strSegundoRegistro += 0x2;
 			} else {
-				int? o = GetPosicionPeriferico((int)Destino);
+				int? o = GetPosicionPeriferico(Destino);
 				if (o == null) {
 					return;
 				}
@@ -676,7 +676,7 @@ namespace BellaTix.ConfiguracionRecursosXML {
 				// subcode in the low byte.
 				strSegundoRegistro = 0x20 + pos;
 				strSegundoRegistro <<= 8;
-				int? TipoPeriferico = GetTipoPeriferico((int)Destino);
+				int? TipoPeriferico = GetTipoPeriferico(Destino);
 				if (TipoPeriferico == null) {
 					return;
 				}

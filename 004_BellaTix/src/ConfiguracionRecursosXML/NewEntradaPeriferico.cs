@@ -243,7 +243,7 @@ namespace BellaTix.ConfiguracionRecursosXML
             {
                 // High nibble is polarity, low nibble is action, e.g. Polaridad 1 and Accion 3
                 // give 0x13, written "13". Both must fit in 4 bits or they overlap.
-                nuevoValor = (int)Polaridad << 4 | (int)Accion;
+                nuevoValor = Polaridad << 4 | Accion;
                 nuevoValorHex = nuevoValor.ToString("X2");
                 valorActualConfigurado = "00000000000000000000";
                 parametroConfigurar = configuracion.FirstOrDefault(x => x.IDParametro == idParametroConfigurar);
@@ -298,7 +298,7 @@ namespace BellaTix.ConfiguracionRecursosXML
                 // the decimal text.
                 setValorZero <<= (numEntrada * 8);
                 valorActualFunciones &= ~setValorZero; /*------------> Colocado en 0's el numero hexa indicado del desplazamiento de la entrada */
-                valorNew = (((int)Polaridad << 4) | (int)Accion) << (numEntrada * 8);
+                valorNew = ((Polaridad << 4) | Accion) << (numEntrada * 8);
                 parametroConfigurar.Valor = (valorActualFunciones | valorNew).ToString();
             }
             //Retraso
@@ -316,7 +316,7 @@ namespace BellaTix.ConfiguracionRecursosXML
 
                 // The high byte carries polarity and action and the low byte the delay, e.g.
                 // Polaridad 1, Accion 3, Retraso 10 gives "130A".
-                valorRetardo = (((int)Polaridad << 4) | (int)Accion) << 8;
+                valorRetardo = ((Polaridad << 4) | Accion) << 8;
 
                 // Delay byte: below 127 it is seconds as is; otherwise bit 7 is set and the low 7
                 // bits hold whole minutes, capped at 127. For example 300 s gives 0x80 | 5 = 0x85.

@@ -283,7 +283,7 @@ namespace BellaTix.ConfiguracionRecursosXML
             else
             {
                 var tmp = (Retraso / 60 > 127 ? 127 : Retraso / 60);
-                valor = ((int)(128 | tmp)).ToString();
+                valor = (128 | tmp).ToString();
             }
             configuracion.RemoveAll(x => x.IDParametro == idParametro);
             configuracion.Add(new Protocolo.Configuracion.ParConfig(idParametro, valor));

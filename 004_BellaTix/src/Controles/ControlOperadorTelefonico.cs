@@ -705,7 +705,7 @@ namespace BellaTix.Controles
             gc.QuitarErrores();
             // At least one day must be ticked. Both checks run before returning, so both errors
             // can show at once.
-            if( !( ( gc[ "DiasSemana" ] as GestorClase.CampoComboCheck ).Valores as List<object> ).Any() )
+            if( !( gc[ "DiasSemana" ] as GestorClase.CampoComboCheck ).Valores.Any() )
             {
                 gc[ "DiasSemana" ].Error = Resources.ControlOperadorTelefonico_HayQueMarcarAlMenosUnDiaDeLaSemana;
                 ret = false;
@@ -728,13 +728,13 @@ namespace BellaTix.Controles
 
             // Each flag is true only if its code was ticked, so unticking a day clears it.
             // Example: ticked {1,3} gives Lunes and Miercoles true and the other five false.
-            r.Lunes = ((gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores as List<object>).Contains(1);
-            r.Martes = ((gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores as List<object>).Contains(2);
-            r.Miercoles = ((gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores as List<object>).Contains(3);
-            r.Jueves = ((gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores as List<object>).Contains(4);
-            r.Viernes = ((gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores as List<object>).Contains(5);
-            r.Sabado = ((gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores as List<object>).Contains(6);
-            r.Domingo = ((gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores as List<object>).Contains(7);
+            r.Lunes = (gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores.Contains(1);
+            r.Martes = (gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores.Contains(2);
+            r.Miercoles = (gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores.Contains(3);
+            r.Jueves = (gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores.Contains(4);
+            r.Viernes = (gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores.Contains(5);
+            r.Sabado = (gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores.Contains(6);
+            r.Domingo = (gc["DiasSemana"] as GestorClase.CampoComboCheck).Valores.Contains(7);
 
             return ret;
         }

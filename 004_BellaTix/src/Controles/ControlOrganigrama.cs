@@ -70,7 +70,7 @@ namespace BellaTix.Controles
             ImageList lista = new ImageList();
             lista.ImageSize = new Size(20, 20);
             lista.ColorDepth = ColorDepth.Depth32Bit;
-            lista.Images.Add("Carpeta", (Image)PGUtilidades.GenerarBitmapDeImagen((Image)PelveBex.Properties.Resources.Carpeta, new Size(20, 20)));
+            lista.Images.Add("Carpeta", PGUtilidades.GenerarBitmapDeImagen(PelveBex.Properties.Resources.Carpeta, new Size(20, 20)));
 
             Dictionary<object, int> AsignacionImagenes = new Dictionary<object, int>();
             // Index 0 is the only image, "Carpeta".

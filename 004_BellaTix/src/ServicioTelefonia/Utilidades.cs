@@ -227,10 +227,10 @@ namespace BellaTix.ServicioTelefonia
             // The CRC covers every byte except its own two, and is stored low byte first.
             for (int i = 0; i < largo - 2; i++)
             {
-                cs = PGUtilidades.Crc16(cs, r[(int)i]);
+                cs = PGUtilidades.Crc16(cs, r[i]);
             }
-            r[(int)largo - 2] = (byte)((cs & 0x00FF) >> 0);
-            r[(int)largo - 1] = (byte)((cs & 0xFF00) >> 8);
+            r[largo - 2] = (byte)((cs & 0x00FF) >> 0);
+            r[largo - 1] = (byte)((cs & 0xFF00) >> 8);
             return r;
         }
         /// <summary>
@@ -283,7 +283,7 @@ namespace BellaTix.ServicioTelefonia
             ushort cs = 0;
             for (int i = 1024; i < y; i++)
             {
-                cs = PGUtilidades.Crc16(cs, r[(int)i]);
+                cs = PGUtilidades.Crc16(cs, r[i]);
             }
             r[6] = (byte)((cs & 0x00FF) >> 0);
             r[7] = (byte)((cs & 0xFF00) >> 8);

@@ -146,7 +146,7 @@ namespace BellaTix.ServicioVoz
                 Tamaño *= 2;
             if (Formato.Stereo)
                 Tamaño *= 2;
-            Double incremento = (double)FrecuenciaOrigen / (double)FrecuenciaDestino;
+            Double incremento = FrecuenciaOrigen / (double)FrecuenciaDestino;
             Double pos = 0;
             // Example: 1000 bytes from 8000 Hz to 16000 Hz gives 2000, then rounded up to a frame
             // multiple; an exact multiple is kept as is.
@@ -355,7 +355,7 @@ namespace BellaTix.ServicioVoz
                 lector.Write((UInt16)2);
             else
                 lector.Write((UInt16)1);
-            lector.Write((UInt32)this.Formato.Frecuencia);
+            lector.Write(Formato.Frecuencia);
             // Byte rate = rate × bytes per sample × channels, e.g. 16000 × 2 × 2 = 64000.
             lector.Write((UInt32)(this.Formato.Frecuencia * (this.Formato.Bits / 8) * (Formato.Stereo ? 2 : 1)));
             lector.Write((UInt16)(this.Formato.Bits / 8 * (Formato.Stereo ? 2 : 1)));

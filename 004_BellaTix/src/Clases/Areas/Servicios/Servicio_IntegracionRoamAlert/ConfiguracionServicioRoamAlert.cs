@@ -251,7 +251,7 @@ namespace BellaTix.Clases.Areas.Servicios.Servicio_IntegracionRoamAlert
                     from i 
                     in ListaZonas 
                     where i.Texto == _Zona 
-                    select (object)i.Valor)
+                    select i.Valor)
                     .FirstOrDefault() ?? 0) ; 
                     
                 }

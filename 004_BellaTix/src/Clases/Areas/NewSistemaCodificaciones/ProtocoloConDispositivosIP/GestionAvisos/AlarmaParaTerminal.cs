@@ -51,7 +51,7 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
             IDPaciente = IDAvisoBD = IDAlarma = 0;
             MotivoDefecto = 0;
             // Bit 0x01 is the base alert type, and every mask built here includes it.
-            MascaraTipoAlarma = (uint)0x0001;
+            MascaraTipoAlarma = 0x0001;
            
         }
 

@@ -31,8 +31,8 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
         /// </summary>
         static Bitmap EscalarImagen(Bitmap imagen, ref int dimX, ref int dimY)
         {
-            double ratioX = (double)dimX / (double)imagen.Width;
-            double ratioY = (double)dimY / (double)imagen.Height;
+            double ratioX = dimX / (double)imagen.Width;
+            double ratioY = dimY / (double)imagen.Height;
             double ratio = Math.Min(ratioX, ratioY);
             dimX = (int)(imagen.Width * ratio);
             dimY = (int)(imagen.Height * ratio);
@@ -47,9 +47,9 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
         private static byte[] TransformarPixelRGB565(byte bRojo, byte bVerde, byte bAzul)
         {
             byte[] retorno = new byte[2];
-            UInt16 usValor = (UInt16)((((UInt16)bAzul & 0xf8) >> 3) |
-                            (((UInt16)bVerde & 0xfc) << (5 - 2)) |
-                            (((UInt16)bRojo & 0xf8) << (11 - 3)));
+            UInt16 usValor = (UInt16)(((bAzul & 0xf8) >> 3) |
+                            ((bVerde & 0xfc) << (5 - 2)) |
+                            ((bRojo & 0xf8) << (11 - 3)));
             retorno[0] = (byte)(usValor & 0xff);
             retorno[1] = (byte)(usValor >> 8);
             return retorno;
@@ -62,9 +62,9 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
         private static byte[] TransformarPixelARGB1555(byte bRojo, byte bVerde, byte bAzul, byte bAlpha)
         {
             byte[] retorno = new byte[2];
-            UInt16 usValor = (UInt16)((((UInt16)bAzul & 0xf8) >> 3) |
-                            (((UInt16)bVerde & 0xf8) << (5 - 3)) |
-                            (((UInt16)bRojo & 0xf8) << (10 - 3)) |
+            UInt16 usValor = (UInt16)(((bAzul & 0xf8) >> 3) |
+                            ((bVerde & 0xf8) << (5 - 3)) |
+                            ((bRojo & 0xf8) << (10 - 3)) |
                             (((UInt16)((bAlpha>128)?1:0)) << (15)) );
             retorno[0] = (byte)(usValor & 0xff);
             retorno[1] = (byte)(usValor >> 8);
@@ -93,7 +93,7 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
         private static byte TransformarPixelEscalaGrisesConFondoBlanco(byte bRojo, byte bVerde, byte bAzul, byte alfa)
         {
             int media = (bRojo + bVerde + bAzul) / 3;
-            return (byte)((double)( 255 - media ) * (double)alfa / 255.00);
+            return (byte)((255 - media) * (double)alfa / 255.00);
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
         private static byte TransformarPixelEscalaGrisesConFondoNegro(byte bRojo, byte bVerde, byte bAzul, byte alfa)
         {
             int media = (bRojo + bVerde + bAzul) / 3;
-            return (byte)((double)media * (double)alfa / 255.00);
+            return (byte)(media * (double)alfa / 255.00);
         }
 
         private static byte[] TransformarPixel(Color color, TipoFormato formato)
@@ -215,8 +215,8 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
         /// </summary>
         public static byte[] TransformarImagen(Bitmap imagen, double ratio, TipoFormato formato)
         {
-            int width = (int)((double)imagen.Width * ratio);
-            int height = (int)((double)imagen.Height * ratio);
+            int width = (int)(imagen.Width * ratio);
+            int height = (int)(imagen.Height * ratio);
             return TransformarImagen(imagen, width, height , formato);
         }
 

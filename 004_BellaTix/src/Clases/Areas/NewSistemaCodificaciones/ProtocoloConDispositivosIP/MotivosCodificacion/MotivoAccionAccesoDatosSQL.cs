@@ -30,7 +30,7 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
 
                 // The reason is built while the context is still open, so any lazy loads done
                 // inside DeBD can still reach the database.
-                SAMotivoCodificacion motivo = SAMotivoCodificacion.DeBD(motivoBD, (UsoDelTipoMotivoAccion)null, true);
+                SAMotivoCodificacion motivo = SAMotivoCodificacion.DeBD(motivoBD, null, true);
                 return motivo;
             }
         }
@@ -62,7 +62,7 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
         /// </summary>
         private MotivoAccion Convert(SBA_TipoMotivoAccion motivoBD)
         {
-            SAMotivoCodificacion motivo = SAMotivoCodificacion.DeBD(motivoBD, (UsoDelTipoMotivoAccion)null, true);
+            SAMotivoCodificacion motivo = SAMotivoCodificacion.DeBD(motivoBD, null, true);
             MotivoAccion motivoA = new MotivoAccion();
             return motivoA;
         }

@@ -105,7 +105,7 @@ namespace BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDeInformes.Clases
                     Titulo = Properties.Resources.ServicioNotificacionDeInformes_AlarmasCodificadasPorElSistema,
                     Valor = (AlarmasFinalizadasAutomaticamente.HasValue && TotalAlarmas > 0)
                             ? AlarmasFinalizadasAutomaticamente.Value.ToString("#,#") + "<BR>(" +
-                              ((float)AlarmasFinalizadasAutomaticamente.Value / (float)TotalAlarmas).ToString("P2") + ")"
+                              (AlarmasFinalizadasAutomaticamente.Value / (float)TotalAlarmas).ToString("P2") + ")"
                             : "0",
                     Comentario = Properties.Resources.ServicioNotificacionDeInformes_IndicaElNpmeroDeAlarmasQueHanSidoCodificadasPo_Etc
                 });
@@ -122,7 +122,7 @@ namespace BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDeInformes.Clases
                     Titulo = Properties.Resources.ServicioNotificacionDeInformes_AlarmasAtendidasPorElSistema,
                     Valor = (AlarmasAceptadasAutomaticamente.HasValue && TotalAlarmas > 0)
                             ? AlarmasAceptadasAutomaticamente.Value.ToString("#,#") + "<BR>(" +
-                              ((float)AlarmasAceptadasAutomaticamente.Value / (float)TotalAlarmas).ToString("P2") + ")"
+                              (AlarmasAceptadasAutomaticamente.Value / (float)TotalAlarmas).ToString("P2") + ")"
                             : "0",
                     Comentario = Properties.Resources.ServicioNotificacionDeInformes_IndicaElNpmeroDeAlarmasQueHanSidoAtendidasPorE_Etc
                 });

@@ -42,7 +42,7 @@ namespace BellaTix.Clases.Areas.Servicios.Servicio_NotificacionDeInformes.Clases
                     }
                     else
                     {
-                        Informe.Valor = ((float)ClientesAtendidosCorrectamente / (float)TotalPeriodos).ToString("P2");
+                        Informe.Valor = (ClientesAtendidosCorrectamente / (float)TotalPeriodos).ToString("P2");
                     }
                     Res.Add(Informe);
                 }
