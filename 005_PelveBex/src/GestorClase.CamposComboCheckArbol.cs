@@ -402,7 +402,7 @@ namespace PelveBex
             {
                 base.AsignarValor();
             }
-            [RefreshProperties(RefreshProperties.Repaint), AttributeProvider(typeof(IListSource)), DefaultValue((string)null), XmlIgnore]
+            [RefreshProperties(RefreshProperties.Repaint), AttributeProvider(typeof(IListSource)), DefaultValue(null), XmlIgnore]
             public Object DataSource
             {
                 get
@@ -877,7 +877,7 @@ namespace PelveBex
                     _Contenedor.SetPropiedadObjeto(_Nombre, Valor, false);
                 }
             }
-            [RefreshProperties(RefreshProperties.Repaint), AttributeProvider(typeof(IListSource)), DefaultValue((string)null), XmlIgnore]
+            [RefreshProperties(RefreshProperties.Repaint), AttributeProvider(typeof(IListSource)), DefaultValue(null), XmlIgnore]
             public Object DataSource
             {
                 get

@@ -112,7 +112,7 @@ namespace PelveBex
             DataTable tablaExportar = _TableResultados.Copy();
             for (int i = _ConfiguracionBuscador.CamposResultado.Count - 1; i >= 0; i--)
             {
-                var campo = _ConfiguracionBuscador.CamposResultado[i] as PGCampoResultado;
+                var campo = _ConfiguracionBuscador.CamposResultado[i];
                 int j = tablaExportar.Columns.IndexOf(campo.Campo);
                 if (j >= 0)
                 {

@@ -170,7 +170,7 @@ namespace PelveBex
             {
                 var usuario = bd.PGT_Usuarios.FirstOrDefault(u => u.Login == login && u.Password == PGContraseña.Encriptar(password));
 
-                return (usuario == null) ? null : (Int32?)usuario.ID;
+                return (usuario == null) ? null : usuario.ID;
             }
         }
 
@@ -197,7 +197,7 @@ namespace PelveBex
                     }
                 }
 
-                return (esUsuarioORD == false) ? null : (Int32?)usuario.ID;
+                return (esUsuarioORD == false) ? null : usuario.ID;
             }
         }
 

@@ -12,7 +12,7 @@ namespace PelveBex.Controles
             8.25F,
             FontStyle.Regular,
             GraphicsUnit.Point,
-            ((byte)(0)));
+            0);
 
         public AutoSizeCheckedListBox() : base()
         {

@@ -593,7 +593,7 @@ namespace PelveBex.Controles
             switch (_ModoCampo)
             {
                 case Modo.INT:
-                    objeto = (int)0;
+                    objeto = 0;
                     break;
                 case Modo.UINT:
                     objeto = (uint)0;
@@ -603,7 +603,7 @@ namespace PelveBex.Controles
                     break;
                 case Modo.FECHA:
                     // New dates start at the current local date and time.
-                    objeto = (DateTime)DateTime.Now;
+                    objeto = DateTime.Now;
                     break;
                 case Modo.TEXTO:
                     objeto = "";

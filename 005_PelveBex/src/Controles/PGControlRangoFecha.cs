@@ -97,8 +97,8 @@ namespace PelveBex.Controles
             get
             {
                 return new PGRangoFecha(
-                    (_Desde.ShowCheckBox && !_Desde.Checked) ? (DateTime?)null : _Desde.Value,
-                    (_Hasta.ShowCheckBox && !_Hasta.Checked) ? (DateTime?)null : _Hasta.Value);
+                    (_Desde.ShowCheckBox && !_Desde.Checked) ? null : _Desde.Value,
+                    (_Hasta.ShowCheckBox && !_Hasta.Checked) ? null : _Hasta.Value);
             }
             set
             {

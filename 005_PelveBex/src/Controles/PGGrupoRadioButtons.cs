@@ -186,7 +186,7 @@ namespace PelveBex.Controles
 							// names from DisplayMember and ValueMember.
 							Object dtext = TipoItem.InvokeMember("Item", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty, null, it, new object[] { _DisplayMember.BindingField });
 							Object dtval = TipoItem.InvokeMember("Item", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty, null, it, new object[] { _ValueMember.BindingField });
-							_ListaValores.Add(new ParCombo(dtext.ToString(), (Object)dtval));
+							_ListaValores.Add(new ParCombo(dtext.ToString(), dtval));
 						}
 					}
 					else
@@ -200,7 +200,7 @@ namespace PelveBex.Controles
 							{
 								Object vp = pivalor.GetValue(it, null);
 								Object tdisplay = pitexto.GetValue(it, null);
-								_ListaValores.Add(new ParCombo(Convert.ToString(tdisplay), (Object)vp));
+								_ListaValores.Add(new ParCombo(Convert.ToString(tdisplay), vp));
 							}
 						}
 						else

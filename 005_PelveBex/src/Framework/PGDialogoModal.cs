@@ -144,7 +144,7 @@ namespace PelveBex
                     return null;
             }
             int elegida = botones.FindIndex(b => b.Checked);
-            return elegida < 0 ? (int?)null : elegida;
+            return elegida < 0 ? null : elegida;
         }
     }
 }

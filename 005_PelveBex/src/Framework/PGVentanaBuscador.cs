@@ -133,13 +133,13 @@ namespace PelveBex
                 if (c is PGControlRangoFecha)
                     campo.Valor = ((PGControlRangoFecha)c).Rango;
                 else if (c is DateTimePicker)
-                    campo.Valor = ((DateTimePicker)c).Checked ? (object)((DateTimePicker)c).Value : null;
+                    campo.Valor = ((DateTimePicker)c).Checked ? ((DateTimePicker)c).Value : null;
                 else if (campo is PGCampoBusqueda_SiNo)
-                    campo.Valor = ((ComboBox)c).SelectedIndex == 0 ? null : (object)(((ComboBox)c).SelectedIndex == 1);
+                    campo.Valor = ((ComboBox)c).SelectedIndex == 0 ? null : ((ComboBox)c).SelectedIndex == 1;
                 else if (campo is PGCampoBusqueda_ComboBox)
                     campo.Valor = (((ComboBox)c).SelectedItem as ParCombo)?.Valor;
                 else if (campo is PGCampoBusqueda_Numero)
-                    campo.Valor = string.IsNullOrEmpty(c.Text) ? null : (object)decimal.Parse(c.Text);
+                    campo.Valor = string.IsNullOrEmpty(c.Text) ? null : decimal.Parse(c.Text);
                 else
                     campo.Valor = c.Text;
             }
