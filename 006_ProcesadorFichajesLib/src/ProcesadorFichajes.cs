@@ -2241,8 +2241,8 @@ namespace ProcesadorFichajesLib
                     }
                     // Both the next start and the next end are searched after the current end, so
                     // the pairs move forward in step.
-                    inicioPeriodo = this.GetInicioPeriodoLaboral(listaTrabajar, ((inicioPeriodo != null) ? (DateTime?)finPeriodo.Fecha : null) );
-                    finPeriodo = this.GetFinPeriodoLaboral(listaTrabajar, ((finPeriodo != null) ? (DateTime?)finPeriodo.Fecha : null));
+                    inicioPeriodo = this.GetInicioPeriodoLaboral(listaTrabajar, ((inicioPeriodo != null) ? finPeriodo.Fecha : null) );
+                    finPeriodo = this.GetFinPeriodoLaboral(listaTrabajar, ((finPeriodo != null) ? finPeriodo.Fecha : null));
                     procesando = inicioPeriodo != null && finPeriodo != null;
                 }
             }
