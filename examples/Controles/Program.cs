@@ -135,7 +135,7 @@ namespace Ejemplos
                 {
                     IDElemento = a.ID,
                     Nombre = a.Nombre,
-                    IDElementoPadre = a.ID == idPadre ? (int?)null : idPadre,
+                    IDElementoPadre = a.ID == idPadre ? null : idPadre,
                     Estilo = new EstiloElementoPermiso { Expandido = true, EnNegrita = a.ID == idPadre, NumeroIndexaciones = a.ID == idPadre ? 0 : 1 },
                     ListaPermisos = tipos.Select(t => new Permiso { NombrePermiso = t.Nombre, Permitido = permisos.Any(p => p.IDApartado == a.ID && p.IDTipoPermiso == t.ID) }).ToList(),
                 }).ToList();

@@ -308,7 +308,7 @@ namespace SqlServerStandIn
                 // INSERT [INTO] t ...: the identity the stand-in gave, read from the row inserted
                 var t = Traductor.QuitarEsquema(s);
                 string tabla = t[t[1].Es("INTO") ? 2 : 1].Texto, columna = _motor.ColumnaIdentidad(_con, tabla);
-                _identidad = columna == null ? null : (long?)Convert.ToInt64(Escalar(Traductor.Tokens("[" + columna + "] FROM [" + tabla + "] WHERE rowid = last_insert_rowid()")));
+                _identidad = columna == null ? null : Convert.ToInt64(Escalar(Traductor.Tokens("[" + columna + "] FROM [" + tabla + "] WHERE rowid = last_insert_rowid()")));
             }
         }
 

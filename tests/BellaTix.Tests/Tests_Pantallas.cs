@@ -182,7 +182,7 @@ namespace BellaTix.Tests
                 {
                     IDElemento = a.ID,
                     Nombre = a.Nombre,
-                    IDElementoPadre = a.ID == 901 ? (int?)902 : null,
+                    IDElementoPadre = a.ID == 901 ? 902 : null,
                     Estilo = new EstiloElementoPermiso { Expandido = true },
                     ListaPermisos = tipos.Select(t => new Permiso { NombrePermiso = t.Nombre, Permitido = permisos.Any(p => p.IDApartado == a.ID && p.IDTipoPermiso == t.ID) }).ToList(),
                 }).ToList();

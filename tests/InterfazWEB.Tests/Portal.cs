@@ -197,7 +197,7 @@ namespace InterfazWEB.Tests
 
             Match form = Regex.Match(Html, @"<form\b[^>]*>");
             foreach (KeyValuePair<string, string> v in valores) { multi.Add(new StringContent(v.Value), "\"" + v.Key + "\""); }
-            HttpContent cuerpo = Atributo(form.Value, "enctype") == "multipart/form-data" ? (HttpContent)multi : new FormUrlEncodedContent(valores);
+            HttpContent cuerpo = Atributo(form.Value, "enctype") == "multipart/form-data" ? multi : new FormUrlEncodedContent(valores);
             Leer(_Cliente.PostAsync(new Uri(Url, Atributo(form.Value, "action")), cuerpo).Result);
             return this;
         }

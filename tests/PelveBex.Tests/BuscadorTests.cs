@@ -65,7 +65,7 @@ namespace PelveBex.Tests
                 Form ventana = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
                 if (ventana == null) return;
                 t.Stop();
-                ((IButtonControl)ventana.AcceptButton).PerformClick();
+                ventana.AcceptButton.PerformClick();
                 DataGridView grid = Controles(ventana).OfType<DataGridView>().Single();
                 filas = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Nombre"].Value).ToArray();
                 titulo = grid.Columns["Nombre"].HeaderText;
