@@ -99,11 +99,9 @@ namespace BellaTix.ConfiguracionRecursosXML
       // and IPv6 text.
       if (string.IsNullOrEmpty(this.DireccionIP) || !System.Net.IPAddress.TryParse(this.DireccionIP, out _))
         throw new Excepcion_Propiedad(nameof (DireccionIP), Resources.ConfiguracionRecursoXML_LaDireccionIPIntroducidaEstaVaciaONoTieneForma_Etc);
-      AntenaRCRD.FuncionalidadAntena? funcionalidad = this.Funcionalidad;
-      AntenaRCRD.FuncionalidadAntena funcionalidadAntena = AntenaRCRD.FuncionalidadAntena.ACCESOS;
       // A null Funcionalidad counts as not ACCESOS, so every check below is skipped and only the
       // IP address is validated.
-      if (!(funcionalidad.GetValueOrDefault() == funcionalidadAntena & funcionalidad.HasValue))
+      if (this.Funcionalidad != AntenaRCRD.FuncionalidadAntena.ACCESOS)
         return;
       if (!this.UsarPuntoAcceso)
       {
@@ -113,25 +111,20 @@ namespace BellaTix.ConfiguracionRecursosXML
         if (!this.SalidaModuloCA.HasValue)
           throw new Excepcion_Propiedad("SalidaModuloCA", Resources.ConfiguracionRecursoXML_FaltaSeleccionarLaSalidaAActivarParaLaAccionDe_Etc);
         int? numeroPulsos = this.NumeroPulsos;
-        int num = 0;
         // A null or zero pulse count is rejected. The count must be at least 1.
-        if (!numeroPulsos.HasValue || numeroPulsos.GetValueOrDefault() <= num)
+        if (!numeroPulsos.HasValue || numeroPulsos.GetValueOrDefault() <= 0)
           throw new Excepcion_Propiedad("NumeroPulsos", Resources.ConfiguracionRecursoXML_ElNpmeroDeImpulsosDebeSerMayorQue0);
         if (!this.DuracionPulsoON.HasValue)
           throw new Excepcion_Propiedad("DuracionPulsoON", Resources.ConfiguracionRecursoXML_LaDuracionDelPulsoDebeSerMayorQue0);
-        double? duracionPulsoOn = this.DuracionPulsoON;
-        double num1 = 25.0;
         // The allowed ON range is 0 to 25 inclusive, so 0 passes here even though the message text
         // says it must be greater than 0.
-        if (duracionPulsoOn.GetValueOrDefault() > num1 & duracionPulsoOn.HasValue)
+        if (this.DuracionPulsoON > 25.0)
           throw new Excepcion_Propiedad("DuracionPulsoON", Resources.ConfiguracionRecursoXML_LaDuracionDelPulsoNoPuedeSerSuperiorA25Segundo_Etc);
         if (!this.DuracionPulsoOFF.HasValue)
           throw new Excepcion_Propiedad("DuracionPulsoOFF", Resources.ConfiguracionRecursoXML_LaDuracionDelPulsoDebeSerMayorQue0);
-        double? duracionPulsoOff = this.DuracionPulsoOFF;
-        double num2 = 25.0;
         // The same 0 to 25 inclusive range applies to the OFF duration. The 0.0 default is
         // accepted.
-        if (duracionPulsoOff.GetValueOrDefault() > num2 & duracionPulsoOff.HasValue)
+        if (this.DuracionPulsoOFF > 25.0)
           throw new Excepcion_Propiedad("DuracionPulsoOFF", Resources.ConfiguracionRecursoXML_LaDuracionDelPulsoNoPuedeSerSuperiorA25Segundo_Etc);
         // The allowed range for the minimum time between readings is 5 to 1000 inclusive. This is
         // only checked on the module branch, never when an access point is used.
@@ -142,10 +135,9 @@ namespace BellaTix.ConfiguracionRecursosXML
       }
       else
       {
-        int? puntoAcceso = this.PuntoAcceso;
         // With an access point selected, none of the module, pulse or reading-interval fields are
         // validated.
-        if (!puntoAcceso.HasValue)
+        if (!this.PuntoAcceso.HasValue)
           throw new Excepcion_Propiedad("PuntoAcceso", "Rellena el punto de acceso");
       }
     }
@@ -192,14 +184,14 @@ namespace BellaTix.ConfiguracionRecursosXML
     private void OnValorCambiado(object sender, PelveBex.GestorClase.Campo campo, EventArgs e)
     {
       PelveBex.GestorClase gestorClase = sender as PelveBex.GestorClase;
-      bool flag = !(bool) gestorClase["UsarPuntoAcceso"].Valor;
-      gestorClase["NSerieModuloES"].Visible = flag;
-      gestorClase["SalidaModuloCA"].Visible = flag;
-      gestorClase["DuracionPulsoON"].Visible = flag;
-      gestorClase["DuracionPulsoOFF"].Visible = flag;
-      gestorClase["NumeroPulsos"].Visible = flag;
-      gestorClase["CalendarioApertura"].Visible = flag;
-      gestorClase["PuntoAcceso"].Visible = !flag;
+      bool sinPuntoAcceso = !(bool) gestorClase["UsarPuntoAcceso"].Valor;
+      gestorClase["NSerieModuloES"].Visible = sinPuntoAcceso;
+      gestorClase["SalidaModuloCA"].Visible = sinPuntoAcceso;
+      gestorClase["DuracionPulsoON"].Visible = sinPuntoAcceso;
+      gestorClase["DuracionPulsoOFF"].Visible = sinPuntoAcceso;
+      gestorClase["NumeroPulsos"].Visible = sinPuntoAcceso;
+      gestorClase["CalendarioApertura"].Visible = sinPuntoAcceso;
+      gestorClase["PuntoAcceso"].Visible = !sinPuntoAcceso;
     }
 
     /// <summary>
