@@ -22,45 +22,45 @@ namespace BellaTix.ConfiguracionRecursosXML
         /// </summary>
         private static string ValidarNumeroSerie(string numeroSerie, int idTipoRecurso)
         {
-            uint num = 0;
+            uint serie = 0;
             // A serial that does not parse as an unsigned int is treated like an empty one. An
-            // empty or null serial leaves num at 0.
-            if (!string.IsNullOrEmpty(numeroSerie) && !uint.TryParse(numeroSerie, out num))
+            // empty or null serial leaves serie at 0.
+            if (!string.IsNullOrEmpty(numeroSerie) && !uint.TryParse(numeroSerie, out serie))
             {
-                num = 0;
+                serie = 0;
             }
 
             // Every value in this table has only the top byte set, so it is compared with the
             // serial masked by 0xFF000000. Types not listed keep 0.
-            uint num2 = 0u;
+            uint prefijo = 0u;
             switch (idTipoRecurso)
             {
                 case -510:
-                    num2 = 218103808u;
+                    prefijo = 218103808u;
                     break;
                 case -509:
-                    num2 = 234881024u;
+                    prefijo = 234881024u;
                     break;
                 case -508:
-                    num2 = 33554432u;
+                    prefijo = 33554432u;
                     break;
                 case -507:
-                    num2 = 83886080u;
+                    prefijo = 83886080u;
                     break;
                 case -506:
-                    num2 = 67108864u;
+                    prefijo = 67108864u;
                     break;
                 case -505:
-                    num2 = 16777216u;
+                    prefijo = 16777216u;
                     break;
                 case -504:
-                    num2 = 50331648u;
+                    prefijo = 50331648u;
                     break;
                 case -503:
-                    num2 = 167772160u;
+                    prefijo = 167772160u;
                     break;
                 case -502:
-                    num2 = 117440512u;
+                    prefijo = 117440512u;
                     break;
                 case -501:
                     // T5225 IO es 1392508928
@@ -69,63 +69,63 @@ namespace BellaTix.ConfiguracionRecursosXML
                     // T5125 es 1392508928 // Es el mismo que el IO
                     // R509 es 1426063360
                     // R508 es 1442840576
-                    num2 = 1392508928u;
+                    prefijo = 1392508928u;
                     break;
                 case -99:
-                    num2 = 251658240u;
+                    prefijo = 251658240u;
                     break;
                 case -300:
-                    num2 = 3539992576u;
+                    prefijo = 3539992576u;
                     break;
                 case -301:
-                    num2 = 3556769792u;
+                    prefijo = 3556769792u;
                     break;
                 case -302:
-                    num2 = 3573547008u;
+                    prefijo = 3573547008u;
                     break;
                 case -303:
-                    num2 = 3590324224u;
+                    prefijo = 3590324224u;
                     break;
                 case -304:
-                    num2 = 3607101440u;
+                    prefijo = 3607101440u;
                     break;
                 case -305:
-                    num2 = 3623878656u;
+                    prefijo = 3623878656u;
                     break;
                 case -306:
-                    num2 = 3640655872u;
+                    prefijo = 3640655872u;
                     break;
                 case -307:
-                    num2 = 3657433088u;
+                    prefijo = 3657433088u;
                     break;
                 case -308:
-                    num2 = 3674210304u;
+                    prefijo = 3674210304u;
                     break;
                 case -309:
-                    num2 = 3690987520u;
+                    prefijo = 3690987520u;
                     break;
                 case -310:
-                    num2 = 3707764736u;
+                    prefijo = 3707764736u;
                     break;
                 case -311:
-                    num2 = 3724541952u;
+                    prefijo = 3724541952u;
                     break;
                 case -72:
-                    num2 = 1509949440u;
+                    prefijo = 1509949440u;
                     break;
                 case -73:
-                    num2 = 1526726656u;
+                    prefijo = 1526726656u;
                     break;
                 case -74:
-                    num2 = 1543503872u;
+                    prefijo = 1543503872u;
                     break;
             }
 
             // An empty, zero or unparsable serial returns the ten-digit prefix itself. So it
             // matches NSerie only if NSerie is exactly that padded prefix.
-            if (num == 0)
+            if (serie == 0)
             {
-                return string.Format("{0:0000000000}", num2);
+                return string.Format("{0:0000000000}", prefijo);
             }
 
             if (idTipoRecurso == -501)
@@ -138,26 +138,26 @@ namespace BellaTix.ConfiguracionRecursosXML
                 // - R509 es 1426063360
                 // - R508 es 1442840576
 
-                int num3 = (int)(4278190080u & (uint)num);
+                int prefijoSerie = (int)(4278190080u & (uint)serie);
                 // numeroSerie is a string, so the numeric format is ignored and the serial comes
                 // back exactly as entered. That guarantees equality with NSerie in the caller.
-                if (num3 == num2) return string.Format("{0:0000000000}", numeroSerie); //  T5225 IO es 1392508928
-                if (num3 == 1409286144) return string.Format("{0:0000000000}", numeroSerie); // T5225 Card es 1409286144
-                if (num3 == 1426063360) return string.Format("{0:0000000000}", numeroSerie); // R509 es 1426063360
-                if (num3 == 1442840576) return string.Format("{0:0000000000}", numeroSerie); // R508 es 1442840576
+                if (prefijoSerie == prefijo) return string.Format("{0:0000000000}", numeroSerie); //  T5225 IO es 1392508928
+                if (prefijoSerie == 1409286144) return string.Format("{0:0000000000}", numeroSerie); // T5225 Card es 1409286144
+                if (prefijoSerie == 1426063360) return string.Format("{0:0000000000}", numeroSerie); // R509 es 1426063360
+                if (prefijoSerie == 1442840576) return string.Format("{0:0000000000}", numeroSerie); // R508 es 1442840576
 
                 // Ninguno de los anteriores, se pone en plan es tan descabellado que mejor lo cambio
-                return string.Format("{0:00000000000}", num2);
+                return string.Format("{0:00000000000}", prefijo);
             }
 
             // Example: type -510, serial "218103809". 218103809 & 0xFF000000 = 218103808, which
             // matches, so "218103809" is returned unchanged.
-            if ((4278190080u & (uint)num) == num2)
+            if ((4278190080u & serie) == prefijo)
             {
                 return string.Format("{0:0000000000}", numeroSerie);
             }
 
-            return string.Format("{0:00000000000}", num2);
+            return string.Format("{0:00000000000}", prefijo);
         }
 
         /// <summary>
@@ -220,16 +220,16 @@ namespace BellaTix.ConfiguracionRecursosXML
             {
                 // Only the first resource's serial is checked first. The second is checked only
                 // when the first passes, so only one error is reported per pair.
-                string num = ValidarNumeroSerie(recurso.NSerie, recurso.IDTipoRecurso);
-                if (num != recurso.NSerie)
+                string serieRecurso = ValidarNumeroSerie(recurso.NSerie, recurso.IDTipoRecurso);
+                if (serieRecurso != recurso.NSerie)
                 {
                     // El primer recurso tiene errores en su número de serie
                     EnviarExcepcionErrorValidacionRecurso(RecursosGestorClase.HayOtroDispositivoDelMismoTipoYNoHasIntroducidoUnNúmeroDeSerieCorrecto, otroRecurso.Nombre);
                 }
                 else
                 {
-                    string num2 = ValidarNumeroSerie(otroRecurso.NSerie, otroRecurso.IDTipoRecurso);
-                    if (num2 != otroRecurso.NSerie)
+                    string serieOtroRecurso = ValidarNumeroSerie(otroRecurso.NSerie, otroRecurso.IDTipoRecurso);
+                    if (serieOtroRecurso != otroRecurso.NSerie)
                     {
                         // El segundo recurso tiene errores en su número de serie
                         EnviarExcepcionErrorValidacionRecurso(RecursosGestorClase.HayUnDispositivoDelMismoTipoYNoTieneUnNúmeroSerieCorrecto, otroRecurso.Nombre);
