@@ -294,15 +294,15 @@ namespace BellaTix
 
                             List<ProcesadorFichajesLib.FichajeProcesado> fichajesParaMostrar = new List<ProcesadorFichajesLib.FichajeProcesado>();
 
-                            foreach (var num in periodosTrabajadosIncluidos)
+                            foreach (var periodo in periodosTrabajadosIncluidos)
                             {
-                                if (num.FichajeInicial.Real != null)
+                                if (periodo.FichajeInicial.Real != null)
                                 {
-                                    fichajesParaMostrar.Add(num.FichajeInicial);
+                                    fichajesParaMostrar.Add(periodo.FichajeInicial);
                                 }
-                                if (num.FichajeFinal.Real != null)
+                                if (periodo.FichajeFinal.Real != null)
                                 {
-                                    fichajesParaMostrar.Add(num.FichajeFinal);
+                                    fichajesParaMostrar.Add(periodo.FichajeFinal);
                                 }
                             }
 
