@@ -59,13 +59,13 @@ namespace BellaTix.ConfiguracionRecursosXML
         // Ejecuta todas las validaciones entre dos recursos
         public static void Validar(REC_Recurso recurso, ConfiguracionRecursoXML configRecurso, REC_Recurso padreRecurso, REC_Recurso otroRecurso, ConfiguracionRecursoXML configOtroRecurso, REC_Recurso padreOtroRecurso)
         {
-            int? num = null;
-            int? num2 = null;
+            int? codigoRFRecurso = null;
+            int? codigoRFOtroRecurso = null;
 
             // Comprobamos que los códigos de RF no estén repetidos
-            num = GetCodigoRF(configRecurso);
-            num2 = GetCodigoRF(configOtroRecurso);
-            if (num != null && num2 != null && num2.Value == num.Value) EnviarExcepcionErrorValidacionRecurso(RecursosGestorClase.HayUnDispositivoQueTienenElMismoCódigo, otroRecurso.Nombre);
+            codigoRFRecurso = GetCodigoRF(configRecurso);
+            codigoRFOtroRecurso = GetCodigoRF(configOtroRecurso);
+            if (codigoRFRecurso != null && codigoRFOtroRecurso != null && codigoRFOtroRecurso.Value == codigoRFRecurso.Value) EnviarExcepcionErrorValidacionRecurso(RecursosGestorClase.HayUnDispositivoQueTienenElMismoCódigo, otroRecurso.Nombre);
 
             // Solo validamos los recursos del mismo controlador terminal
             if (padreRecurso == null || padreOtroRecurso == null) return;
