@@ -321,20 +321,20 @@ namespace BellaTix.Controles
             ModificarAsignacionesCalendario(asignacion, true, false);
         }
 
-        private bool MostrarVentanaAplicacionTipoJornada(ref DateTime d, out List<DayOfWeek> lista, out bool mostrarUltimaFecha, out int num, out DateTime fin)
+        private bool MostrarVentanaAplicacionTipoJornada(ref DateTime d, out List<DayOfWeek> lista, out bool mostrarUltimaFecha, out int numVeces, out DateTime fin)
         {
-            return MostrarVentanaAplicacion(Properties.Resources.PACalendarioPresencia_AplicacionDeTiposDeJornada, true, ref d, out lista, out mostrarUltimaFecha, out num, out fin);
+            return MostrarVentanaAplicacion(Properties.Resources.PACalendarioPresencia_AplicacionDeTiposDeJornada, true, ref d, out lista, out mostrarUltimaFecha, out numVeces, out fin);
         }
 
         /// <summary>
         /// Ventana que pide desde qué día se aplica, a qué días de la semana (tipos de jornada) y
         /// hasta qué fecha o cuántas veces.
         /// </summary>
-        private bool MostrarVentanaAplicacion(string titulo, bool pedirDiasSemana, ref DateTime d, out List<DayOfWeek> lista, out bool mostrarUltimaFecha, out int num, out DateTime fin)
+        private bool MostrarVentanaAplicacion(string titulo, bool pedirDiasSemana, ref DateTime d, out List<DayOfWeek> lista, out bool mostrarUltimaFecha, out int numVeces, out DateTime fin)
         {
             lista = new List<DayOfWeek>();
             mostrarUltimaFecha = false;
-            num = 1;
+            numVeces = 1;
             fin = d;
             using (Form ventana = new Form())
             {
@@ -381,7 +381,7 @@ namespace BellaTix.Controles
                 d = desde.Value.Date;
                 mostrarUltimaFecha = porFecha.Checked;
                 fin = hasta.Value.Date;
-                num = (int)veces.Value;
+                numVeces = (int)veces.Value;
                 lista = pedirDiasSemana ? checks.Where(c => c.Checked).Select(c => (DayOfWeek)c.Tag).ToList() : Enum.GetValues(typeof(DayOfWeek)).Cast<DayOfWeek>().ToList();
                 return true;
             }

@@ -388,11 +388,11 @@ namespace BellaTix.Controles
             List<DayOfWeek> lista = new List<DayOfWeek>();
             bool mostrarUltimaFecha;
             DateTime fin;
-            int num = 1;
+            int numVeces = 1;
             List<Jornada> listaJornadas = new List<Jornada>();
             // The dialog may move the start date (ref d) and chooses between an end date and a day
             // count, which decide the assignment kind below.
-            if (MostrarVentanaAplicacionTipoJornada(ref d, out lista, out mostrarUltimaFecha, out num, out fin))
+            if (MostrarVentanaAplicacionTipoJornada(ref d, out lista, out mostrarUltimaFecha, out numVeces, out fin))
             {
                 if (mostrarUltimaFecha)
                 {
@@ -408,7 +408,7 @@ namespace BellaTix.Controles
                     AsignacionNumDias asignacion = new AsignacionNumDias();
                     asignacion.DiasSemanaAplicables = lista;
                     asignacion.FechaIni = d;
-                    asignacion.NumDias = num;
+                    asignacion.NumDias = numVeces;
                     asignacion.Tipo = tipoJornada;
                     ModificarAsignacionesCalendario(asignacion, true, false);
                 }
