@@ -369,7 +369,7 @@ namespace Ejemplos
         static Control Dispositivo()
         {
             BDDataContext dc = new BDDataContext();
-            REC_TipoRecurso tipo = dc.REC_TipoRecursos.Single(x => x.ID == -44);
+            REC_TipoRecurso tipo = dc.REC_TipoRecursos.Single(x => x.ID == (int)REC_TipoRecurso.EnumTipoSistema.NX0015);
             Dispositivo_IP configuracion = (Dispositivo_IP)PGObjetoSerializableXML.CrearInstancia(tipo.ClaseXML);
             configuracion.Inicializar();
             GestorClase gc = new GestorClase { OrigenDatos = new GestorClase.OrigenDatos_Objeto(configuracion) };
