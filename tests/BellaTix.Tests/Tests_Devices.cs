@@ -26,9 +26,9 @@ namespace BellaTix.Tests
             int id;
             using (var dc = new BDDataContext())
             {
-                REC_Recurso recurso = Recursos.CreacionRecursos.CrearRecurso(dc, "NX0015-101", "Habitación 101", -44, configuracion, -1);
+                REC_Recurso recurso = Recursos.CreacionRecursos.CrearRecurso(dc, "NX0015-101", "Habitación 101", (int)REC_TipoRecurso.EnumTipoSistema.NX0015, configuracion, -1);
 
-                Assert.Equal(-44, recurso.IDTipoRecurso);
+                Assert.Equal((int)REC_TipoRecurso.EnumTipoSistema.NX0015, recurso.IDTipoRecurso);
                 Assert.Equal(-1, recurso.REC_HistoricoEstadoRecursos.Single().IDTipoEstadoRecurso);
                 var ex = Assert.ThrowsAny<Exception>(() => recurso.LeerConfiguracion().ValidarConfiguracion());
                 Assert.Equal(Properties.Resources.ConfiguracionRecursoXML_LaDireccionIPIntroducidaEstaVaciaONoTieneForma_Etc, ex.Message);
@@ -59,7 +59,7 @@ namespace BellaTix.Tests
             foreach (string mac in new[] { "00:1A:2B:3C:4D:01", "00:1A:2B:3C:4D:02" })
             {
                 var configuracion = new NX0015 { IP = "192.168.1.40", Mac = mac };
-                var recurso = new REC_Recurso { Nombre = mac, IDTipoRecurso = -44 };
+                var recurso = new REC_Recurso { Nombre = mac, IDTipoRecurso = (int)REC_TipoRecurso.EnumTipoSistema.NX0015 };
                 recurso.EscribirConfiguracion(configuracion);
                 recursos.Add(new Recursos.ValidacionRecurso.RecursoConfiguracion(recurso));
             }

@@ -30,7 +30,7 @@ namespace BellaTix.Tests
             int idTrabajador;
             using (BDDataContext dc = new BDDataContext())
             {
-                PREA_TipoHora normal = dc.PREA_TipoHoras.Single(x => x.ID == -1);
+                PREA_TipoHora normal = dc.PREA_TipoHoras.Single(x => x.ID == (int)PREA_TipoHora.EnumTipoSistema.HoraNormal);
                 TRA_Trabajador trabajador = new TRA_Trabajador
                 {
                     PAC_Persona = new PAC_Persona { Nombre = "Ana", Apellido1 = "Ruiz" },
