@@ -265,7 +265,7 @@ namespace BD
         public static DataTable LINQToDataTable<T>(string nombre, IEnumerable<T> lista)
         {
             DataTable tabla = new DataTable(nombre);
-            PropertyInfo[] infopiedades = null;
+            PropertyInfo[] propiedades = null;
             if (lista == null)
             {
                 return tabla;
@@ -273,8 +273,8 @@ namespace BD
 
             // Columns follow the runtime element type. Properties that only a derived type has can
             // become columns even when T is a base type.
-            infopiedades = GetCollectionType(lista).GetProperties();
-            foreach (PropertyInfo info in infopiedades)
+            propiedades = GetCollectionType(lista).GetProperties();
+            foreach (PropertyInfo info in propiedades)
             {
                 Type tipoColumna = info.PropertyType;
                 // Array properties are skipped, including byte[]. The same check in the row loop
@@ -306,24 +306,24 @@ namespace BD
             foreach (T entidad in lista)
             {
                 DataRow fila = tabla.NewRow();
-                foreach (PropertyInfo infopiedad in infopiedades)
+                foreach (PropertyInfo propiedad in propiedades)
                 {
-                    if (!infopiedad.PropertyType.IsArray)
+                    if (!propiedad.PropertyType.IsArray)
                     {
-                        object valor = infopiedad.GetValue(entidad, null);
+                        object valor = propiedad.GetValue(entidad, null);
                         // Null values become DBNull so nullable columns accept them.
                         if (valor == null)
                         {
-                            fila[infopiedad.Name] = DBNull.Value;
+                            fila[propiedad.Name] = DBNull.Value;
                         }
-                        else if(infopiedad.PropertyType.Name == "Binary")
+                        else if(propiedad.PropertyType.Name == "Binary")
                         {
                             // The stream is not disposed because GDI+ needs it to stay open for
                             // the life of the Image.
                             MemoryStream ms = new MemoryStream(((Binary)valor).ToArray());
-                            fila[infopiedad.Name] = Image.FromStream(ms);
+                            fila[propiedad.Name] = Image.FromStream(ms);
                         }else{
-                            fila[infopiedad.Name] = valor;
+                            fila[propiedad.Name] = valor;
                         }
                     }
                 }
