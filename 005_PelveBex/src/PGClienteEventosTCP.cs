@@ -200,7 +200,6 @@ namespace PelveBex
                 string nombreEvento;
                 string cadenaEvento;
 
-                int indiceInicio;
                 int indiceFin;
 
                 int donde = 0;
