@@ -386,8 +386,7 @@ namespace InterfazWEB
 		/// </summary>
 		public Objeto GetByIdentificador(string tipo, string identificador)
 		{
-			Objeto d = this.GetNuevo(tipo);
-			return d;
+			return this.GetNuevo(tipo);
 		}
 
 		public Objeto GetListado(string nombreListado)
