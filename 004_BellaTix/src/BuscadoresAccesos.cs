@@ -54,8 +54,7 @@ namespace BellaTix
                 using (SqlCommand cmd = new SqlCommand("SELECT IDPersona FROM TRA_Trabajador WHERE IDUsuario = " + sesion.IDUsuario, conexion))
                 {
                     // The cast expects the user to have a worker row.
-                    int IDPersona = (int)cmd.ExecuteScalar();
-                    return IDPersona;
+                    return (int)cmd.ExecuteScalar();
                 }
             }
 

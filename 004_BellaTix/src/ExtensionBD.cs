@@ -833,8 +833,7 @@ namespace BellaTix
                 // Values of 80000000 and above parse as negative ints, which is what FromArgb
                 // expects for colors with a high alpha. Non-hex characters throw FormatException.
                 valor = int.Parse(color, System.Globalization.NumberStyles.HexNumber);
-                System.Drawing.Color colorFinal = System.Drawing.Color.FromArgb(valor);
-                return colorFinal;
+                return System.Drawing.Color.FromArgb(valor);
             }
 
         }

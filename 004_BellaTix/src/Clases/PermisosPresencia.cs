@@ -28,8 +28,7 @@ namespace BellaTix.Clases
                 return null;
             }
             // Null is also returned when no employee is linked to the user.
-            var trabajadorSesion = dc.TRA_Trabajadors.FirstOrDefault(x => x.IDUsuario == sesion.IDUsuario);
-            return trabajadorSesion;
+            return dc.TRA_Trabajadors.FirstOrDefault(x => x.IDUsuario == sesion.IDUsuario);
         }
         /// <summary>
         /// Null employee means every group. Otherwise only a group leader gets their group and its

@@ -417,8 +417,7 @@ namespace BellaTix.Zonas
             {
                 int id = IDZonaDePosicion(idZonaPlano, x, y);               
                 
-                BD.PLA_Zona zona = _Zonas.FirstOrDefault(z => z.ID == id);
-                return zona;
+                return _Zonas.FirstOrDefault(z => z.ID == id);
             }
         }
 

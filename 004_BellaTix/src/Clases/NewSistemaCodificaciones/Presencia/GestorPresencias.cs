@@ -266,8 +266,7 @@ namespace BellaTix.Clases.NewSistemaCodificaciones.Presencia
         /// 
         public SAPresencia GetPresenciaPorId(int idPresencia)
         {
-            var p = _Presencias.FirstOrDefault(x => x.ID == idPresencia);
-            return p;
+            return _Presencias.FirstOrDefault(x => x.ID == idPresencia);
         }
 
         /// <summary>
@@ -279,8 +278,7 @@ namespace BellaTix.Clases.NewSistemaCodificaciones.Presencia
         {
             // Returns the first match only. If several anonymous Intercall presences share the
             // zone, which one comes back depends on the order they were added to the list.
-            var p = _Presencias.FirstOrDefault(x => x.IdZonaInicio == idZona && x.IdTrabajador == null && x.IDTipoTerminal == (int)EnumTiposTerminales.Intercall);
-            return p;
+            return _Presencias.FirstOrDefault(x => x.IdZonaInicio == idZona && x.IdTrabajador == null && x.IDTipoTerminal == (int)EnumTiposTerminales.Intercall);
         }
 
         public int? GetIDPresenciaPorGuid(BDDataContext dc, Guid? guid)

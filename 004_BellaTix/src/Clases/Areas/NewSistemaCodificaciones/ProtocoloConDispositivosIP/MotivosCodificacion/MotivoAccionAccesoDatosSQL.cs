@@ -30,8 +30,7 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.ProtocoloConDispositivo
 
                 // The reason is built while the context is still open, so any lazy loads done
                 // inside DeBD can still reach the database.
-                SAMotivoCodificacion motivo = SAMotivoCodificacion.DeBD(motivoBD, null, true);
-                return motivo;
+                return SAMotivoCodificacion.DeBD(motivoBD, null, true);
             }
         }
 
