@@ -303,8 +303,7 @@ namespace SqlServerStandIn
                         if (n == 0) return null;
                         int signo = U8();
                         byte[] m = new byte[16]; Buffer.BlockCopy(_b, _p, m, 0, n - 1); _p += n - 1;
-                        decimal d = new decimal(BitConverter.ToInt32(m, 0), BitConverter.ToInt32(m, 4), BitConverter.ToInt32(m, 8), signo == 0, (byte)escala);
-                        return d;
+                        return new decimal(BitConverter.ToInt32(m, 0), BitConverter.ToInt32(m, 4), BitConverter.ToInt32(m, 8), signo == 0, (byte)escala);
                     }
                 case 0x6F:
                     {
