@@ -135,7 +135,7 @@ namespace Ejemplos
                 {
                     IDElemento = a.ID,
                     Nombre = a.Nombre,
-                    IDElementoPadre = a.ID == idPadre ? (int?)null : idPadre,
+                    IDElementoPadre = a.ID == idPadre ? null : idPadre,
                     Estilo = new EstiloElementoPermiso { Expandido = true, EnNegrita = a.ID == idPadre, NumeroIndexaciones = a.ID == idPadre ? 0 : 1 },
                     ListaPermisos = tipos.Select(t => new Permiso { NombrePermiso = t.Nombre, Permitido = permisos.Any(p => p.IDApartado == a.ID && p.IDTipoPermiso == t.ID) }).ToList(),
                 }).ToList();
@@ -369,7 +369,7 @@ namespace Ejemplos
         static Control Dispositivo()
         {
             BDDataContext dc = new BDDataContext();
-            REC_TipoRecurso tipo = dc.REC_TipoRecursos.Single(x => x.ID == -44);
+            REC_TipoRecurso tipo = dc.REC_TipoRecursos.Single(x => x.ID == (int)REC_TipoRecurso.EnumTipoSistema.NX0015);
             Dispositivo_IP configuracion = (Dispositivo_IP)PGObjetoSerializableXML.CrearInstancia(tipo.ClaseXML);
             configuracion.Inicializar();
             GestorClase gc = new GestorClase { OrigenDatos = new GestorClase.OrigenDatos_Objeto(configuracion) };

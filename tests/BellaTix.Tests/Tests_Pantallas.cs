@@ -16,7 +16,7 @@ using Xunit;
 namespace BellaTix.Tests
 {
     /// <summary>
-    /// The application's screens (issue 9), each driven as a user drives it, on a form, over the
+    /// The application's screens, each driven as a user drives it, on a form, over the
     /// SQL Server stand-in. Needs a display: xvfb-run -a dotnet test tests/BellaTix.Tests
     /// </summary>
     [Collection("ServidorSql")]
@@ -182,7 +182,7 @@ namespace BellaTix.Tests
                 {
                     IDElemento = a.ID,
                     Nombre = a.Nombre,
-                    IDElementoPadre = a.ID == 901 ? (int?)902 : null,
+                    IDElementoPadre = a.ID == 901 ? 902 : null,
                     Estilo = new EstiloElementoPermiso { Expandido = true },
                     ListaPermisos = tipos.Select(t => new Permiso { NombrePermiso = t.Nombre, Permitido = permisos.Any(p => p.IDApartado == a.ID && p.IDTipoPermiso == t.ID) }).ToList(),
                 }).ToList();
