@@ -12,7 +12,7 @@ namespace InterfazBD {
 			return _ListaMensajes;
 		}
 		/// <summary>
-		/// Number of the version this step upgrades to.
+		/// Number of the version this step upgrades from: the key of the script it runs with.
 		/// </summary>
 		public abstract int Version {
 			get;
