@@ -211,7 +211,10 @@ namespace BellaTix.ServicioVoz
 
         private static MensajeAudio _Mensaje;
         private static int _Posicion;
-        private static ManualResetEvent _Evento = new ManualResetEvent(false);
+        /// <summary>
+        /// One count per finished buffer, so two buffers finishing close together are both refilled.
+        /// </summary>
+        private static Semaphore _Evento = new Semaphore(0, Int32.MaxValue);
         private static int _BloqueActual;
         private static System.Threading.Thread _WaitThread;
 
@@ -236,18 +239,18 @@ namespace BellaTix.ServicioVoz
         private static void WaveCallback(IntPtr hdrvr, Int32 uMsg, Int32 dwUser, ref WaveHdr wavhdr, Int32 dwParam2)
         {
             if (uMsg == MM_WOM_DONE)
-                _Evento.Set();
+                _Evento.Release();
 
         }
 
         /// <summary>
-        /// Runs on a winmm thread; it only signals the event so that buffer refill happens on the
+        /// Runs on a winmm thread; it only releases the semaphore so that buffer refill happens on the
         /// worker thread.
         /// </summary>
         private static void WaveCallback2(IntPtr hwo, MOWM uMsg, IntPtr dwInstance, IntPtr dwParam1, IntPtr dwParam2)
         {
             if (uMsg == MOWM.WOM_DONE)
-                _Evento.Set();
+                _Evento.Release();
 
         }
 
@@ -324,7 +327,8 @@ namespace BellaTix.ServicioVoz
             _Mensaje = sonido;
             _Posicion = 0;
             _Reproduciendo = true;
-            _Evento.Reset();
+            // Drops the counts left by the last sound's returned buffers.
+            while (_Evento.WaitOne(0)) { }
             _BloqueActual = 0;
             // All four buffers are queued up front so playback has data ahead of the refill
             // thread.
@@ -353,8 +357,6 @@ namespace BellaTix.ServicioVoz
                     Marshal.WriteByte(_Headers[bloque].lpData, i, 0);
                 _Posicion = _Mensaje.Datos.Length;
             }
-            // Reset before queuing so the next wait blocks until a buffer completes.
-            _Evento.Reset();
             waveOutWrite(hWaveOut, _Headers[bloque], Marshal.SizeOf(typeof(WAVEHDR)));
         }
 
@@ -377,8 +379,8 @@ namespace BellaTix.ServicioVoz
         }
 
         /// <summary>
-        /// Reset returns all queued buffers, then the flag and event set let the worker thread exit
-        /// before resources are freed.
+        /// Reset returns all queued buffers, then the flag and a semaphore release let the worker thread
+        /// exit before resources are freed.
         /// </summary>
         public static void Detener()
         {
@@ -386,7 +388,7 @@ namespace BellaTix.ServicioVoz
                 return;
             waveOutReset(hWaveOut);
             _Reproduciendo = false;
-            _Evento.Set();
+            _Evento.Release();
             _WaitThread.Join();
             FinWave();
         }
