@@ -272,8 +272,9 @@ namespace BellaTix.ServicioVoz
                 }
                 else
                 {
-                    // Finaliza la reproduccion
-                    System.Threading.Thread.Sleep(1000);
+                    // Finaliza la reproduccion cuando acaban los tres buffers que siguen en cola
+                    for (Int32 i = 0; i < 3 && _Reproduciendo; i++)
+                        _Evento.WaitOne();
                     FinWave();
                 }
             }
