@@ -202,6 +202,7 @@ namespace BellaTix.ServicioVoz
             new Byte[100*100],
             new Byte[100*100]};
         private static GCHandle[] hBuffers = new GCHandle[4];
+        private static GCHandle[] hHeaders = new GCHandle[4];
         /// <summary>
         /// Kept in a static field so the delegate passed to native code is not collected while the
         /// device is open.
@@ -309,9 +310,11 @@ namespace BellaTix.ServicioVoz
 
             for (Int32 i = 0; i < 4; i++)
             {
-                // Pinned so the native driver can read the arrays while they are queued.
+                // Pinned so the native driver can read the arrays, and write the headers' flags,
+                // while they are queued.
                 hBuffers[i] = GCHandle.Alloc(_Buffer[i], GCHandleType.Pinned);
                 _Headers[i] = new WAVEHDR();
+                hHeaders[i] = GCHandle.Alloc(_Headers[i], GCHandleType.Pinned);
                 _Headers[i].dwFlags = WAVEHDR.WHDR.None;
                 _Headers[i].dwLoops = 0;
                 _Headers[i].dwUser = IntPtr.Zero;
@@ -372,6 +375,7 @@ namespace BellaTix.ServicioVoz
             {
                 waveOutUnprepareHeader(hWaveOut, _Headers[i], Marshal.SizeOf(typeof(WaveHdr)));
                 hBuffers[i].Free();
+                hHeaders[i].Free();
             }
             waveOutClose(hWaveOut);
             hWaveOut = IntPtr.Zero;
