@@ -202,6 +202,7 @@ namespace BellaTix.ServicioVoz
             new Byte[100*100],
             new Byte[100*100]};
         private static GCHandle[] hBuffers = new GCHandle[4];
+        private static GCHandle[] hHeaders = new GCHandle[4];
         /// <summary>
         /// Kept in a static field so the delegate passed to native code is not collected while the
         /// device is open.
@@ -211,7 +212,10 @@ namespace BellaTix.ServicioVoz
 
         private static MensajeAudio _Mensaje;
         private static int _Posicion;
-        private static ManualResetEvent _Evento = new ManualResetEvent(false);
+        /// <summary>
+        /// One count per finished buffer, so two buffers finishing close together are both refilled.
+        /// </summary>
+        private static Semaphore _Evento = new Semaphore(0, Int32.MaxValue);
         private static int _BloqueActual;
         private static System.Threading.Thread _WaitThread;
 
@@ -236,18 +240,18 @@ namespace BellaTix.ServicioVoz
         private static void WaveCallback(IntPtr hdrvr, Int32 uMsg, Int32 dwUser, ref WaveHdr wavhdr, Int32 dwParam2)
         {
             if (uMsg == MM_WOM_DONE)
-                _Evento.Set();
+                _Evento.Release();
 
         }
 
         /// <summary>
-        /// Runs on a winmm thread; it only signals the event so that buffer refill happens on the
+        /// Runs on a winmm thread; it only releases the semaphore so that buffer refill happens on the
         /// worker thread.
         /// </summary>
         private static void WaveCallback2(IntPtr hwo, MOWM uMsg, IntPtr dwInstance, IntPtr dwParam1, IntPtr dwParam2)
         {
             if (uMsg == MOWM.WOM_DONE)
-                _Evento.Set();
+                _Evento.Release();
 
         }
 
@@ -269,8 +273,9 @@ namespace BellaTix.ServicioVoz
                 }
                 else
                 {
-                    // Finaliza la reproduccion
-                    System.Threading.Thread.Sleep(1000);
+                    // Finaliza la reproduccion cuando acaban los tres buffers que siguen en cola
+                    for (Int32 i = 0; i < 3 && _Reproduciendo; i++)
+                        _Evento.WaitOne();
                     FinWave();
                 }
             }
@@ -305,9 +310,11 @@ namespace BellaTix.ServicioVoz
 
             for (Int32 i = 0; i < 4; i++)
             {
-                // Pinned so the native driver can read the arrays while they are queued.
+                // Pinned so the native driver can read the arrays, and write the headers' flags,
+                // while they are queued.
                 hBuffers[i] = GCHandle.Alloc(_Buffer[i], GCHandleType.Pinned);
                 _Headers[i] = new WAVEHDR();
+                hHeaders[i] = GCHandle.Alloc(_Headers[i], GCHandleType.Pinned);
                 _Headers[i].dwFlags = WAVEHDR.WHDR.None;
                 _Headers[i].dwLoops = 0;
                 _Headers[i].dwUser = IntPtr.Zero;
@@ -324,7 +331,8 @@ namespace BellaTix.ServicioVoz
             _Mensaje = sonido;
             _Posicion = 0;
             _Reproduciendo = true;
-            _Evento.Reset();
+            // Drops the counts left by the last sound's returned buffers.
+            while (_Evento.WaitOne(0)) { }
             _BloqueActual = 0;
             // All four buffers are queued up front so playback has data ahead of the refill
             // thread.
@@ -353,8 +361,6 @@ namespace BellaTix.ServicioVoz
                     Marshal.WriteByte(_Headers[bloque].lpData, i, 0);
                 _Posicion = _Mensaje.Datos.Length;
             }
-            // Reset before queuing so the next wait blocks until a buffer completes.
-            _Evento.Reset();
             waveOutWrite(hWaveOut, _Headers[bloque], Marshal.SizeOf(typeof(WAVEHDR)));
         }
 
@@ -369,6 +375,7 @@ namespace BellaTix.ServicioVoz
             {
                 waveOutUnprepareHeader(hWaveOut, _Headers[i], Marshal.SizeOf(typeof(WaveHdr)));
                 hBuffers[i].Free();
+                hHeaders[i].Free();
             }
             waveOutClose(hWaveOut);
             hWaveOut = IntPtr.Zero;
@@ -377,8 +384,8 @@ namespace BellaTix.ServicioVoz
         }
 
         /// <summary>
-        /// Reset returns all queued buffers, then the flag and event set let the worker thread exit
-        /// before resources are freed.
+        /// Reset returns all queued buffers, then the flag and a semaphore release let the worker thread
+        /// exit before resources are freed.
         /// </summary>
         public static void Detener()
         {
@@ -386,7 +393,7 @@ namespace BellaTix.ServicioVoz
                 return;
             waveOutReset(hWaveOut);
             _Reproduciendo = false;
-            _Evento.Set();
+            _Evento.Release();
             _WaitThread.Join();
             FinWave();
         }
