@@ -93,7 +93,7 @@ namespace BD
             OnCreated();
             // Leaves the connection open on return. LINQ to SQL does not close a connection it did
             // not open itself, so later queries on this context reuse the same session and keep
-            // DATEFIRST 1.
+            // DATEFORMAT DMY, READ UNCOMMITTED and DATEFIRST 1.
             this.EjecutarComandosSesion();
         }
 
@@ -146,6 +146,9 @@ namespace BD
         /// <remarks></remarks>
         private void EjecutarComandosSesion()
         {
+            // The connection is opened first. Because the context did not open it, it stays open,
+            // so these settings hold for every later command on this context.
+            ((SqlConnection)this.Connection).Open();
             // String literals are parsed day first, so a literal such as '05/06/…' becomes the 5th
             // of the 6th month. Queries that build dates as text depend on this.
             this.ExecuteCommand("SET DATEFORMAT DMY");
@@ -153,11 +156,8 @@ namespace BD
             // not wait for their locks. Every query on this context runs that way unless it
             // changes the level itself.
             this.ExecuteCommand("Set transaction isolation level read uncommitted");
-            // DATEFIRST goes through a plain SqlCommand after opening the connection explicitly.
-            // Because the context did not open it, the connection stays open and the setting holds
-            // for every later command on this context.
+            // DATEFIRST goes through a plain SqlCommand on the same open connection.
             SqlCommand comandoSesion = new SqlCommand();
-            ((SqlConnection)this.Connection).Open();
             comandoSesion.Connection = ((SqlConnection)this.Connection);
             // With DATEFIRST 1, DATEPART(weekday, …) returns 1 for Monday and 7 for Sunday. Server
             // functions that test weekdays rely on that numbering.

@@ -98,6 +98,16 @@ namespace BD.Database.Tests
         }
 
         [Fact]
+        public void ComandosDeSesion_LasFechasEnTextoSonDiaMesAnio()
+        {
+            using (var bd = new BDDataContext())
+            {
+                // With the session's DATEFORMAT DMY, '05/06/2024' is the 5th of June
+                Assert.Equal(new DateTime(2024, 6, 5), bd.ExecuteQuery<DateTime>("SELECT CAST('05/06/2024' AS datetime)").Single());
+            }
+        }
+
+        [Fact]
         public void EjecutarConsultaSQL_DevuelveLasColumnasConSusTipos()
         {
             using (var bd = new BDDataContext())
