@@ -666,16 +666,16 @@ namespace ProcesadorFichajesLib
                         primerFichajeTeorico = teoricosDia.FirstOrDefault();
                         if (primerFichajeTeorico.TipoAccion != TipoIncidencia.TipoAccion.InicioPeriodo)
                         {
-                            new Exception(string.Format("El primer fichaje el {0} no es un inicio de periodo laboral", fecha.ToString("yyyy.MM.dd")));
+                            throw new Exception(string.Format("El primer fichaje el {0} no es un inicio de periodo laboral", fecha.ToString("yyyy.MM.dd")));
                         }
                         ultimoFichajeTeorico = teoricosDia.FirstOrDefault(x => x.Fecha > primerFichajeTeorico.Fecha && x.TipoAccion == TipoIncidencia.TipoAccion.FinPeriodo);
                         if (ultimoFichajeTeorico == null)
                         {
-                            new Exception(string.Format("El último fichaje el {0} no es un fin de periodo laboral", fecha.ToString("yyyy.MM.dd")));
+                            throw new Exception(string.Format("El último fichaje el {0} no es un fin de periodo laboral", fecha.ToString("yyyy.MM.dd")));
                         }
                         if (teoricosDia.Where(x => x.Fecha > primerFichajeTeorico.Fecha && x.Fecha < ultimoFichajeTeorico.Fecha && x.TipoAccion == TipoIncidencia.TipoAccion.InicioPeriodo).Count() != 0)
                         {
-                            new Exception(string.Format("Hay dos inicios de periodo laboral seguidos el {0}", fecha.ToString("yyyy.MM.dd")));
+                            throw new Exception(string.Format("Hay dos inicios de periodo laboral seguidos el {0}", fecha.ToString("yyyy.MM.dd")));
                         }
                         // The block runs from the start to the first end after it, both included.
                         List<FichajeTeorico> teoricosEnPeriodoLaboral = teoricosDia.Where(x => x.Fecha >= primerFichajeTeorico.Fecha && x.Fecha <= ultimoFichajeTeorico.Fecha).OrderBy(x => x.Fecha).ToList();
@@ -693,7 +693,7 @@ namespace ProcesadorFichajesLib
                                 FichajeReal real = copiaReales.FirstOrDefault(x => x.Identificador == relacionProcesar.IdFichajeReal);
                                 if (real == null)
                                 {
-                                    new Exception(string.Format("Hay una relacion manual sin fecha real asociado el {0}", fecha.ToString("yyyy.MM.dd")));
+                                    throw new Exception(string.Format("Hay una relacion manual sin fecha real asociado el {0}", fecha.ToString("yyyy.MM.dd")));
                                 }
                                 procesado = CrearFichajeProcesado(fecha, fichajeTeorico, real, relacionProcesar);
                                 copiaReales.Remove(real);

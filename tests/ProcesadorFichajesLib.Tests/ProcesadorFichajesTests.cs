@@ -77,6 +77,22 @@ namespace ProcesadorFichajesLib.Tests
         }
 
         [Fact]
+        public void UnDiaTeoricoIncoherenteNoSeProcesaComoValido()
+        {
+            var p = new ProcesadorFichajes();
+            var sinRelaciones = new System.Collections.Generic.List<RelacionFichajes>();
+            var procesados = new System.Collections.Generic.List<FichajeProcesado>();
+
+            // The day begins with an entry, not a start of period.
+            Assert.Throws<Exception>(() => p.ProcesarFichajes(new[] { Teorico(1, 9, 0, Medico), Teorico(2, 17, 0, Fin) }.ToList(), new[] { Real(11, 9, 0) }.ToList(), sinRelaciones, procesados));
+            // Two starts before the end.
+            Assert.Throws<Exception>(() => p.ProcesarFichajes(new[] { Teorico(1, 9, 0, Inicio), Teorico(2, 13, 0, Inicio), Teorico(3, 17, 0, Fin) }.ToList(), new[] { Real(11, 9, 0) }.ToList(), sinRelaciones, procesados));
+            // The manual relation of the end names real punch 12, which is not there.
+            var relaciones = new[] { new RelacionFichajes { IdFichajeTeorico = 2, IdFichajeReal = 12 } }.ToList();
+            Assert.Throws<Exception>(() => p.ProcesarFichajes(new[] { Teorico(1, 9, 0, Inicio), Teorico(2, 17, 0, Fin) }.ToList(), new[] { Real(11, 9, 0) }.ToList(), relaciones, procesados));
+        }
+
+        [Fact]
         public void UnFichajeDeOtraIncidenciaNoSeAsignaAunqueEsteEnLaVentana()
         {
             var p = Jornada(Real(11, 9, 5, Medico), Real(12, 17, 0));
