@@ -90,11 +90,11 @@ namespace BellaTix
                     if (configuracion.ConjuntoRecursosAUtilizar == PGConfiguracionNucleo.ConjuntoRecursos.Nuevos)
                     {
                         // A type with no version counts as version 0 in both comparisons.
-                        listaRes.RemoveAll(x => x.VersionTipoRecurso.GetValueOrDefault(0) == BellaTix.Clases.Recursos.VERSION_TIPO_RECURSO_IP_NUEVO);
+                        listaRes.RemoveAll(x => x.VersionTipoRecurso.GetValueOrDefault(0) == BellaTix.Clases.Recursos.VERSION_TIPO_RECURSO_IP_ANTIGUO);
                     }
                     else if (configuracion.ConjuntoRecursosAUtilizar == PGConfiguracionNucleo.ConjuntoRecursos.Antiguos)
                     {
-                        listaRes.RemoveAll(x => x.VersionTipoRecurso.GetValueOrDefault(0) == BellaTix.Clases.Recursos.VERSION_TIPO_RECURSO_IP_ANTIGUO);
+                        listaRes.RemoveAll(x => x.VersionTipoRecurso.GetValueOrDefault(0) == BellaTix.Clases.Recursos.VERSION_TIPO_RECURSO_IP_NUEVO);
                     }
 
                     // Types missing from ListaTodosRecursosLicenciables are always kept. A
