@@ -810,7 +810,7 @@ namespace BellaTix
             OperadorTelefonico oper = new OperadorTelefonico();
             oper.Version = new VersionTarifas();
             oper.Version.FechaAplicación = version.TAR_VersionTarifa.FechaAplicacion;
-            oper.IDRemoto = version.TAR_Operador.ID;
+            oper.IDRemoto = version.TAR_Operador.IDOperadorRemoto;
             oper.Nombre = version.TAR_Operador.Nombre;
             return oper;
         }

@@ -682,6 +682,28 @@ namespace BellaTix.Tests
             }
         }
 
+        // An operator read from its stored tariff version carries the remote operator's ID, not
+        // the local row's, so a version built from it again names the same remote operator.
+        [Fact]
+        public void CrearOperadorTelefonico_TomaElIDDelOperadorRemoto()
+        {
+            using (BDDataContext dc = new BDDataContext())
+            {
+                dc.TAR_VersionTarifaTiempos.InsertOnSubmit(new TAR_VersionTarifaTiempo
+                {
+                    TAR_VersionTarifa = new TAR_VersionTarifa { FechaAplicacion = new DateTime(2025, 7, 1) },
+                    TAR_Operador = new TAR_Operador { Nombre = "Jazztel", IDOperadorRemoto = 907 },
+                    FechaDescarga = new DateTime(2025, 7, 2),
+                    TAR_Tarifa = new TAR_Tarifa { Nombre = "Base", TAR_TipoTarifa = new TAR_TipoTarifa { Nombre = "Local" } },
+                    PrefijoInternacional = "00",
+                });
+                dc.SubmitChanges();
+                TarificacionTelefonica.OperadorTelefonico oper = ExtensionBD.CrearOperadorTelefonico(dc.TAR_VersionTarifaTiempos.Single(x => x.TAR_Operador.Nombre == "Jazztel"));
+                Assert.Equal(907, oper.IDRemoto);
+                Assert.Equal(907, ExtensionBD.CrearVersionTarifa(oper, 3).TAR_VersionTarifaTiempo.TAR_Operador.IDOperadorRemoto);
+            }
+        }
+
         // PACalendarioPresencia: a centre calendar's days read from PREA_DiasCalendario through
         // BD_Calendario show their shift type; a user (with "Centro" ticked) selects 3 March 2027 (ahead, so no past-day question) and
         // picks "Asignar tipo de jornada" > Tarde: the window is told that day now carries Tarde.
