@@ -241,13 +241,13 @@ namespace BellaTix
             get
             {
                 // The driver is LEFT JOINed, so a vehicle with no IDPersonaConductor still
-                // appears, with Conductor and Alta null. Dentro and fecha come from the VIS_Visita
-                // subquery and are null for any vehicle without a matching row there.
+                // appears, with Conductor null and Alta true. Dentro and fecha come from the
+                // VIS_Visita subquery and are null for any vehicle without a matching row there.
                 PGConfigBuscadorSQL configBusqueda = new PGConfigBuscadorSQL
                 {
                     VistaSQL = "SELECT V.ID, V.Matricula, P.NombreCompleto AS 'Conductor', " +
 
-                                "       V.Modelo, V.Color, VI.Dentro, vi.fecha, v.Observaciones, p.Activo as Alta" +
+                                "       V.Modelo, V.Color, VI.Dentro, vi.fecha, v.Observaciones, ISNULL(p.Activo, 1) as Alta" +
                                 " FROM VIS_Vehiculo V " +
                                 "LEFT JOIN PAC_Persona P ON (V.IDPersonaConductor = P.ID) " +
                                 "LEFT JOIN (SELECT IDVehiculo, Dentro, MAX(FechaInicio) fecha " +

@@ -48,6 +48,18 @@ namespace BellaTix.Tests
             Assert.Equal(new System.DateTime(2026, 3, 3, 9, 0, 0), System.Convert.ToDateTime(filas[1]["fecha"]));
         }
 
+        // With its default filters (Alta ticked) the vehicle search also lists a vehicle that has
+        // no driver.
+        [Fact]
+        public void BuscadorVehiculos_PorDefectoMuestraElVehiculoSinConductor()
+        {
+            _servidor.Ejecutar("INSERT INTO VIS_Vehiculo (Matricula, Modelo) VALUES ('VEH-SC-1', 'Sin conductor')");
+
+            PGConfigBuscador buscador = Buscadores.BuscadorVehiculos;
+            buscador.CamposBusqueda.Single(c => c.Campo == "Matricula").Valor = "VEH-SC";
+            Assert.Equal("VEH-SC-1", (string)Assert.Single(buscador.Buscar(null).Rows.Cast<DataRow>())["Matricula"]);
+        }
+
         // The persons-by-profile search (BuscadorPersonasPerfilPresencia) lists the workers of the
         // profile.
         [Fact]
