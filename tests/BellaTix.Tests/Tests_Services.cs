@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using BellaTix.Clases.Areas.NewSistemaCodificaciones.AgendaTelefonica.Excepciones;
+using BellaTix.Clases.Areas.NewSistemaCodificaciones.AgendaTelefonica.PAAgenda;
+using BellaTix.Clases.Areas.NewSistemaCodificaciones.AgendaTelefonica.PATelefonoAgendaTelefonica;
 using BellaTix.TarificacionTelefonica;
 using Xunit;
 
@@ -46,6 +49,21 @@ namespace BellaTix.Tests
             };
             Assert.False(solape.Validar());
             Assert.All(solape.ListaReglas, r => Assert.NotEqual("", r.ErrorRegla));
+        }
+
+        // Phone book: a number added and not yet saved (ID 0) can be edited keeping its own name
+        // and number; another entry's number is still refused.
+        [Fact]
+        public void AgendaCentro_TelefonoNuevoSinGuardar_SeEditaYSigueRechazandoRepetidos()
+        {
+            var agenda = new PAAgendaCentro();
+            agenda.NuevoTelefonoEnAgenda(new PATelefonoAgendaCentro("900100200", "Recepción"));
+            agenda.NuevoTelefonoEnAgenda(new PATelefonoAgendaCentro("900100300", "Cocina"));
+
+            agenda.ActualizarTelefonoEnAgenda(true, 0, "900100200", "Recepción", true, true, "Rec");
+
+            Assert.True(agenda.ListaTelefonos[0].Favorito);
+            Assert.Throws<PAExcepcionAgenda_TelefonoRepetido>(() => agenda.ActualizarTelefonoEnAgenda(true, 0, "900100300", "Recepción", true, false, "Rec"));
         }
 
         // Voice messages: an 8-bit WAV (unsigned samples, 0x80 is silence) converted to 16 bits at

@@ -38,7 +38,7 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.AgendaTelefonica.PAAgen
             // validation passes.
             try
             {
-                ValidarTelefonosRepetidos(0, telefono.Telefono, telefono.Nombre);
+                ValidarTelefonosRepetidos(null, telefono.Telefono, telefono.Nombre);
                 ListaTelefonos.Add(telefono);
 
                 AgendaModificada = true;
@@ -88,13 +88,13 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.AgendaTelefonica.PAAgen
             // nothing is changed.
             if (oldPATelefonoAgenda == null)
             {
-                ValidarTelefonosRepetidos(0, telefonoNuevo, nombreNuevo);
+                ValidarTelefonosRepetidos(null, telefonoNuevo, nombreNuevo);
                 return;
             }
 
             // The filter by phone kind only selects the entry; duplicates are checked against
             // every phone in the book.
-            ValidarTelefonosRepetidos(id, telefonoNuevo, nombreNuevo);
+            ValidarTelefonosRepetidos(oldPATelefonoAgenda, telefonoNuevo, nombreNuevo);
             oldPATelefonoAgenda.Nombre = nombreNuevo;
             oldPATelefonoAgenda.Telefono = telefonoNuevo;
             oldPATelefonoAgenda.Alias = alias;
@@ -105,13 +105,14 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.AgendaTelefonica.PAAgen
         }
 
         /// <summary>
-        /// With id 0 every entry counts; otherwise the entry with that id is excluded. Names
-        /// compare with ToUpper, numbers exactly. A null name in an entry or argument throws.
+        /// With no entry every entry counts; otherwise that entry itself is excluded, so a phone
+        /// not yet stored (ID 0) does not match itself. Names compare with ToUpper, numbers
+        /// exactly. A null name in an entry or argument throws.
         /// </summary>
-        private void ValidarTelefonosRepetidos(int id, string telefono, string nombre)
+        private void ValidarTelefonosRepetidos(PATelefonoAgenda telefonoActual, string telefono, string nombre)
         {
             bool telefonoRepetido = false, nombreRepetido = false;
-            if (id == 0)
+            if (telefonoActual == null)
             {
                 if (ListaTelefonos.Any(x => x.Nombre.ToUpper() == nombre.ToUpper()))
                     nombreRepetido = true;
@@ -121,11 +122,11 @@ namespace BellaTix.Clases.Areas.NewSistemaCodificaciones.AgendaTelefonica.PAAgen
             else
             {
                 if (ListaTelefonos.Any(x =>
-                    x.ID != id
+                    x != telefonoActual
                     && x.Nombre.ToUpper() == nombre.ToUpper()))
                     nombreRepetido = true;
                 if (ListaTelefonos.Any(x =>
-                    x.ID != id
+                    x != telefonoActual
                     && x.Telefono == telefono))
                     telefonoRepetido = true;
             }
