@@ -113,6 +113,23 @@ namespace BellaTix.Tests
             Assert.Equal((0x12C4 << 16) + 0x6002, int.Parse(configuracion.Single(x => x.IDParametro == 1603).Valor));
         }
 
+        // An input's texts exported again into the same list replace its earlier ones; another
+        // input keeps its own slot.
+        [Fact]
+        public void NewEntradaTerminal_TextosExportadosDeNuevo_SeReemplazan()
+        {
+            var entrada = new NewEntradaTerminal { TextoLargo = "Puerta principal", TextoMedio = "Puerta", TextoCorto = "P" };
+            var configuracion = new List<Protocolo.Configuracion.ParConfig>();
+            new NewEntradaTerminal { TextoLargo = "Ventana" }.GetConfiguracion(4, configuracion);
+
+            entrada.GetConfiguracion(3, configuracion);
+            entrada.TextoLargo = "Puerta jardín";
+            entrada.GetConfiguracion(3, configuracion);
+
+            var largos = configuracion.Where(x => x.IDParametro >= 30000 && x.IDParametro < 31000).Select(x => x.Valor);
+            Assert.Equal(new[] { "0004Ventana", "0003Puerta jardín" }, largos);
+        }
+
         // A bed sensor whose time windows are left unset, as a new one has them, is valid.
         [Fact]
         public void SensorCama_SinRangosHorarios_EsValido()

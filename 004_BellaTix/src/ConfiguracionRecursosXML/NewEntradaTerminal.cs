@@ -305,8 +305,8 @@ namespace BellaTix.ConfiguracionRecursosXML
 
         /// <summary>
         /// Text parameters go in three blocks: long text from 30000, medium at +1000 and short at
-        /// +2000. They all share one slot found by scanning the long block. If no text is set,
-        /// nothing is added.
+        /// +2000. They all share one slot found by scanning the long block for the first one that
+        /// is free or already holds this input's long text. If no text is set, nothing is added.
         /// </summary>
         public void GetConfiguracionTextos(int entrada, List<Protocolo.Configuracion.ParConfig> configuracion)
         {
@@ -316,10 +316,11 @@ namespace BellaTix.ConfiguracionRecursosXML
             //Se obtiene el siguiente offset libre.
             int contador = 30000;
             // If 30000 to 30999 are all taken, contador ends at 31000. The long text then lands in
-            // the medium block.
+            // the medium block. A slot whose value starts with this input's prefix is its own from
+            // an earlier export and is taken again, so the texts are replaced.
             while (contador < 31000)
             {
-                if (configuracion.FirstOrDefault(x => x.IDParametro == contador) == null)
+                if (configuracion.FirstOrDefault(x => x.IDParametro == contador && !x.Valor.StartsWith("00" + entrada.ToString("X2"))) == null)
                     break;
                 contador++;
             }
