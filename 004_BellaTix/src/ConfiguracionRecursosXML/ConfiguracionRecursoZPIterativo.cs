@@ -231,8 +231,8 @@ namespace BellaTix.ConfiguracionRecursosXML
 
         /// <summary>
         /// Writes the long, medium and short texts as three parameters spaced 1000 apart, using the
-        /// first ID from 30000 not already taken. For example, if 30000 and 30001 exist, the texts
-        /// go to 30002, 32002 and 33002.
+        /// first ID from 30000 that is free or already holds this peripheral's long text. For
+        /// example, if 30000 and 30001 hold other texts, the texts go to 30002, 31002 and 32002.
         /// </summary>
         public void GetConfiguracionTextos(int numPeriferico, List<ParConfig> configuracion)
         {
@@ -248,7 +248,7 @@ namespace BellaTix.ConfiguracionRecursosXML
             // 32000 and 33000.
             while (contador < 31000)
             {
-                if (configuracion.FirstOrDefault(x => x.IDParametro == contador) == null)
+                if (configuracion.FirstOrDefault(x => x.IDParametro == contador && !x.Valor.StartsWith("01" + numPeriferico.ToString("X2"))) == null)
                     break;
                 contador++;
             }

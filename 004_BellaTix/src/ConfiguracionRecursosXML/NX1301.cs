@@ -443,12 +443,13 @@ namespace BellaTix.ConfiguracionRecursosXML
             {
                 return;
             }
-            // Finds the first free ID from 30000 upward. The medium and short texts go 1000 and
-            // 2000 above it. If 30000 to 30999 are all used, 31000 is taken.
+            // Finds the first ID from 30000 upward that is free or already holds this device's
+            // long text, so texts exported again are replaced. The medium and short texts go 1000
+            // and 2000 above it. If 30000 to 30999 are all used, 31000 is taken.
             int contador = 30000;
             while (contador < 31000)
             {
-                if (configuracion.FirstOrDefault(x => x.IDParametro == contador) == null)
+                if (configuracion.FirstOrDefault(x => x.IDParametro == contador && !x.Valor.StartsWith("02" + (numPeriferico - 1).ToString("X2"))) == null)
                 {
                     break;
                 }

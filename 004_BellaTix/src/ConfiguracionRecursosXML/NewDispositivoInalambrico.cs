@@ -274,8 +274,9 @@ namespace BellaTix.ConfiguracionRecursosXML
         }
 
         /// <summary>
-        /// Same free-slot scan and three-block layout as the wired input texts. Wired and wireless
-        /// texts sent in one list share these blocks, each taking its own slot.
+        /// Same slot scan and three-block layout as the wired input texts. Wired and wireless
+        /// texts sent in one list share these blocks, each taking its own slot; a slot already
+        /// holding this device's long text ("02" prefix) is taken again, so its texts are replaced.
         /// </summary>
         public void GetConfiguracionTextos(int numPeriferico, List<Protocolo.Configuracion.ParConfig> configuracion)
         {
@@ -286,7 +287,7 @@ namespace BellaTix.ConfiguracionRecursosXML
             int contador = 30000;
             while (contador < 31000)
             {
-                if (configuracion.FirstOrDefault(x => x.IDParametro == contador) == null)
+                if (configuracion.FirstOrDefault(x => x.IDParametro == contador && !x.Valor.StartsWith("02" + (numPeriferico - 1).ToString("X2"))) == null)
                     break;
 
                 contador++;

@@ -560,11 +560,12 @@ namespace BellaTix.ConfiguracionRecursosXML
 
             int contador = 30000;
             string valorConfigurar;
-            // This finds the first free long-text ID. If 30000 to 30999 are all taken, contador
-            // ends at 31000 and the IDs fall into the medium-text range.
+            // This finds the first long-text ID that is free or already holds this input's own long
+            // text (its module and input prefix), so texts exported again are replaced. If 30000 to
+            // 30999 are all taken, contador ends at 31000 and the IDs fall into the medium-text range.
             while (contador < 31000)
             {
-                if (configuracion.FirstOrDefault(x => x.IDParametro == contador) == null)
+                if (configuracion.FirstOrDefault(x => x.IDParametro == contador && !x.Valor.StartsWith(((posicionBus + 16) - 1).ToString("X2") + (entrada + 1).ToString("X2"))) == null)
                 {
                     break;
                 }

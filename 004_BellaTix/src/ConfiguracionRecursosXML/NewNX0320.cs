@@ -259,12 +259,13 @@ namespace BellaTix.ConfiguracionRecursosXML
             }
             int IDParametro;
             int contador = (int)TipoParametroConfiguracion.NX0056_TEXTO_1;
-            // Finds the first unused text slot between NX0056_TEXTO_1 and NX0056_TEXTO_TARJETAS,
-            // so several devices share the range. If every slot is taken, the loop stops on
+            // Finds the first text slot between NX0056_TEXTO_1 and NX0056_TEXTO_TARJETAS that is
+            // unused or already holds this device's long text, so several devices share the range
+            // and texts exported again are replaced. If every slot is taken, the loop stops on
             // NX0056_TEXTO_TARJETAS and that slot is used.
             while (contador < (int)TipoParametroConfiguracion.NX0056_TEXTO_TARJETAS)
             {
-                if (configuracion.FirstOrDefault(x => x.IDParametro == contador) == null)
+                if (configuracion.FirstOrDefault(x => x.IDParametro == contador && !x.Valor.StartsWith("02" + (numPeriferico - 1).ToString("X2"))) == null)
                 {
                     break;
                 }

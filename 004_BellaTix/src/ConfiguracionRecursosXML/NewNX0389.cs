@@ -523,11 +523,13 @@ namespace BellaTix.ConfiguracionRecursosXML
                 return;
             }
             //Buscar el primer parámetro de configuración libre entre el 30000 y el 31000
+            // A slot already holding this terminal's own long text counts as free, so texts
+            // exported again are replaced.
             int contador = 30000;
             string valor;
             while (contador < 31000)
             {
-                var existe = configuracion.FirstOrDefault(x => x.IDParametro == contador);
+                var existe = configuracion.FirstOrDefault(x => x.IDParametro == contador && !x.Valor.StartsWith((16 + posicionBus - 1).ToString("X2") + "00"));
                 if (existe == null)
                 {
                     break;

@@ -207,8 +207,9 @@ namespace BellaTix.ConfiguracionRecursosXML
             // Conseguir el siguiente id libre en la configuración
 
             int IdParametroInicio = 30000;
-            // Searches ids 30000 to 30999; a full range leaves the start at 31000.
-            while (IdParametroInicio < 31000 && configuracion.FirstOrDefault(x => x.IDParametro == IdParametroInicio) != null)
+            // Searches ids 30000 to 30999; a full range leaves the start at 31000. An id already
+            // holding this device's alarm text counts as free, so texts exported again are replaced.
+            while (IdParametroInicio < 31000 && configuracion.FirstOrDefault(x => x.IDParametro == IdParametroInicio && !x.Valor.StartsWith((16 + posicionBus - 1).ToString("X2") + "00")) != null)
             {
                 IdParametroInicio++;
             }

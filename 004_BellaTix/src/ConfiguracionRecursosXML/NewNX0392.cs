@@ -147,8 +147,8 @@ namespace BellaTix.ConfiguracionRecursosXML
         }
 
         /// <summary>
-        /// Writes the three alarm texts into the first free slot from 30000, with medium and short
-        /// texts 1000 and 2000 ids above it.
+        /// Writes the three alarm texts into the first slot from 30000 that is free or already holds
+        /// this device's alarm text, with medium and short texts 1000 and 2000 ids above it.
         /// </summary>
         public void GetConfiguracionTextos(int posicionBus, List<ParConfig> configuracion)
         {
@@ -161,7 +161,7 @@ namespace BellaTix.ConfiguracionRecursosXML
 
             int IdParametroInicio = 30000;
             // Only ids 30000 to 30999 are searched; if all are taken the start stays at 31000.
-            while (IdParametroInicio < 31000 && configuracion.FirstOrDefault(x => x.IDParametro == IdParametroInicio) != null)
+            while (IdParametroInicio < 31000 && configuracion.FirstOrDefault(x => x.IDParametro == IdParametroInicio && !x.Valor.StartsWith((16 + posicionBus - 1).ToString("X2") + "00")) != null)
             {
                 IdParametroInicio++;
             }

@@ -123,11 +123,12 @@ namespace BellaTix.ConfiguracionRecursosXML
       }
 
       int contador = 30000;
-      // Takes the first free ID from 30000 upward. If 30000 to 30999 are all taken, it uses 31000
+      // Takes the first ID from 30000 upward that is free or already holds this device's long
+      // text, so texts exported again are replaced. If 30000 to 30999 are all taken, it uses 31000
       // anyway.
       while (contador < 31000)
       {
-        if (configuracion.FirstOrDefault(x => x.IDParametro == contador) == null)
+        if (configuracion.FirstOrDefault(x => x.IDParametro == contador && !x.Valor.StartsWith((16 + posicionBus - 1).ToString("X2") + "00")) == null)
           break;
 
         contador++;
