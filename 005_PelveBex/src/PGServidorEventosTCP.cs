@@ -307,6 +307,7 @@ namespace PelveBex
                     _ClientesConectados.Remove(direccion);
                 }
             }
+            clienteTCP.Close();
             if (ConexionProbada != null)
             {
                 ConexionProbada(direccion, false);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Net.Sockets;
 using System.Threading;
 using BD.Database.Tests;
 using PelveBex;
@@ -37,6 +38,28 @@ namespace PelveBex.Tests
             finally
             {
                 cliente.Desconectar();
+                servidor.FinalizarServidor();
+            }
+        }
+
+        [Fact]
+        public void ElServidorCierraSuLadoDeLaConexionCuandoElClienteTermina()
+        {
+            int puerto = ServidorSql.PuertoLibre();
+            PGServidorEventosTCP servidor = new PGServidorEventosTCP();
+            servidor.IniciarServidor(puerto);
+            try
+            {
+                using (TcpClient cliente = new TcpClient("127.0.0.1", puerto))
+                {
+                    // the client has no more to send: the server's read of it ends and its socket must close
+                    cliente.Client.Shutdown(SocketShutdown.Send);
+                    cliente.ReceiveTimeout = 10000;
+                    Assert.Equal(0, cliente.GetStream().Read(new byte[1], 0, 1));
+                }
+            }
+            finally
+            {
                 servidor.FinalizarServidor();
             }
         }
