@@ -253,7 +253,12 @@ namespace PelveBex
                     while (true)
                     {
                         int uni = cadena.IndexOf("<?xml", 0);
-                        if (uni < 0) break;
+                        if (uni < 0)
+                        {
+                            // text without the marker starts no event: only a marker's first part, split across reads, is kept
+                            if (cadena.Length > 4) cadena = cadena.Substring(cadena.Length - 4);
+                            break;
+                        }
                         int indiceInicioEvento = cadena.IndexOf("<", uni + 1);
                         if (indiceInicioEvento < 0) break;
 
