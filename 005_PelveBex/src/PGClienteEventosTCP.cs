@@ -250,6 +250,8 @@ namespace PelveBex
                         if (indiceInicioTokenEvento < 0)
                         {
                             cadenaTokenEvento = null;
+                            // text without the marker starts no event: only a marker's first part, split across reads, is kept
+                            sbBufferLectura.Remove(0, Math.Max(0, sbBufferLectura.Length - 4));
                             break;
                         }
                         indiceInicioNombreEvento = cadena.IndexOf("<", indiceInicioTokenEvento + 1);
