@@ -1,5 +1,8 @@
+using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 using PelveBex;
+using PelveBex.Controles;
 using Xunit;
 
 namespace PelveBex.Tests
@@ -64,6 +67,29 @@ namespace PelveBex.Tests
 
                 // the day and month are kept in the base year 1900, which has no 29 February
                 Assert.Equal(new System.DateTime(1900, 2, 28), campo.Valor);
+            }
+        }
+
+        [Fact]
+        public void UnGrupoDeOpcionesAdmiteSusMiembrosUnoAUno()
+        {
+            DataTable turnos = new DataTable();
+            turnos.Columns.Add("ID", typeof(int));
+            turnos.Columns.Add("Nombre", typeof(string));
+            turnos.Rows.Add(1, "Mañana");
+            turnos.Rows.Add(2, "Tarde");
+            using (PGGrupoRadioButtons grupo = new PGGrupoRadioButtons())
+            {
+                grupo.DataSource = turnos;
+                grupo.DisplayMember = "Nombre";
+                grupo.ValueMember = "ID";
+                grupo.Valor = 2;
+                Assert.Equal(2, grupo.Valor);
+
+                // a list of objects with only its value member named yet
+                grupo.SetDataSource(new List<Residente> { new Residente { Nombre = "Ana", Edad = 80 } }, null, "Edad");
+                grupo.Valor = 80;
+                Assert.Equal(80, grupo.Valor);
             }
         }
     }

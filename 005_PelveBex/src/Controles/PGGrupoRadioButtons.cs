@@ -180,13 +180,17 @@ namespace PelveBex.Controles
 						 TipoItem.IsAssignableFrom(typeof(DataRow)))
 					{
 						//Es un datatable
-						foreach (Object it in lis)
+						// Until both column names are set the group has no buttons.
+						if (!String.IsNullOrEmpty(_DisplayMember.BindingField) && !String.IsNullOrEmpty(_ValueMember.BindingField))
 						{
-							// Table rows are read through their "Item" indexer using the column
-							// names from DisplayMember and ValueMember.
-							Object dtext = TipoItem.InvokeMember("Item", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty, null, it, new object[] { _DisplayMember.BindingField });
-							Object dtval = TipoItem.InvokeMember("Item", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty, null, it, new object[] { _ValueMember.BindingField });
-							_ListaValores.Add(new ParCombo(dtext.ToString(), dtval));
+							foreach (Object it in lis)
+							{
+								// Table rows are read through their "Item" indexer using the column
+								// names from DisplayMember and ValueMember.
+								Object dtext = TipoItem.InvokeMember("Item", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty, null, it, new object[] { _DisplayMember.BindingField });
+								Object dtval = TipoItem.InvokeMember("Item", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty, null, it, new object[] { _ValueMember.BindingField });
+								_ListaValores.Add(new ParCombo(dtext.ToString(), dtval));
+							}
 						}
 					}
 					else
@@ -199,7 +203,8 @@ namespace PelveBex.Controles
 							foreach (Object it in lis)
 							{
 								Object vp = pivalor.GetValue(it, null);
-								Object tdisplay = pitexto.GetValue(it, null);
+								// with no DisplayMember property yet the item's ToString is its text
+								Object tdisplay = pitexto == null ? it : pitexto.GetValue(it, null);
 								_ListaValores.Add(new ParCombo(Convert.ToString(tdisplay), vp));
 							}
 						}
