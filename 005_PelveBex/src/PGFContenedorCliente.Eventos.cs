@@ -521,7 +521,8 @@ namespace PelveBex
                 }
 
                 // A password change is attempted if any of the three fields has text. The old
-                // password must match the stored one, and the new one must equal the confirmation.
+                // password must match the stored one, and the new one must be given and equal the
+                // confirmation.
                 if (!string.IsNullOrEmpty((string)gf["CONTRASEÑA_ANTERIOR"].Valor) || 
                     !string.IsNullOrEmpty((string)gf["CONTRASEÑA_NUEVA"].Valor) ||
                     !string.IsNullOrEmpty((string)gf["CONTRASEÑA_CONFIRMAR"].Valor))
@@ -532,7 +533,8 @@ namespace PelveBex
                         return false;
                     }
 
-                    if ((string)gf["CONTRASEÑA_NUEVA"].Valor != (string)gf["CONTRASEÑA_CONFIRMAR"].Valor)
+                    if (string.IsNullOrEmpty((string)gf["CONTRASEÑA_NUEVA"].Valor) ||
+                        (string)gf["CONTRASEÑA_NUEVA"].Valor != (string)gf["CONTRASEÑA_CONFIRMAR"].Valor)
                     {
                         gf["CONTRASEÑA_CONFIRMAR"].Error = Resources.FContenedorCliente_ContraseñaNuevaIncorrecta;
                         return false;
